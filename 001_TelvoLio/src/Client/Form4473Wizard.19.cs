@@ -1,0 +1,222 @@
+using DevComponents.DotNetBar;
+using TelvoLio.Models;
+using System;
+using System.Windows.Forms;
+
+using DevComponents.DotNetBar.Controls;
+
+namespace TelvoLio.Client
+{
+    public partial class Form4473Wizard : OfficeForm
+    {
+        /// <summary>
+        /// Two checks run in sequence on cityTextBox, and only the second one can write to the
+        /// record.
+        /// </summary>
+        private void ValidateAndSave()
+        {
+            // When the value derived from cityTextBox is 0, the user is asked through Gateway, and
+            // the answer decides which of the two branches runs.
+            if (Singletons.SingletonHolder1302.Invoke(Singletons.Holder035.Invoke(cityTextBox)) == 0)
+            {
+                if ((int)Singletons.Gateway.Call(Singletons.StringBlobReader.ReadString(16841), Singletons.StringBlobReader.ReadString(6765), (MessageBoxButtons)Singletons.BlobReader.ReadInt32(7148), (MessageBoxIcon)Singletons.BlobReader.ReadInt32(7152), (MessageBoxDefaultButton)Singletons.BlobReader.ReadInt32(7156)) == Singletons.BlobReader.ReadInt32(7160))
+                {
+                    Singletons.InstanceHolder087.Invoke(cityTextBox, Singletons.StringBlobReader.ReadString(16894));
+                    Singletons.Holder007.Invoke(notesBox);
+                }
+                else
+                {
+                    Singletons.Holder007.Invoke(cityTextBox);
+                }
+            }
+            // This test is evaluated again after the first block because that block may have
+            // written text into cityTextBox. The second check sees the updated value.
+            if (Singletons.SingletonHolder1302.Invoke(Singletons.Holder035.Invoke(cityTextBox)) == Singletons.BlobReader.ReadInt32(7164))
+            {
+                if ((int)Singletons.Gateway.Call(Singletons.StringBlobReader.ReadString(16901), Singletons.StringBlobReader.ReadString(6765), (MessageBoxButtons)Singletons.BlobReader.ReadInt32(7168), (MessageBoxIcon)Singletons.BlobReader.ReadInt32(7172), (MessageBoxDefaultButton)Singletons.BlobReader.ReadInt32(7176)) == Singletons.BlobReader.ReadInt32(7180))
+                {
+                    Singletons.Holder007.Invoke(cityTextBox);
+                    // The counter is raised before the alert is built, so each alert receives a
+                    // new counter value.
+                    alertCounter += Singletons.BlobReader.ReadInt32(7184);
+                    Singletons.InstanceHolder067.Invoke(Singletons.InstanceHolder011.Call(Singletons.StringBlobReader.ReadString(16974), alertCounter, Singletons.BlobReader.ReadInt32(7188), Singletons.BlobReader.ReadInt32(7192), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7196), (eAlertPosition)Singletons.BlobReader.ReadInt32(7200)));
+                    // Returning here leaves the record unchanged when the dialog answer matches
+                    // the stored value.
+                    return;
+                }
+                Form4473Record record = this.transferRecord;
+                TextBoxX textBox;
+                string text;
+                // The text is captured inside the argument list, so the box and the record below
+                // receive the identical string.
+                Singletons.InstanceHolder087.Invoke(textBox = this.cityTextBox, text = Singletons.SingletonHolder021.Call(Singletons.Holder035.Invoke(textBox), Singletons.StringBlobReader.ReadString(17055)));
+                Singletons.RecordUpdater.Invoke(record, text);
+            }
+        }
+
+        private void OnSaveClick2(object sender, EventArgs e)
+        {
+            ValidateAndSave();
+        }
+
+        private void OnRefreshClick(object sender, EventArgs e)
+        {
+            ConfirmRecordNumber();
+        }
+
+        private void OnOwnerChanged(object sender, EventArgs e)
+        {
+            if (Singletons.Ridge.Invoke(commandComboBox, Singletons.Holder035.Invoke(commandComboBox)) == Singletons.BlobReader.ReadInt32(7204))
+            {
+                alertCounter += Singletons.BlobReader.ReadInt32(7208);
+                Singletons.InstanceHolder067.Invoke(Singletons.InstanceHolder011.Call(Singletons.Ledge.Call(Singletons.StringBlobReader.ReadString(7852), Singletons.Holder035.Invoke(commandComboBox), Singletons.Delta.Invoke(commandComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(7212), Singletons.BlobReader.ReadInt32(7216), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7220), (eAlertPosition)Singletons.BlobReader.ReadInt32(7224)));
+                Singletons.Holder007.Invoke(commandComboBox);
+                // Leaves comboBox and the record unchanged when the check above matches.
+                return;
+            }
+            // The same setter is applied again at the end with a separately stored value, so the
+            // steps in between run under the first setting.
+            Singletons.SingletonHolder037.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7228) != 0);
+            Singletons.SingletonHolder094.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7232) != 0);
+            Singletons.SingletonHolder0652.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7236));
+            Singletons.Sentinel015.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7240));
+            Singletons.SingletonHolder134.Invoke(transferRecord, Singletons.Holder035.Invoke(commandComboBox));
+            // This runs after the owner value is stored, so the field is reset on every owner
+            // change that gets past the check above.
+            Singletons.Guard.Invoke(transferRecord, string.Empty);
+            Singletons.Holder007.Invoke(detailsBox);
+            Singletons.SingletonHolder037.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7244) != 0);
+        }
+
+        private void OnTypeChanged(object sender, EventArgs e)
+        {
+            // On a match the method stops after adjusting comboBox and commandComboBox, so
+            // detailsBox is reached only on the other path.
+            if (Singletons.Holder127.Call(Singletons.Holder035.Invoke(comboBox)))
+            {
+                Singletons.Tracer.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7248) != 0);
+                Singletons.InstanceHolder006.Invoke(commandComboBox, Singletons.BlobReader.ReadInt32(7252) != 0);
+                Singletons.Holder007.Invoke(commandComboBox);
+                return;
+            }
+            Singletons.InstanceHolder006.Invoke(commandComboBox, Singletons.BlobReader.ReadInt32(7256) != 0);
+            if (Singletons.Holder127.Call(Singletons.InstanceHolder140.Invoke(transferRecord)))
+            {
+                Singletons.Holder007.Invoke(detailsBox);
+            }
+        }
+
+        private void OnDateChanged(object sender, EventArgs e)
+        {
+            // Leaves early when the birthPlaceTextBox value differs from the stored one, so
+            // detailsPanel is touched only when they match.
+            if (Singletons.SingletonHolder1302.Invoke(Singletons.Holder035.Invoke(birthPlaceTextBox)) != Singletons.BlobReader.ReadInt32(7260))
+            {
+                Singletons.Holder007.Invoke(birthPlaceTextBox);
+                return;
+            }
+            // Chooses between two values for detailsPanel based on the record test, and
+            // confirmCheck is reached only in the second case.
+            if (!Singletons.Holder127.Call(Singletons.SingletonHolder0492.Invoke(transferRecord)))
+            {
+                Singletons.InstanceHolder077.Invoke(Singletons.SingletonHolder1372.Invoke(detailsPanel), Singletons.Holder011.Call());
+                return;
+            }
+            Singletons.InstanceHolder077.Invoke(Singletons.SingletonHolder1372.Invoke(detailsPanel), Singletons.SingletonHolder069.Call(Singletons.BlobReader.ReadInt32(7264), Singletons.BlobReader.ReadInt32(7268), Singletons.BlobReader.ReadInt32(7272), Singletons.BlobReader.ReadInt32(7276)));
+            Singletons.Holder007.Invoke(confirmCheck);
+        }
+
+        private void OnPrimaryCheckChanged(object sender, EventArgs e)
+        {
+            // Both check handlers begin with this call, so it runs whether or not the other box
+            // decides the outcome.
+            Singletons.SingletonHolder1322.Invoke(gridLayout, statusLabel2);
+            // The result depends on secondaryCheck's state. On a match this box gets a fixed state
+            // and a fixed choice string is stored; otherwise the stored choice is cleared.
+            if ((int)Singletons.SingletonHolder010.Invoke(secondaryCheck) == Singletons.BlobReader.ReadInt32(7280))
+            {
+                Singletons.SingletonHolder0982.Invoke(primaryCheck, (CheckState)Singletons.BlobReader.ReadInt32(7284));
+                Singletons.ChoiceSetter.Invoke(transferRecord, Singletons.StringBlobReader.ReadString(6835));
+                return;
+            }
+            // Null means no choice is recorded.
+            Singletons.ChoiceSetter.Invoke(transferRecord, null);
+        }
+
+        private void OnSecondaryCheckChanged(object sender, EventArgs e)
+        {
+            Singletons.SingletonHolder1322.Invoke(gridLayout, statusLabel2);
+            // This mirrors the primary handler with the two boxes swapped, so keep the two
+            // handlers in step.
+            if ((int)Singletons.SingletonHolder010.Invoke(primaryCheck) == Singletons.BlobReader.ReadInt32(7288))
+            {
+                Singletons.SingletonHolder0982.Invoke(secondaryCheck, (CheckState)Singletons.BlobReader.ReadInt32(7292));
+                Singletons.ChoiceSetter.Invoke(transferRecord, Singletons.StringBlobReader.ReadString(6838));
+                return;
+            }
+            Singletons.ChoiceSetter.Invoke(transferRecord, null);
+        }
+
+        private void UpdateFlagOneWizardButtons(object sender, EventArgs e)
+        {
+            // Always stores a non-null value chosen from one of two stored numbers. The next
+            // button state is then picked from ValidateRecord's result.
+            Singletons.Holder063.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7300) : Singletons.BlobReader.ReadInt32(7296)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7304) != 0) ? Singletons.BlobReader.ReadInt32(7312) : Singletons.BlobReader.ReadInt32(7308)));
+        }
+
+        /// <summary>
+        /// Does the same work as UpdateFlagOneWizardButtons, so the record and buttons are correct
+        /// as soon as the page appears, before any toggle.
+        /// </summary>
+        private void OnFlagOnePageShow(object sender, EventArgs e)
+        {
+            Singletons.Holder063.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7320) : Singletons.BlobReader.ReadInt32(7316)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7324) != 0) ? Singletons.BlobReader.ReadInt32(7332) : Singletons.BlobReader.ReadInt32(7328)));
+        }
+
+        /// <summary>
+        /// Each flag has a Changed handler and a PageShow handler with matching bodies, and each
+        /// reads its own stored values. A change to one must be copied to its partner.
+        /// </summary>
+        private void OnFlagTwoChanged(object sender, EventArgs e)
+        {
+            Form4473Record record = this.transferRecord;
+            Singletons.Thistle.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7340) : Singletons.BlobReader.ReadInt32(7336)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7344) != 0) ? Singletons.BlobReader.ReadInt32(7352) : Singletons.BlobReader.ReadInt32(7348)));
+        }
+
+        private void OnFlagTwoPageShow(object sender, EventArgs e)
+        {
+            Form4473Record record = this.transferRecord;
+            Singletons.Thistle.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7360) : Singletons.BlobReader.ReadInt32(7356)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7364) != 0) ? Singletons.BlobReader.ReadInt32(7372) : Singletons.BlobReader.ReadInt32(7368)));
+        }
+
+        private void OnFlagThreeChanged(object sender, EventArgs e)
+        {
+            Form4473Record record = this.transferRecord;
+            Singletons.SingletonHolder110.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7380) : Singletons.BlobReader.ReadInt32(7376)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7384) != 0) ? Singletons.BlobReader.ReadInt32(7392) : Singletons.BlobReader.ReadInt32(7388)));
+        }
+
+        private void OnFlagThreePageShow(object sender, EventArgs e)
+        {
+            Form4473Record record = this.transferRecord;
+            Singletons.SingletonHolder110.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7400) : Singletons.BlobReader.ReadInt32(7396)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7404) != 0) ? Singletons.BlobReader.ReadInt32(7412) : Singletons.BlobReader.ReadInt32(7408)));
+        }
+
+        private void OnFlagFourPageShow(object sender, EventArgs e)
+        {
+            Singletons.InstanceHolder109.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7420) : Singletons.BlobReader.ReadInt32(7416)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7424) != 0) ? Singletons.BlobReader.ReadInt32(7432) : Singletons.BlobReader.ReadInt32(7428)));
+        }
+
+        private void OnFlagFourChanged(object sender, EventArgs e)
+        {
+            Singletons.InstanceHolder109.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7440) : Singletons.BlobReader.ReadInt32(7436)));
+            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7444) != 0) ? Singletons.BlobReader.ReadInt32(7452) : Singletons.BlobReader.ReadInt32(7448)));
+        }
+    }
+}
