@@ -15,7 +15,6 @@ using System.Windows.Forms;
 
 
 
-using SigPlusNET;
 
 
 
@@ -29,11 +28,8 @@ using DevComponents.Editors;
 
 using DevComponents.DotNetBar.Controls;
 
-using DevComponents.DotNetBar.Rendering;
 
-using DevComponents.DotNetBar.SuperGrid;
 
-using DevComponents.DotNetBar.SuperGrid.Style;
 
 
 

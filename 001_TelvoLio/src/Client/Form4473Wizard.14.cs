@@ -2,11 +2,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using TelvoLio.Server.Controller;
-using TelvoLio.Model;
-using TelvoLio.Model.Form4473;
-using TelvoLio.Utilities.Windows.Forms;
 using TelvoLio.Enums;
-using TelvoLio.Server.Misc;
+using TelvoLio.Models;
 
 namespace TelvoLio.Client
 {
@@ -17,7 +14,7 @@ namespace TelvoLio.Client
         {
             // Each page change starts a fresh section, discarding anything set on the previous
             // instance.
-            ct4473Model = new F4473Section();
+            ct4473Model = new CT4473();
         }
 
         private void OnWizardPageChanged2(object sender, WizardPageChangeEventArgs e)
@@ -183,13 +180,13 @@ namespace TelvoLio.Client
                 ct4473Model.Q28Ans = "NO";
             }
 
-            // Only a clean edit updates the record under frm4473ID; every other path inserts a new
+            // Only a clean edit updates the record under LastID; every other path inserts a new
             // row.
             if (formState == FormState.Edit && !isDirty)
             {
                 using (DataAccess dac = new DataAccess())
                 {
-                    F4473Controller.EditRecord(dac, ct4473Model, frm4473ID);
+                    F4473Controller.EditRecord(dac, ct4473Model, LastID);
                 }
             }
             else if (m_IsExisting)

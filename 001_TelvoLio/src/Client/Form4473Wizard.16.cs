@@ -6,6 +6,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using TelvoLio.Controls;
 using TelvoLio.Enums;
+using TelvoLio.Models;
 using Singletons;
 
 namespace TelvoLio.Client
@@ -18,7 +19,7 @@ namespace TelvoLio.Client
         private void GoToPreviousPage()
         {
             formState = (FormState)BlobReader.ReadInt32(6676);
-            transferRecord = new TransferRecord();
+            transferRecord = new Form4473Record();
 
             saveButton2.Enabled = BlobReader.ReadInt32(6680) != 0;
             optionComboBox.SelectedIndex = BlobReader.ReadInt32(6684);

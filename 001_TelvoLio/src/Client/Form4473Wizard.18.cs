@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Speech.Synthesis;
-using System.Speech.AudioFormat;
 
 using TelvoLio;
 using TelvoLio.Models;

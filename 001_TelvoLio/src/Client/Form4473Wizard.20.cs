@@ -1,7 +1,5 @@
 using System;
 using TelvoLio.Controls;
-using TelvoLio.EF;
-using TelvoLio.F4473;
 using TelvoLio.Models;
 using System.Windows.Forms;
 using System.Linq.Expressions;
@@ -18,86 +16,86 @@ namespace TelvoLio.Client
             // Unlike the other boxes, a checked box stores 2 here and an unchecked one stores 1.
             // The value comes from firstOptionCheck2, so the field is always 1 or 2 after any
             // change and never left null.
-            this.currentRecord.F22 = firstOptionCheck2.Checked ? 2 : 1;
+            this.transferRecord.F22 = firstOptionCheck2.Checked ? 2 : 1;
             // Store the answer before validating so ValidateRecord sees the new value. Next is
             // enabled only when it returns true.
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnFirstOptionBackStateChanged(object sender, EventArgs e)
         {
-            this.currentRecord.F22 = firstOptionCheck2.Checked ? 2 : 1;
+            this.transferRecord.F22 = firstOptionCheck2.Checked ? 2 : 1;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnSecondOptionNextClicked(object sender, EventArgs e)
         {
             // Checked stores 1 and unchecked stores 2, the reverse of F22 and F25A.
-            this.currentRecord.F22A = secondOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F22A = secondOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnSecondOptionBackClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F22A = secondOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F22A = secondOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnThirdOptionNextStateChanged(object sender, EventArgs e)
         {
             // F25A follows the F22 mapping, so checked gives 2.
-            this.currentRecord.F25A = thirdOptionCheck.Checked ? 2 : 1;
+            this.transferRecord.F25A = thirdOptionCheck.Checked ? 2 : 1;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnThirdOptionNextClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F25A = thirdOptionCheck.Checked ? 2 : 1;
+            this.transferRecord.F25A = thirdOptionCheck.Checked ? 2 : 1;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnFourthOptionNextClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F26 = fourthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F26 = fourthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnFourthOptionBackStateChanged(object sender, EventArgs e)
         {
-            this.currentRecord.F26 = fourthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F26 = fourthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnFifthOptionNextClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F26B = fifthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F26B = fifthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnFifthOptionBackStateChanged(object sender, EventArgs e)
         {
-            this.currentRecord.F26B = fifthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F26B = fifthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnSixthOptionNextClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F26A = sixthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F26A = sixthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnSixthOptionBackClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F26A = sixthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F26A = sixthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnEighthOptionNextClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F27B = eighthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F27B = eighthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnEighthOptionBackClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F27B = eighthOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F27B = eighthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnSeventhOptionNextClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F28A = seventhOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F28A = seventhOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         private void OnSeventhOptionBackClicked(object sender, EventArgs e)
         {
-            this.currentRecord.F28A = seventhOptionCheck.Checked ? 1 : 2;
+            this.transferRecord.F28A = seventhOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
         /// <summary>
@@ -107,22 +105,22 @@ namespace TelvoLio.Client
         {
             bool result = false;
             // Both answers present is the conflicting pair; either one alone is allowed through.
-            if (this.currentRecord.F17H1 != null)
-                if (this.currentRecord.F17H2 != null)
+            if (this.transferRecord.F17H1 != null)
+                if (this.transferRecord.F17H2 != null)
                 {
                     // Incremented before the alert is raised, so the first alert shows a count of
                     // 1.
                     this.alertCounter++;
                     // Both record fields are cleared, not just one, so the buyer must answer the
                     // pair again.
-                    this.currentRecord.F17H1 = null;
-                    this.currentRecord.F17H2 = null;
+                    this.transferRecord.F17H1 = null;
+                    this.transferRecord.F17H2 = null;
                     // Uncheck the related boxes so the screen matches the cleared record.
                     lockRecordCheck.Checked = false;
                     archiveRecordCheck.Checked = false;
                     firstChoiceBox.Checked = false;
                     firstOptionCheck.Checked = false;
-                    DesktopNotice notice = FFLMessageBox.DesktopAlert(StringResources.Z154, this.alertCounter, 5000, 5000, eDesktopAlertColor.Red, eAlertPosition.BottomRight);
+                    AlertBox notice = FFLMessageBox.DesktopAlert(StringResources.Z154, this.alertCounter, 5000, 5000, eDesktopAlertColor.Red, eAlertPosition.BottomRight);
                     // Focus goes back to the confirmation box so the buyer can answer again.
                     this.confirmationBox.Focus();
                     result = false;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using TelvoLio.Dapper;
 using TelvoLio.Enums;
 using TelvoLio.Models;
 using Singletons;

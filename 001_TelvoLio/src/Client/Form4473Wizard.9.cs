@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using TelvoLio.ATF;
 using TelvoLio.Controls;
-using TelvoLio.DbContext;
 using TelvoLio.Models;
 using System;
 using System.Runtime.CompilerServices;

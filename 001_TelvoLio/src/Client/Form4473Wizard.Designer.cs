@@ -18,11 +18,11 @@ public partial class Form4473Wizard : OfficeForm
 				try
 				{
 					ct4473Model = SingletonHolder027.Invoke(da, SingletonHolder078.Invoke(transferRecord));
-					ct4473Loaded = BlobReader.ReadInt32(6388) != 0;
+					m_IsExisting = BlobReader.ReadInt32(6388) != 0;
 				}
 				catch
 				{
-					ct4473Loaded = BlobReader.ReadInt32(6392) != 0;
+					m_IsExisting = BlobReader.ReadInt32(6392) != 0;
 					ct4473Model = Sentinel064.Invoke();
 				}
 				LoadCheckBoxStates();

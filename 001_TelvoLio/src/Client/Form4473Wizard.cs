@@ -53,6 +53,7 @@ namespace TelvoLio.Client
         /// </summary>
         DataTable dataTable;
         private bool isCompleting;
+        private bool m_IsExisting;
         private string importText;
         private string[] fieldNames;
 

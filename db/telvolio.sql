@@ -1,0 +1,255 @@
+-- The telvolio database: one table per model, the print setting table and the stored procedures
+-- the wizard calls by name. db/setup.sh loads this file; it can be loaded again safely.
+
+CREATE TABLE IF NOT EXISTS Form4473Record (
+    Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Name VARCHAR(255) NULL,
+    Street VARCHAR(255) NULL,
+    City VARCHAR(255) NULL,
+    Category VARCHAR(255) NULL,
+    DOB DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    BirthDateText VARCHAR(255) NULL,
+    BirthPlace VARCHAR(255) NULL,
+    Citizenship VARCHAR(255) NULL,
+    OtherCitizenship VARCHAR(255) NULL,
+    IssuingState VARCHAR(255) NULL,
+    IdIssuingState VARCHAR(255) NULL,
+    Reference VARCHAR(255) NULL,
+    Header VARCHAR(255) NULL,
+    Details VARCHAR(255) NULL,
+    NameCode VARCHAR(255) NULL,
+    NextName VARCHAR(255) NULL,
+    UserName VARCHAR(255) NULL,
+    Code VARCHAR(255) NULL,
+    CustomerID VARCHAR(255) NULL,
+    Status INT NOT NULL DEFAULT 0,
+    Step INT NOT NULL DEFAULT 0,
+    Revision INT NOT NULL DEFAULT 0,
+    PrimaryOption INT NOT NULL DEFAULT 0,
+    Choice VARCHAR(255) NULL,
+    ReviewStatus VARCHAR(255) NULL,
+    ExemptionCode INT NULL,
+    ManualEntry INT NOT NULL DEFAULT 0,
+    FirearmType VARCHAR(255) NULL,
+    Manufacturer VARCHAR(255) NULL,
+    Model VARCHAR(255) NULL,
+    SignatureName VARCHAR(255) NULL,
+    Signed INT NOT NULL DEFAULT 0,
+    TransfereeSignature LONGBLOB NULL,
+    TransferorSignature LONGBLOB NULL,
+    RecertifySignature LONGBLOB NULL,
+    F4473_SaleDate DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate1 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate2 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate3 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate4 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate5 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate6 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate7 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate8 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate9 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate10 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate11 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate12 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate13 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate14 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate15 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    StampDate16 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    F17H1 INT NULL,
+    F17H2 VARCHAR(255) NULL,
+    F22 INT NULL,
+    F22A INT NULL,
+    F25A INT NULL,
+    F26 INT NULL,
+    F26A INT NULL,
+    F26B INT NULL,
+    F27B INT NULL,
+    F28A INT NULL,
+    Question11B VARCHAR(255) NULL,
+    Question11C VARCHAR(255) NULL,
+    Question12A VARCHAR(255) NULL,
+    Question12C VARCHAR(255) NULL,
+    Question12D VARCHAR(255) NULL,
+    Question17 INT NOT NULL DEFAULT 0,
+    Question18 INT NOT NULL DEFAULT 0,
+    Question19 INT NOT NULL DEFAULT 0,
+    Question20 INT NOT NULL DEFAULT 0,
+    Question22 INT NOT NULL DEFAULT 0,
+    Question23 INT NOT NULL DEFAULT 0,
+    Question24 INT NOT NULL DEFAULT 0,
+    Question25A VARCHAR(255) NULL,
+    Question25B VARCHAR(255) NULL,
+    Question25C INT NULL,
+    Question26 VARCHAR(255) NULL,
+    Question28 DECIMAL(12,2) NULL,
+    Question29A INT NULL,
+    Question29B INT NULL,
+    Question29C INT NULL,
+    Question29D INT NULL,
+    Question29E DECIMAL(12,2) NULL,
+    Question31A INT NULL,
+    Question31B DECIMAL(12,2) NULL,
+    Question31C INT NULL,
+    Question31D INT NULL,
+    Question31E DECIMAL(12,2) NULL,
+    Question32 DECIMAL(12,2) NULL,
+    Question33 INT NULL,
+    Question34 VARCHAR(255) NULL,
+    Question34C INT NOT NULL DEFAULT 0,
+    Question35 VARCHAR(255) NULL,
+    Question36 INT NULL,
+    Question37 VARCHAR(255) NULL,
+    Question41M VARCHAR(255) NULL
+);
+
+CREATE TABLE IF NOT EXISTS Status_Model (
+    Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    RecordId INT NOT NULL DEFAULT 0,
+    Status INT NOT NULL DEFAULT 0,
+    Code INT NOT NULL DEFAULT 0,
+    Result INT NOT NULL DEFAULT 0,
+    DataSent DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    DataRecieved DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    Reference VARCHAR(255) NULL,
+    Name VARCHAR(255) NULL,
+    Category VARCHAR(255) NULL,
+    Street VARCHAR(255) NULL,
+    City VARCHAR(255) NULL
+);
+
+CREATE TABLE IF NOT EXISTS CT4473 (
+    Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    F4473Id INT NOT NULL DEFAULT 0,
+    LastName VARCHAR(255) NULL,
+    FirstName VARCHAR(255) NULL,
+    MiddleName VARCHAR(255) NULL,
+    BirthDate VARCHAR(255) NULL,
+    SSN VARCHAR(255) NULL,
+    SSN2 VARCHAR(255) NULL,
+    SSN3 VARCHAR(255) NULL,
+    PrivateSaleOnly TINYINT(1) NOT NULL DEFAULT 0,
+    SinglePurchase TINYINT(1) NOT NULL DEFAULT 0,
+    Junior TINYINT(1) NOT NULL DEFAULT 0,
+    II TINYINT(1) NOT NULL DEFAULT 0,
+    III TINYINT(1) NOT NULL DEFAULT 0,
+    IV TINYINT(1) NOT NULL DEFAULT 0,
+    MailingAddress1 VARCHAR(255) NULL,
+    MailingCity VARCHAR(255) NULL,
+    MailingZipCode VARCHAR(255) NULL,
+    MailingState VARCHAR(255) NULL,
+    PhysicalAddress1 VARCHAR(255) NULL,
+    PhysicalCity VARCHAR(255) NULL,
+    PhysicalZipCode VARCHAR(255) NULL,
+    PhysicalState VARCHAR(255) NULL,
+    SalesPriceAmount VARCHAR(255) NULL,
+    FirearmDescription VARCHAR(255) NULL,
+    TYPE VARCHAR(255) NULL,
+    SerialNumber VARCHAR(255) NULL,
+    Type2 VARCHAR(255) NULL,
+    Q4Ans VARCHAR(255) NULL,
+    Q5Ans VARCHAR(255) NULL,
+    Q6Ans VARCHAR(255) NULL,
+    Q11Ans VARCHAR(255) NULL,
+    Q12Ans VARCHAR(255) NULL,
+    Q17Ans VARCHAR(255) NULL,
+    Q18Ans VARCHAR(255) NULL,
+    Q21Ans VARCHAR(255) NULL,
+    Q22Ans VARCHAR(255) NULL,
+    Q24Ans VARCHAR(255) NULL,
+    Q25Ans VARCHAR(255) NULL,
+    Q26Ans VARCHAR(255) NULL,
+    Q27Ans VARCHAR(255) NULL,
+    Q28Ans VARCHAR(255) NULL,
+    Field1 VARCHAR(255) NULL,
+    Field2 VARCHAR(255) NULL,
+    Field3 VARCHAR(255) NULL,
+    Field4 VARCHAR(255) NULL,
+    Field5 VARCHAR(255) NULL,
+    ComboField1 VARCHAR(255) NULL,
+    DateField1 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    DateField2 DATETIME NOT NULL DEFAULT '0001-01-01 00:00:00',
+    Q1 INT NOT NULL DEFAULT 0,
+    Q2 INT NOT NULL DEFAULT 0,
+    Q3 INT NOT NULL DEFAULT 0,
+    Q4 INT NOT NULL DEFAULT 0,
+    Q5 INT NOT NULL DEFAULT 0,
+    Q6 INT NOT NULL DEFAULT 0,
+    Option7 INT NOT NULL DEFAULT 0,
+    Option8 INT NOT NULL DEFAULT 0,
+    Option9 INT NOT NULL DEFAULT 0,
+    Option10 INT NOT NULL DEFAULT 0,
+    Option11 INT NOT NULL DEFAULT 0,
+    Option12 INT NOT NULL DEFAULT 0,
+    Option13 INT NOT NULL DEFAULT 0,
+    Option14 INT NOT NULL DEFAULT 0,
+    Option15 INT NOT NULL DEFAULT 0,
+    Option16 INT NOT NULL DEFAULT 0,
+    Option17 INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS TempFirearm_Model (
+    Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    TransferId INT NOT NULL DEFAULT 0,
+    Manufacturer VARCHAR(255) NULL,
+    Importer VARCHAR(255) NULL,
+    Model VARCHAR(255) NULL,
+    SerialNumber VARCHAR(255) NULL,
+    Type VARCHAR(255) NULL,
+    Caliber VARCHAR(255) NULL,
+    Action VARCHAR(255) NULL,
+    BarrelLength VARCHAR(255) NULL,
+    Finish VARCHAR(255) NULL,
+    Country VARCHAR(255) NULL,
+    Price DECIMAL(12,2) NULL,
+    Selected TINYINT(1) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS Error_Model (
+    RowId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Id INT NOT NULL,
+    Name VARCHAR(255) NULL,
+    Description VARCHAR(255) NULL,
+    CheckName VARCHAR(32) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS F4473V_Questions_6_To_10 (
+    Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Question_10 VARCHAR(255) NULL
+);
+
+-- Rows stored by DataAccess.InsertRecord_F4473 (the print switch).
+CREATE TABLE IF NOT EXISTS F4473_Setting (
+    Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Folder VARCHAR(255) NOT NULL,
+    Type VARCHAR(64) NOT NULL,
+    Value VARCHAR(255) NULL
+);
+
+-- Access rights of database users (DataAccess.CheckAccess).
+CREATE TABLE IF NOT EXISTS UserAccess (
+    UserName VARCHAR(255) NOT NULL,
+    AccessName VARCHAR(255) NOT NULL,
+    PRIMARY KEY (UserName, AccessName)
+);
+
+DELIMITER //
+
+-- The records with errors, shown in the errors grid at start.
+CREATE OR REPLACE PROCEDURE sp_F4473_Errorcheck()
+BEGIN
+    SELECT Id, Name, Description FROM Error_Model WHERE CheckName = 'Errorcheck' ORDER BY RowId;
+END //
+
+-- The records of the second check, shown in the history grid at start.
+CREATE OR REPLACE PROCEDURE sp_F4473_rfcerrorCheck()
+BEGIN
+    SELECT Id, Name, Description FROM Error_Model WHERE CheckName = 'rfcerrorCheck' ORDER BY RowId;
+END //
+
+-- The answers offered for questions 6 to 10.
+CREATE OR REPLACE PROCEDURE sp_F47_Questions_6_To_10()
+BEGIN
+    SELECT Question_10 FROM F4473V_Questions_6_To_10 ORDER BY Id;
+END //
+
+DELIMITER ;
