@@ -112,29 +112,29 @@ public partial class Form4473Wizard : OfficeForm
         // Each option is a pair of boxes read from the same field against two different keys, so
         // both, one or neither box can end up ticked.
         Juniper.Invoke(flagOneCheck, Pick(NumberIs(Collector.Invoke(transferRecord), 2752), 2760, 2756));
-        Juniper.Invoke(flagOneAltCheck, Pick(NumberIs(Collector.Invoke(transferRecord), 2764), 2772, 2768));
+        Juniper.Invoke(flagOneOtherCheck, Pick(NumberIs(Collector.Invoke(transferRecord), 2764), 2772, 2768));
         Juniper.Invoke(flagTwoCheck, Pick(NumberIs(InstanceHolder052.Invoke(transferRecord), 2776), 2784, 2780));
-        Juniper.Invoke(flagTwoAltCheck, Pick(NumberIs(InstanceHolder052.Invoke(transferRecord), 2788), 2796, 2792));
+        Juniper.Invoke(flagTwoOtherCheck, Pick(NumberIs(InstanceHolder052.Invoke(transferRecord), 2788), 2796, 2792));
         Juniper.Invoke(flagThreeCheck, Pick(NumberIs(SingletonHolder060.Invoke(transferRecord), 2800), 2808, 2804));
-        Juniper.Invoke(flagThreeAltCheck, Pick(NumberIs(SingletonHolder060.Invoke(transferRecord), 2812), 2820, 2816));
+        Juniper.Invoke(flagThreeOtherCheck, Pick(NumberIs(SingletonHolder060.Invoke(transferRecord), 2812), 2820, 2816));
         Juniper.Invoke(flagFourCheck, Pick(NumberIs(SingletonHolder100.Invoke(transferRecord), 2824), 2832, 2828));
-        Juniper.Invoke(flagFourAltCheck, Pick(NumberIs(SingletonHolder100.Invoke(transferRecord), 2836), 2844, 2840));
+        Juniper.Invoke(flagFourOtherCheck, Pick(NumberIs(SingletonHolder100.Invoke(transferRecord), 2836), 2844, 2840));
         Juniper.Invoke(firstOptionCheck2, Pick(NumberIs(IconOptionReader.Invoke(transferRecord), 2848), 2856, 2852));
-        Juniper.Invoke(firstOptionAltCheck2, Pick(NumberIs(IconOptionReader.Invoke(transferRecord), 2860), 2868, 2864));
+        Juniper.Invoke(firstOptionOtherCheck, Pick(NumberIs(IconOptionReader.Invoke(transferRecord), 2860), 2868, 2864));
         Juniper.Invoke(secondOptionCheck, Pick(NumberIs(SingletonHolder065.Invoke(transferRecord), 2872), 2880, 2876));
-        Juniper.Invoke(secondOptionAltCheck, Pick(NumberIs(SingletonHolder065.Invoke(transferRecord), 2884), 2892, 2888));
+        Juniper.Invoke(secondOptionOtherCheck, Pick(NumberIs(SingletonHolder065.Invoke(transferRecord), 2884), 2892, 2888));
         Juniper.Invoke(thirdOptionCheck, Pick(NumberIs(SingletonHolder0362.Invoke(transferRecord), 2896), 2904, 2900));
-        Juniper.Invoke(thirdOptionAltCheck, Pick(NumberIs(SingletonHolder0362.Invoke(transferRecord), 2908), 2916, 2912));
+        Juniper.Invoke(thirdOptionOtherCheck, Pick(NumberIs(SingletonHolder0362.Invoke(transferRecord), 2908), 2916, 2912));
         Juniper.Invoke(fourthOptionCheck, Pick(NumberIs(Holder032.Invoke(transferRecord), 2920), 2928, 2924));
-        Juniper.Invoke(fourthOptionAltCheck, Pick(NumberIs(Holder032.Invoke(transferRecord), 2932), 2940, 2936));
+        Juniper.Invoke(fourthOptionOtherCheck, Pick(NumberIs(Holder032.Invoke(transferRecord), 2932), 2940, 2936));
         Juniper.Invoke(fifthOptionCheck, Pick(NumberIs(Quiver.Invoke(transferRecord), 2944), 2952, 2948));
-        Juniper.Invoke(fifthOptionAltCheck, Pick(NumberIs(Quiver.Invoke(transferRecord), 2956), 2964, 2960));
+        Juniper.Invoke(fifthOptionOtherCheck, Pick(NumberIs(Quiver.Invoke(transferRecord), 2956), 2964, 2960));
         Juniper.Invoke(sixthOptionCheck, Pick(NumberIs(Lattice.Invoke(transferRecord), 2968), 2976, 2972));
-        Juniper.Invoke(sixthOptionAltCheck, Pick(NumberIs(Lattice.Invoke(transferRecord), 2980), 2988, 2984));
+        Juniper.Invoke(sixthOptionOtherCheck, Pick(NumberIs(Lattice.Invoke(transferRecord), 2980), 2988, 2984));
         Juniper.Invoke(eighthOptionCheck, Pick(NumberIs(SingletonHolder038.Invoke(transferRecord), 2992), 3000, 2996));
-        Juniper.Invoke(eighthOptionAltCheck, Pick(NumberIs(SingletonHolder038.Invoke(transferRecord), 3004), 3012, 3008));
+        Juniper.Invoke(eighthOptionOtherCheck, Pick(NumberIs(SingletonHolder038.Invoke(transferRecord), 3004), 3012, 3008));
         Juniper.Invoke(seventhOptionCheck, Pick(NumberIs(Summit.Invoke(transferRecord), 3016), 3024, 3020));
-        Juniper.Invoke(seventhOptionAltCheck, Pick(NumberIs(Summit.Invoke(transferRecord), 3028), 3036, 3032));
+        Juniper.Invoke(seventhOptionOtherCheck, Pick(NumberIs(Summit.Invoke(transferRecord), 3028), 3036, 3032));
         Juniper.Invoke(firstOptionCheck, Pick(NumberIs(Foyer.Invoke(transferRecord), 3040), 3048, 3044));
         Juniper.Invoke(firstChoiceBox, Pick(NumberIs(Foyer.Invoke(transferRecord), 3052), 3060, 3056));
 

@@ -14,18 +14,6 @@ namespace TelvoLio.Client
         private TextBoxX referenceTextBox;
         private TextBoxX nextNameBox;
         private CheckBoxX statusCheck;
-        private CheckBoxX flagOneAltCheck;
-        private CheckBoxX flagTwoAltCheck;
-        private CheckBoxX flagThreeAltCheck;
-        private CheckBoxX flagFourAltCheck;
-        private CheckBoxX firstOptionAltCheck2;
-        private CheckBoxX secondOptionAltCheck;
-        private CheckBoxX thirdOptionAltCheck;
-        private CheckBoxX fourthOptionAltCheck;
-        private CheckBoxX fifthOptionAltCheck;
-        private CheckBoxX sixthOptionAltCheck;
-        private CheckBoxX seventhOptionAltCheck;
-        private CheckBoxX eighthOptionAltCheck;
         private PanelEx activePanel;
         private TextBoxX LastName;
         private TextBoxX FirstName;
@@ -310,34 +298,24 @@ namespace TelvoLio.Client
             this.primaryCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.secondaryCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagOneGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.flagOneOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagOneCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagTwoGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.flagTwoOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagTwoCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagThreeGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.flagThreeOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagThreeCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagFourGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.flagFourOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.flagFourCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.firstOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.firstOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.firstOptionCheck2 = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.secondOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.secondOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.secondOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.thirdOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.thirdOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.thirdOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.fourthOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.fourthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.fourthOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.fifthOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.fifthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.fifthOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.sixthOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.sixthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.sixthOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.question6Panel = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.firstChoiceBox = new DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -399,10 +377,8 @@ namespace TelvoLio.Client
             this.addButton = new System.Windows.Forms.Button();
             this.loadWorker = new System.ComponentModel.BackgroundWorker();
             this.seventhOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.seventhOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.seventhOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.eighthOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.eighthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.eighthOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.detailsPanel = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.secondaryCheckBox = new DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -415,18 +391,18 @@ namespace TelvoLio.Client
             this.referenceTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.nextNameBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.statusCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.flagOneAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.flagTwoAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.flagThreeAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.flagFourAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.firstOptionAltCheck2 = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.secondOptionAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.thirdOptionAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.fourthOptionAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.fifthOptionAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.sixthOptionAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.seventhOptionAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.eighthOptionAltCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.flagOneOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.flagTwoOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.flagThreeOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.flagFourOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.firstOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.secondOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.thirdOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.fourthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.fifthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.sixthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.seventhOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.eighthOptionOtherCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.activePanel = new DevComponents.DotNetBar.Controls.PanelEx();
             this.LastName = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.FirstName = new DevComponents.DotNetBar.Controls.TextBoxX();
@@ -629,20 +605,21 @@ namespace TelvoLio.Client
             // statusLabel
             // 
             this.statusLabel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.statusLabel.TabIndex = 5;
+            this.statusLabel.TabIndex = 4;
             this.statusLabel.Name = "statusLabel";
             // 
             // startInfoLabel
             // 
             this.startInfoLabel.Dock = System.Windows.Forms.DockStyle.Top;
             this.startInfoLabel.Text = "Double-click a row to open its record.";
-            this.startInfoLabel.TabIndex = 4;
+            this.startInfoLabel.TabIndex = 3;
             this.startInfoLabel.Name = "startInfoLabel";
             // 
             // enabledSwitch
             // 
-            this.enabledSwitch.Dock = System.Windows.Forms.DockStyle.Top;
-            this.enabledSwitch.TabIndex = 3;
+            this.enabledSwitch.Location = new System.Drawing.Point(120, 46);
+            this.enabledSwitch.Size = new System.Drawing.Size(60, 23);
+            this.enabledSwitch.TabIndex = 5;
             this.enabledSwitch.Name = "enabledSwitch";
             this.enabledSwitch.ValueChanged += new System.EventHandler(this.SaveSettingsAndRefresh);
             this.enabledSwitch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.HandleKeyPress);
@@ -1563,7 +1540,6 @@ namespace TelvoLio.Client
             // flagOneGroup
             // 
             this.flagOneGroup.Controls.Add(this.flagOneOtherCheck);
-            this.flagOneGroup.Controls.Add(this.flagOneAltCheck);
             this.flagOneGroup.Controls.Add(this.flagOneCheck);
             this.flagOneGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flagOneGroup.Size = new System.Drawing.Size(200, 28);
@@ -1576,18 +1552,10 @@ namespace TelvoLio.Client
             // 
             this.flagOneOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.flagOneOtherCheck.AutoSize = true;
-            this.flagOneOtherCheck.Text = "Other";
-            this.flagOneOtherCheck.TabIndex = 2;
+            this.flagOneOtherCheck.Text = "No";
+            this.flagOneOtherCheck.TabIndex = 1;
             this.flagOneOtherCheck.Name = "flagOneOtherCheck";
-            // 
-            // flagOneAltCheck
-            // 
-            this.flagOneAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.flagOneAltCheck.AutoSize = true;
-            this.flagOneAltCheck.Text = "No";
-            this.flagOneAltCheck.TabIndex = 1;
-            this.flagOneAltCheck.Name = "flagOneAltCheck";
-            this.flagOneAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.flagOneOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // flagOneCheck
             // 
@@ -1602,7 +1570,6 @@ namespace TelvoLio.Client
             // flagTwoGroup
             // 
             this.flagTwoGroup.Controls.Add(this.flagTwoOtherCheck);
-            this.flagTwoGroup.Controls.Add(this.flagTwoAltCheck);
             this.flagTwoGroup.Controls.Add(this.flagTwoCheck);
             this.flagTwoGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flagTwoGroup.Size = new System.Drawing.Size(200, 28);
@@ -1615,18 +1582,10 @@ namespace TelvoLio.Client
             // 
             this.flagTwoOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.flagTwoOtherCheck.AutoSize = true;
-            this.flagTwoOtherCheck.Text = "Other";
-            this.flagTwoOtherCheck.TabIndex = 2;
+            this.flagTwoOtherCheck.Text = "No";
+            this.flagTwoOtherCheck.TabIndex = 1;
             this.flagTwoOtherCheck.Name = "flagTwoOtherCheck";
-            // 
-            // flagTwoAltCheck
-            // 
-            this.flagTwoAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.flagTwoAltCheck.AutoSize = true;
-            this.flagTwoAltCheck.Text = "No";
-            this.flagTwoAltCheck.TabIndex = 1;
-            this.flagTwoAltCheck.Name = "flagTwoAltCheck";
-            this.flagTwoAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.flagTwoOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // flagTwoCheck
             // 
@@ -1641,7 +1600,6 @@ namespace TelvoLio.Client
             // flagThreeGroup
             // 
             this.flagThreeGroup.Controls.Add(this.flagThreeOtherCheck);
-            this.flagThreeGroup.Controls.Add(this.flagThreeAltCheck);
             this.flagThreeGroup.Controls.Add(this.flagThreeCheck);
             this.flagThreeGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flagThreeGroup.Size = new System.Drawing.Size(200, 28);
@@ -1654,18 +1612,10 @@ namespace TelvoLio.Client
             // 
             this.flagThreeOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.flagThreeOtherCheck.AutoSize = true;
-            this.flagThreeOtherCheck.Text = "Other";
-            this.flagThreeOtherCheck.TabIndex = 2;
+            this.flagThreeOtherCheck.Text = "No";
+            this.flagThreeOtherCheck.TabIndex = 1;
             this.flagThreeOtherCheck.Name = "flagThreeOtherCheck";
-            // 
-            // flagThreeAltCheck
-            // 
-            this.flagThreeAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.flagThreeAltCheck.AutoSize = true;
-            this.flagThreeAltCheck.Text = "No";
-            this.flagThreeAltCheck.TabIndex = 1;
-            this.flagThreeAltCheck.Name = "flagThreeAltCheck";
-            this.flagThreeAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.flagThreeOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // flagThreeCheck
             // 
@@ -1680,7 +1630,6 @@ namespace TelvoLio.Client
             // flagFourGroup
             // 
             this.flagFourGroup.Controls.Add(this.flagFourOtherCheck);
-            this.flagFourGroup.Controls.Add(this.flagFourAltCheck);
             this.flagFourGroup.Controls.Add(this.flagFourCheck);
             this.flagFourGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flagFourGroup.Size = new System.Drawing.Size(200, 28);
@@ -1693,18 +1642,10 @@ namespace TelvoLio.Client
             // 
             this.flagFourOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.flagFourOtherCheck.AutoSize = true;
-            this.flagFourOtherCheck.Text = "Other";
-            this.flagFourOtherCheck.TabIndex = 2;
+            this.flagFourOtherCheck.Text = "No";
+            this.flagFourOtherCheck.TabIndex = 1;
             this.flagFourOtherCheck.Name = "flagFourOtherCheck";
-            // 
-            // flagFourAltCheck
-            // 
-            this.flagFourAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.flagFourAltCheck.AutoSize = true;
-            this.flagFourAltCheck.Text = "No";
-            this.flagFourAltCheck.TabIndex = 1;
-            this.flagFourAltCheck.Name = "flagFourAltCheck";
-            this.flagFourAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.flagFourOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // flagFourCheck
             // 
@@ -1719,7 +1660,6 @@ namespace TelvoLio.Client
             // firstOptionGroup
             // 
             this.firstOptionGroup.Controls.Add(this.firstOptionOtherCheck);
-            this.firstOptionGroup.Controls.Add(this.firstOptionAltCheck2);
             this.firstOptionGroup.Controls.Add(this.firstOptionCheck2);
             this.firstOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.firstOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -1732,19 +1672,11 @@ namespace TelvoLio.Client
             // 
             this.firstOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.firstOptionOtherCheck.AutoSize = true;
-            this.firstOptionOtherCheck.Text = "Other";
-            this.firstOptionOtherCheck.TabIndex = 2;
+            this.firstOptionOtherCheck.Text = "No";
+            this.firstOptionOtherCheck.TabIndex = 1;
             this.firstOptionOtherCheck.Name = "firstOptionOtherCheck";
-            // 
-            // firstOptionAltCheck2
-            // 
-            this.firstOptionAltCheck2.Dock = System.Windows.Forms.DockStyle.Left;
-            this.firstOptionAltCheck2.AutoSize = true;
-            this.firstOptionAltCheck2.Text = "No";
-            this.firstOptionAltCheck2.TabIndex = 1;
-            this.firstOptionAltCheck2.Name = "firstOptionAltCheck2";
-            this.firstOptionAltCheck2.CheckedChanged += new System.EventHandler(this.OnFirstOptionBackStateChanged);
-            this.firstOptionAltCheck2.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.firstOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFirstOptionBackStateChanged);
+            this.firstOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // firstOptionCheck2
             // 
@@ -1759,7 +1691,6 @@ namespace TelvoLio.Client
             // secondOptionGroup
             // 
             this.secondOptionGroup.Controls.Add(this.secondOptionOtherCheck);
-            this.secondOptionGroup.Controls.Add(this.secondOptionAltCheck);
             this.secondOptionGroup.Controls.Add(this.secondOptionCheck);
             this.secondOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.secondOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -1772,19 +1703,11 @@ namespace TelvoLio.Client
             // 
             this.secondOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.secondOptionOtherCheck.AutoSize = true;
-            this.secondOptionOtherCheck.Text = "Other";
-            this.secondOptionOtherCheck.TabIndex = 2;
+            this.secondOptionOtherCheck.Text = "No";
+            this.secondOptionOtherCheck.TabIndex = 1;
             this.secondOptionOtherCheck.Name = "secondOptionOtherCheck";
-            // 
-            // secondOptionAltCheck
-            // 
-            this.secondOptionAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.secondOptionAltCheck.AutoSize = true;
-            this.secondOptionAltCheck.Text = "No";
-            this.secondOptionAltCheck.TabIndex = 1;
-            this.secondOptionAltCheck.Name = "secondOptionAltCheck";
-            this.secondOptionAltCheck.Click += new System.EventHandler(this.OnSecondOptionBackClicked);
-            this.secondOptionAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.secondOptionOtherCheck.Click += new System.EventHandler(this.OnSecondOptionBackClicked);
+            this.secondOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // secondOptionCheck
             // 
@@ -1799,7 +1722,6 @@ namespace TelvoLio.Client
             // thirdOptionGroup
             // 
             this.thirdOptionGroup.Controls.Add(this.thirdOptionOtherCheck);
-            this.thirdOptionGroup.Controls.Add(this.thirdOptionAltCheck);
             this.thirdOptionGroup.Controls.Add(this.thirdOptionCheck);
             this.thirdOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.thirdOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -1812,19 +1734,11 @@ namespace TelvoLio.Client
             // 
             this.thirdOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.thirdOptionOtherCheck.AutoSize = true;
-            this.thirdOptionOtherCheck.Text = "Other";
-            this.thirdOptionOtherCheck.TabIndex = 2;
+            this.thirdOptionOtherCheck.Text = "No";
+            this.thirdOptionOtherCheck.TabIndex = 1;
             this.thirdOptionOtherCheck.Name = "thirdOptionOtherCheck";
-            // 
-            // thirdOptionAltCheck
-            // 
-            this.thirdOptionAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.thirdOptionAltCheck.AutoSize = true;
-            this.thirdOptionAltCheck.Text = "No";
-            this.thirdOptionAltCheck.TabIndex = 1;
-            this.thirdOptionAltCheck.Name = "thirdOptionAltCheck";
-            this.thirdOptionAltCheck.Click += new System.EventHandler(this.OnThirdOptionNextClicked);
-            this.thirdOptionAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.thirdOptionOtherCheck.Click += new System.EventHandler(this.OnThirdOptionNextClicked);
+            this.thirdOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // thirdOptionCheck
             // 
@@ -1839,7 +1753,6 @@ namespace TelvoLio.Client
             // fourthOptionGroup
             // 
             this.fourthOptionGroup.Controls.Add(this.fourthOptionOtherCheck);
-            this.fourthOptionGroup.Controls.Add(this.fourthOptionAltCheck);
             this.fourthOptionGroup.Controls.Add(this.fourthOptionCheck);
             this.fourthOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.fourthOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -1852,19 +1765,11 @@ namespace TelvoLio.Client
             // 
             this.fourthOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.fourthOptionOtherCheck.AutoSize = true;
-            this.fourthOptionOtherCheck.Text = "Other";
-            this.fourthOptionOtherCheck.TabIndex = 2;
+            this.fourthOptionOtherCheck.Text = "No";
+            this.fourthOptionOtherCheck.TabIndex = 1;
             this.fourthOptionOtherCheck.Name = "fourthOptionOtherCheck";
-            // 
-            // fourthOptionAltCheck
-            // 
-            this.fourthOptionAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.fourthOptionAltCheck.AutoSize = true;
-            this.fourthOptionAltCheck.Text = "No";
-            this.fourthOptionAltCheck.TabIndex = 1;
-            this.fourthOptionAltCheck.Name = "fourthOptionAltCheck";
-            this.fourthOptionAltCheck.CheckedChanged += new System.EventHandler(this.OnFourthOptionBackStateChanged);
-            this.fourthOptionAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.fourthOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFourthOptionBackStateChanged);
+            this.fourthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // fourthOptionCheck
             // 
@@ -1879,7 +1784,6 @@ namespace TelvoLio.Client
             // fifthOptionGroup
             // 
             this.fifthOptionGroup.Controls.Add(this.fifthOptionOtherCheck);
-            this.fifthOptionGroup.Controls.Add(this.fifthOptionAltCheck);
             this.fifthOptionGroup.Controls.Add(this.fifthOptionCheck);
             this.fifthOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.fifthOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -1892,19 +1796,11 @@ namespace TelvoLio.Client
             // 
             this.fifthOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.fifthOptionOtherCheck.AutoSize = true;
-            this.fifthOptionOtherCheck.Text = "Other";
-            this.fifthOptionOtherCheck.TabIndex = 2;
+            this.fifthOptionOtherCheck.Text = "No";
+            this.fifthOptionOtherCheck.TabIndex = 1;
             this.fifthOptionOtherCheck.Name = "fifthOptionOtherCheck";
-            // 
-            // fifthOptionAltCheck
-            // 
-            this.fifthOptionAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.fifthOptionAltCheck.AutoSize = true;
-            this.fifthOptionAltCheck.Text = "No";
-            this.fifthOptionAltCheck.TabIndex = 1;
-            this.fifthOptionAltCheck.Name = "fifthOptionAltCheck";
-            this.fifthOptionAltCheck.CheckedChanged += new System.EventHandler(this.OnFifthOptionBackStateChanged);
-            this.fifthOptionAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.fifthOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFifthOptionBackStateChanged);
+            this.fifthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // fifthOptionCheck
             // 
@@ -1919,7 +1815,6 @@ namespace TelvoLio.Client
             // sixthOptionGroup
             // 
             this.sixthOptionGroup.Controls.Add(this.sixthOptionOtherCheck);
-            this.sixthOptionGroup.Controls.Add(this.sixthOptionAltCheck);
             this.sixthOptionGroup.Controls.Add(this.sixthOptionCheck);
             this.sixthOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.sixthOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -1932,19 +1827,11 @@ namespace TelvoLio.Client
             // 
             this.sixthOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.sixthOptionOtherCheck.AutoSize = true;
-            this.sixthOptionOtherCheck.Text = "Other";
-            this.sixthOptionOtherCheck.TabIndex = 2;
+            this.sixthOptionOtherCheck.Text = "No";
+            this.sixthOptionOtherCheck.TabIndex = 1;
             this.sixthOptionOtherCheck.Name = "sixthOptionOtherCheck";
-            // 
-            // sixthOptionAltCheck
-            // 
-            this.sixthOptionAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.sixthOptionAltCheck.AutoSize = true;
-            this.sixthOptionAltCheck.Text = "No";
-            this.sixthOptionAltCheck.TabIndex = 1;
-            this.sixthOptionAltCheck.Name = "sixthOptionAltCheck";
-            this.sixthOptionAltCheck.Click += new System.EventHandler(this.OnSixthOptionBackClicked);
-            this.sixthOptionAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.sixthOptionOtherCheck.Click += new System.EventHandler(this.OnSixthOptionBackClicked);
+            this.sixthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // sixthOptionCheck
             // 
@@ -1959,7 +1846,6 @@ namespace TelvoLio.Client
             // seventhOptionGroup
             // 
             this.seventhOptionGroup.Controls.Add(this.seventhOptionOtherCheck);
-            this.seventhOptionGroup.Controls.Add(this.seventhOptionAltCheck);
             this.seventhOptionGroup.Controls.Add(this.seventhOptionCheck);
             this.seventhOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.seventhOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -1972,19 +1858,11 @@ namespace TelvoLio.Client
             // 
             this.seventhOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.seventhOptionOtherCheck.AutoSize = true;
-            this.seventhOptionOtherCheck.Text = "Other";
-            this.seventhOptionOtherCheck.TabIndex = 2;
+            this.seventhOptionOtherCheck.Text = "No";
+            this.seventhOptionOtherCheck.TabIndex = 1;
             this.seventhOptionOtherCheck.Name = "seventhOptionOtherCheck";
-            // 
-            // seventhOptionAltCheck
-            // 
-            this.seventhOptionAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.seventhOptionAltCheck.AutoSize = true;
-            this.seventhOptionAltCheck.Text = "No";
-            this.seventhOptionAltCheck.TabIndex = 1;
-            this.seventhOptionAltCheck.Name = "seventhOptionAltCheck";
-            this.seventhOptionAltCheck.Click += new System.EventHandler(this.OnSeventhOptionBackClicked);
-            this.seventhOptionAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.seventhOptionOtherCheck.Click += new System.EventHandler(this.OnSeventhOptionBackClicked);
+            this.seventhOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // seventhOptionCheck
             // 
@@ -1999,7 +1877,6 @@ namespace TelvoLio.Client
             // eighthOptionGroup
             // 
             this.eighthOptionGroup.Controls.Add(this.eighthOptionOtherCheck);
-            this.eighthOptionGroup.Controls.Add(this.eighthOptionAltCheck);
             this.eighthOptionGroup.Controls.Add(this.eighthOptionCheck);
             this.eighthOptionGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eighthOptionGroup.Size = new System.Drawing.Size(200, 28);
@@ -2012,19 +1889,11 @@ namespace TelvoLio.Client
             // 
             this.eighthOptionOtherCheck.Dock = System.Windows.Forms.DockStyle.Left;
             this.eighthOptionOtherCheck.AutoSize = true;
-            this.eighthOptionOtherCheck.Text = "Other";
-            this.eighthOptionOtherCheck.TabIndex = 2;
+            this.eighthOptionOtherCheck.Text = "No";
+            this.eighthOptionOtherCheck.TabIndex = 1;
             this.eighthOptionOtherCheck.Name = "eighthOptionOtherCheck";
-            // 
-            // eighthOptionAltCheck
-            // 
-            this.eighthOptionAltCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.eighthOptionAltCheck.AutoSize = true;
-            this.eighthOptionAltCheck.Text = "No";
-            this.eighthOptionAltCheck.TabIndex = 1;
-            this.eighthOptionAltCheck.Name = "eighthOptionAltCheck";
-            this.eighthOptionAltCheck.Click += new System.EventHandler(this.OnEighthOptionBackClicked);
-            this.eighthOptionAltCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
+            this.eighthOptionOtherCheck.Click += new System.EventHandler(this.OnEighthOptionBackClicked);
+            this.eighthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // eighthOptionCheck
             // 
