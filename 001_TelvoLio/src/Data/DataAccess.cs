@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -52,7 +53,12 @@ namespace TelvoLio
             if (typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(List<>))
             {
                 Type item = typeof(T).GetGenericArguments()[0];
-                return (T)Activator.CreateInstance(typeof(T), Conn.Query(item, "SELECT * FROM " + item.Name + " WHERE TransferId = @id", new { id }));
+                var list = (IList)Activator.CreateInstance(typeof(T));
+                foreach (object row in Conn.Query(item, "SELECT * FROM " + item.Name + " WHERE TransferId = @id", new { id }))
+                {
+                    list.Add(row);
+                }
+                return (T)list;
             }
             return Conn.QuerySingleOrDefault<T>("SELECT * FROM " + typeof(T).Name + " WHERE Id = @id", new { id });
         }

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using TelvoLio.Models;
+using Xunit;
+
+namespace TelvoLio.Tests
+{
+    public class DataAccessTests
+    {
+        [Fact]
+        public void Save_InsertsThenUpdatesTheSameRow_AndLoadReadsItBack()
+        {
+            Wizard.Sql("SELECT 1");
+            using (var data = new DataAccess())
+            {
+                var record = new Form4473Record { Name = "Doe", DOB = new System.DateTime(1980, 5, 17) };
+                Assert.True(data.Save(record));
+                Assert.NotEqual(0, record.Id);
+                int id = record.Id;
+                record.Name = "Roe";
+                data.Save(record);
+                Assert.Equal(id, record.Id);
+                Form4473Record loaded = data.Load<Form4473Record>(id);
+                Assert.Equal("Roe", loaded.Name);
+                Assert.Equal(new System.DateTime(1980, 5, 17), loaded.DOB);
+                Assert.True(data.Delete<Form4473Record>(id));
+                Assert.Null(data.Load<Form4473Record>(id));
+            }
+        }
+
+        [Fact]
+        public void LoadList_ReadsTheFirearmsOfOneTransferOnly()
+        {
+            Wizard.Sql("DELETE FROM TempFirearm_Model WHERE TransferId IN (900, 901)");
+            using (var data = new DataAccess())
+            {
+                data.Save(new TempFirearm_Model { TransferId = 900, Manufacturer = "Acme" });
+                data.Save(new TempFirearm_Model { TransferId = 901, Manufacturer = "Other" });
+                List<TempFirearm_Model> firearms = data.Load<List<TempFirearm_Model>>(900);
+                Assert.Equal("Acme", Assert.Single(firearms).Manufacturer);
+            }
+            Wizard.Sql("DELETE FROM TempFirearm_Model WHERE TransferId IN (900, 901)");
+        }
+
+        [Fact]
+        public void GetSetting_ReadsTheLatestStoredValue_OrTheDefault()
+        {
+            Wizard.Sql("DELETE FROM F4473_Setting");
+            using (var data = new DataAccess())
+            {
+                Assert.Equal("True", data.GetSetting("folder", "F4473", "", true));
+                data.InsertRecord_F4473("folder", "F4473", "False");
+                data.InsertRecord_F4473("folder", "F4473", "True");
+                data.InsertRecord_F4473("folder", "Other", "False");
+                Assert.Equal("True", data.GetSetting("folder", "F4473", "", false));
+            }
+        }
+    }
+}
