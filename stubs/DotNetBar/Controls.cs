@@ -1,9 +1,10 @@
 // Stand-in for the controls of the DotNetBar UI library (which this project cannot have).
 // Each control is the Windows Forms control it extends, plus the members the program calls:
 // OfficeForm is a Form, TextBoxX a TextBox, ComboBoxEx a ComboBox, LabelX and ReflectionLabel
-// labels, ButtonX a Button, PanelEx and GroupPanel panels (GroupPanel.Style.BackColor colours the
-// panel), DataGridViewX a DataGridView, CheckBoxX a CheckBox that holds its check images,
-// SwitchButton a toggle whose Value flips on each click and raises ValueChanged.
+// labels, ButtonX a Button, PanelEx and GroupPanel panels (GroupPanel shows its Text as a caption
+// and Style.BackColor colours it), DataGridViewX a DataGridView, CheckBoxX a CheckBox that holds
+// its check images, SwitchButton a toggle captioned ON/OFF whose Value flips on each click and
+// raises ValueChanged.
 // Written from the program's call sites only.
 
 using System;
@@ -82,16 +83,56 @@ namespace DevComponents.DotNetBar.Controls
     {
     }
 
+    /// <summary>
+    /// A panel with its Text as a caption across the top; the controls inside sit below it.
+    /// </summary>
     public class GroupPanel : Panel
     {
         public GroupPanel()
         {
             // The program sets Style.BackColor to Color.Transparent.
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.ResizeRedraw, true);
             Style = new ElementStyle(this);
         }
 
         public ElementStyle Style { get; }
+
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle area = base.DisplayRectangle;
+                int caption = CaptionHeight;
+                return new Rectangle(area.X, area.Y + caption, area.Width, Math.Max(0, area.Height - caption));
+            }
+        }
+
+        private int CaptionHeight
+        {
+            get { return string.IsNullOrEmpty(Text) ? 0 : Font.Height + 6; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            PerformLayout();
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            int caption = CaptionHeight;
+            if (caption == 0)
+            {
+                return;
+            }
+            Rectangle band = new Rectangle(0, 0, ClientSize.Width, caption);
+            TextRenderer.DrawText(e.Graphics, Text, Font, band, ForeColor,
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            e.Graphics.DrawLine(SystemPens.ControlDark, 0, caption - 1, ClientSize.Width, caption - 1);
+        }
     }
 
     public class DataGridViewX : DataGridView
@@ -116,7 +157,8 @@ namespace DevComponents.DotNetBar.Controls
     }
 
     /// <summary>
-    /// An on/off switch shown as a toggle button: each click flips Value and raises ValueChanged.
+    /// An on/off switch shown as a toggle button captioned ON or OFF: each click flips Value and
+    /// raises ValueChanged.
     /// </summary>
     public class SwitchButton : CheckBox
     {
@@ -124,6 +166,7 @@ namespace DevComponents.DotNetBar.Controls
         {
             Appearance = Appearance.Button;
             TextAlign = ContentAlignment.MiddleCenter;
+            Text = "OFF";
         }
 
         public event EventHandler ValueChanged;
@@ -137,6 +180,7 @@ namespace DevComponents.DotNetBar.Controls
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
+            Text = Checked ? "ON" : "OFF";
             ValueChanged?.Invoke(this, e);
         }
     }

@@ -269,11 +269,13 @@ namespace DevComponents.DotNetBar
                 FlowDirection = FlowDirection.RightToLeft,
                 Padding = new Padding(4, 6, 4, 4)
             };
-            helpButton = AddButton("Help", OnHelpButtonClicked);
-            cancelButton = AddButton("Cancel", OnCancelButtonClicked);
-            finishButton = AddButton("Finish", OnFinishButtonClicked);
-            nextButton = AddButton("Next >", OnNextButtonClicked);
-            backButton = AddButton("< Back", OnBackButtonClicked);
+            helpButton = AddButton("Help", 4, OnHelpButtonClicked);
+            cancelButton = AddButton("Cancel", 3, OnCancelButtonClicked);
+            finishButton = AddButton("Finish", 2, OnFinishButtonClicked);
+            nextButton = AddButton("Next >", 1, OnNextButtonClicked);
+            backButton = AddButton("< Back", 0, OnBackButtonClicked);
+            // The page's controls come first in the tab order, the buttons after them.
+            buttonBar.TabIndex = 1;
 
             Controls.Add(headerPanel);
             Controls.Add(buttonBar);
@@ -359,6 +361,7 @@ namespace DevComponents.DotNetBar
         {
             page.Owner = this;
             page.Dock = DockStyle.Fill;
+            page.TabIndex = 0;
             if (page.Parent != this)
             {
                 Controls.Add(page);
@@ -438,9 +441,9 @@ namespace DevComponents.DotNetBar
             return state == eWizardButtonState.Auto ? auto : state == eWizardButtonState.True;
         }
 
-        private Button AddButton(string text, EventHandler click)
+        private Button AddButton(string text, int tabIndex, EventHandler click)
         {
-            Button button = new Button { Text = text, Width = 80, Height = 26 };
+            Button button = new Button { Text = text, Width = 80, Height = 26, TabIndex = tabIndex };
             button.Click += click;
             buttonBar.Controls.Add(button);
             return button;
