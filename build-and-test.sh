@@ -1,8 +1,9 @@
 #!/bin/bash
 # Builds the program, its stand-ins and its tests, then runs the tests under Mono in a virtual
-# X display (the tests open the wizard's window) against the database of db/setup.sh.
+# X display (the tests open the wizard's window) against their own database, telvolio_test.
 set -eo pipefail
 cd "$(dirname "$0")"
+bash db/setup.sh telvolio_test
 dotnet build tests/TelvoLio.Tests/TelvoLio.Tests.csproj -nologo -v:q -clp:NoSummary
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 export MONO_IOMAP=all
