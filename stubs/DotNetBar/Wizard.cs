@@ -86,13 +86,6 @@ namespace DevComponents.DotNetBar
             base.InsertItem(index, item);
             owner.PageAdded(item);
         }
-
-        protected override void RemoveItem(int index)
-        {
-            WizardPage page = this[index];
-            base.RemoveItem(index);
-            owner.PageRemoved(page);
-        }
     }
 
     /// <summary>
@@ -305,31 +298,6 @@ namespace DevComponents.DotNetBar
             set { formAcceptButton = value; UpdateButtons(); }
         }
 
-        protected virtual void OnNextButtonClick(CancelEventArgs e)
-        {
-            NextButtonClick?.Invoke(this, e);
-        }
-
-        protected virtual void OnBackButtonClick(CancelEventArgs e)
-        {
-            BackButtonClick?.Invoke(this, e);
-        }
-
-        protected virtual void OnFinishButtonClick(CancelEventArgs e)
-        {
-            FinishButtonClick?.Invoke(this, e);
-        }
-
-        protected virtual void OnCancelButtonClick(CancelEventArgs e)
-        {
-            CancelButtonClick?.Invoke(this, e);
-        }
-
-        protected virtual void OnHelpButtonClick(CancelEventArgs e)
-        {
-            HelpButtonClick?.Invoke(this, e);
-        }
-
         protected virtual void OnWizardPageChanging(WizardCancelPageChangeEventArgs e)
         {
             WizardPageChanging?.Invoke(this, e);
@@ -374,22 +342,6 @@ namespace DevComponents.DotNetBar
                 selectedPage = page;
             }
             page.Visible = page == selectedPage;
-            UpdateHeader();
-            UpdateButtons();
-        }
-
-        internal void PageRemoved(WizardPage page)
-        {
-            page.Owner = null;
-            Controls.Remove(page);
-            if (page == selectedPage)
-            {
-                selectedPage = wizardPages.Count > 0 ? wizardPages[0] : null;
-                if (selectedPage != null)
-                {
-                    selectedPage.Visible = true;
-                }
-            }
             UpdateHeader();
             UpdateButtons();
         }
@@ -492,85 +444,68 @@ namespace DevComponents.DotNetBar
 
         private void OnNextButtonClicked(object sender, EventArgs e)
         {
-            WizardPage page = selectedPage;
-            // The form's accept button can click a disabled Next with the Enter key.
-            if (page == null || !nextButton.Enabled)
-            {
-                return;
-            }
-            CancelEventArgs args = new CancelEventArgs();
-            page.RaiseNextButtonClick(args);
-            if (!args.Cancel)
-            {
-                OnNextButtonClick(args);
-            }
-            // A handler that moved the wizard itself has already chosen the page.
-            if (args.Cancel || selectedPage != page)
-            {
-                return;
-            }
-            int index = wizardPages.IndexOf(page);
-            if (index < wizardPages.Count - 1)
-            {
-                ChangePage(wizardPages[index + 1]);
-            }
+            Move(1, nextButton, args => selectedPage.RaiseNextButtonClick(args), args => NextButtonClick?.Invoke(this, args));
         }
 
         private void OnBackButtonClicked(object sender, EventArgs e)
         {
-            WizardPage page = selectedPage;
-            if (page == null || !backButton.Enabled)
-            {
-                return;
-            }
-            CancelEventArgs args = new CancelEventArgs();
-            page.RaiseBackButtonClick(args);
-            if (!args.Cancel)
-            {
-                OnBackButtonClick(args);
-            }
-            if (args.Cancel || selectedPage != page)
-            {
-                return;
-            }
-            int index = wizardPages.IndexOf(page);
-            if (index > 0)
-            {
-                ChangePage(wizardPages[index - 1]);
-            }
+            Move(-1, backButton, args => selectedPage.RaiseBackButtonClick(args), args => BackButtonClick?.Invoke(this, args));
         }
 
         private void OnFinishButtonClicked(object sender, EventArgs e)
         {
-            if (selectedPage == null || !finishButton.Enabled)
+            if (selectedPage != null && finishButton.Enabled)
             {
-                return;
-            }
-            CancelEventArgs args = new CancelEventArgs();
-            selectedPage.RaiseFinishButtonClick(args);
-            if (!args.Cancel)
-            {
-                OnFinishButtonClick(args);
+                RaiseClick(args => selectedPage.RaiseFinishButtonClick(args), args => FinishButtonClick?.Invoke(this, args));
             }
         }
 
         private void OnCancelButtonClicked(object sender, EventArgs e)
         {
-            CancelEventArgs args = new CancelEventArgs();
-            selectedPage?.RaiseCancelButtonClick(args);
-            if (!args.Cancel)
-            {
-                OnCancelButtonClick(args);
-            }
+            RaiseClick(args => selectedPage?.RaiseCancelButtonClick(args), args => CancelButtonClick?.Invoke(this, args));
         }
 
         private void OnHelpButtonClicked(object sender, EventArgs e)
         {
+            RaiseClick(args => selectedPage?.RaiseHelpButtonClick(args), args => HelpButtonClick?.Invoke(this, args));
+        }
+
+        /// <summary>
+        /// Raises a button's event on the page, then, unless the page cancelled it, on the wizard.
+        /// Returns whether nobody cancelled.
+        /// </summary>
+        private static bool RaiseClick(Action<CancelEventArgs> pageEvent, Action<CancelEventArgs> wizardEvent)
+        {
             CancelEventArgs args = new CancelEventArgs();
-            selectedPage?.RaiseHelpButtonClick(args);
+            pageEvent(args);
             if (!args.Cancel)
             {
-                OnHelpButtonClick(args);
+                wizardEvent(args);
+            }
+            return !args.Cancel;
+        }
+
+        /// <summary>
+        /// Next (step 1) or Back (step -1): raises the button's events, then moves to the
+        /// neighbouring page.
+        /// </summary>
+        private void Move(int step, Button button, Action<CancelEventArgs> pageEvent, Action<CancelEventArgs> wizardEvent)
+        {
+            WizardPage page = selectedPage;
+            // The form's accept button can click a disabled Next with the Enter key.
+            if (page == null || !button.Enabled)
+            {
+                return;
+            }
+            // A handler that moved the wizard itself has already chosen the page.
+            if (!RaiseClick(pageEvent, wizardEvent) || selectedPage != page)
+            {
+                return;
+            }
+            int index = wizardPages.IndexOf(page) + step;
+            if (index >= 0 && index < wizardPages.Count)
+            {
+                ChangePage(wizardPages[index]);
             }
         }
     }
