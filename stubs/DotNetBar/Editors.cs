@@ -1,8 +1,9 @@
 // Stand-in for the editors of the DotNetBar UI library (which this project cannot have):
 // ComboItem, an item for a ComboBoxEx's Items that shows its Text, and DateTimeInput, a date
-// entry built on DateTimePicker.
+// entry built on DateTimePicker that can also hold no date.
 // Written from the program's call sites only.
 
+using System;
 using System.Windows.Forms;
 
 namespace DevComponents.Editors
@@ -22,5 +23,41 @@ namespace DevComponents.Editors.DateTimeAdv
 {
     public class DateTimeInput : DateTimePicker
     {
+        private bool isEmpty;
+
+        /// <summary>Empty or null empties the input; while it is empty, Text reads empty.</summary>
+        public override string Text
+        {
+            get { return isEmpty ? string.Empty : base.Text; }
+            set
+            {
+                isEmpty = string.IsNullOrEmpty(value);
+                if (!isEmpty)
+                {
+                    base.Text = value;
+                }
+            }
+        }
+
+        /// <summary>DateTime.MinValue empties the input, and an empty input reads DateTime.MinValue.</summary>
+        public new DateTime Value
+        {
+            get { return isEmpty ? DateTime.MinValue : base.Value; }
+            set
+            {
+                isEmpty = value == DateTime.MinValue;
+                if (!isEmpty)
+                {
+                    base.Value = value;
+                }
+            }
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            // A date picked by the user fills the input.
+            isEmpty = false;
+            base.OnValueChanged(eventargs);
+        }
     }
 }

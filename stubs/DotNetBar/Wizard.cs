@@ -362,7 +362,7 @@ namespace DevComponents.DotNetBar
             backButton.Visible = !hasPage || IsOn(page.BackButtonVisible, true);
             nextButton.Enabled = hasPage && IsOn(page.NextButtonEnabled, index < wizardPages.Count - 1);
             nextButton.Visible = !hasPage || IsOn(page.NextButtonVisible, true);
-            finishButton.Enabled = hasPage && IsOn(page.FinishButtonEnabled, true);
+            finishButton.Enabled = hasPage && IsOn(page.FinishButtonEnabled, index == wizardPages.Count - 1);
             cancelButton.Enabled = !hasPage || IsOn(page.CancelButtonEnabled, true);
             helpButton.Enabled = !hasPage || IsOn(page.HelpButtonEnabled, true);
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using TelvoLio.Models;
 using Xunit;
 
@@ -23,7 +24,7 @@ namespace TelvoLio.Tests
                 Assert.Equal("Roe", loaded.Name);
                 Assert.Equal(new System.DateTime(1980, 5, 17), loaded.DOB);
                 Assert.True(data.Delete<Form4473Record>(id));
-                Assert.Null(data.Load<Form4473Record>(id));
+                Assert.Throws<System.InvalidOperationException>(() => data.Load<Form4473Record>(id));
             }
         }
 
@@ -52,6 +53,36 @@ namespace TelvoLio.Tests
                 data.InsertRecord_F4473("folder", "F4473", "True");
                 data.InsertRecord_F4473("folder", "Other", "False");
                 Assert.Equal("True", data.GetSetting("folder", "F4473", "", false));
+            }
+        }
+
+        [Fact]
+        public void Save_StoresEachStatusEntryAsARowOfItsOwn()
+        {
+            Wizard.Sql("DELETE FROM Status_Model WHERE RecordId = 900");
+            using (var data = new DataAccess())
+            {
+                var status = new Status_Model { RecordId = 900, Name = "Doe" };
+                data.Save(status);
+                status.Name = "Roe";
+                data.Save(status);
+                Assert.Equal(new[] { "Doe", "Roe" }, Dapper.SqlMapper.Query<string>(data.Conn, "SELECT Name FROM Status_Model WHERE RecordId = 900 ORDER BY Id").ToArray());
+            }
+        }
+
+        [Fact]
+        public void InsertRecord_AddsARowEvenForALoadedCompanion_AndLoadCompanionReadsTheLatest()
+        {
+            Wizard.Sql("DELETE FROM CT4473 WHERE F4473Id = 900");
+            using (var data = new DataAccess())
+            {
+                Assert.Throws<System.InvalidOperationException>(() => data.LoadCompanion(900));
+                data.Save(new CT4473 { F4473Id = 900, LastName = "Doe" });
+                CT4473 loaded = data.LoadCompanion(900);
+                loaded.LastName = "Roe";
+                Server.Controller.F4473Controller.InsertRecord(data, loaded, false);
+                Assert.Equal(new[] { "Doe", "Roe" }, Dapper.SqlMapper.Query<string>(data.Conn, "SELECT LastName FROM CT4473 WHERE F4473Id = 900 ORDER BY Id").ToArray());
+                Assert.Equal("Roe", data.LoadCompanion(900).LastName);
             }
         }
     }

@@ -38,9 +38,30 @@ namespace TelvoLio.Tests
             return (T)typeof(Form4473Wizard).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        public static void Call(Form4473Wizard form, string method)
+        public static void Set(Form4473Wizard form, string field, object value)
         {
-            typeof(Form4473Wizard).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(form, null);
+            typeof(Form4473Wizard).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
+        }
+
+        public static void Call(Form4473Wizard form, string method, params object[] arguments)
+        {
+            typeof(Form4473Wizard).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, arguments);
+        }
+
+        /// <summary>The wizard's button with this text (Back, Next, Finish, Cancel or Help).</summary>
+        public static Button Button(Form4473Wizard form, string text)
+        {
+            return Get<DevComponents.DotNetBar.Wizard>(form, "wizard").Controls.OfType<FlowLayoutPanel>().Single()
+                .Controls.OfType<Button>().Single(b => b.Text == text);
+        }
+
+        /// <summary>Stores a transfer record and returns its Id.</summary>
+        public static int NewRecord()
+        {
+            using (var data = new DataAccess())
+            {
+                return data.SaveRecord(new Models.Form4473Record { Name = "Doe" });
+            }
         }
 
         /// <summary>

@@ -393,13 +393,13 @@ namespace TelvoLio.Client
 
 		{
 
-			comboBox = e.Result as ComboBoxBase;
+			ComboBoxBase loaded = e.Result as ComboBoxBase;
 
-			if (comboBox != null)
+			if (loaded != null)
 
 			{
 
-				comboBox.DroppedDown = true;
+				loaded.DroppedDown = true;
 
 			}
 

@@ -565,8 +565,8 @@ namespace TelvoLio.Client
             this.wizard.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.OnBeforePageChange);
             this.wizard.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.CollectPageParameters);
             this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnPageChanged);
-            this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnWizardPageChanged);
             this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnWizardPageChanged2);
+            this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnWizardPageChanged);
             this.wizard.FinishButtonClick += new System.ComponentModel.CancelEventHandler(this.OnFinishing);
             this.wizard.CancelButtonClick += new System.ComponentModel.CancelEventHandler(this.OnCancelConfirming);
             this.wizard.HelpButtonClick += new System.ComponentModel.CancelEventHandler(this.OnHelpRequested);

@@ -27,7 +27,7 @@ namespace TelvoLio
 
         /// <summary>
         /// Inserts the model, or updates the row with its Id. A new row's Id is written back to
-        /// the model.
+        /// the model, except a status entry's: each status entry is a row of its own.
         /// </summary>
         public bool Save<T>(T model)
         {
@@ -37,7 +37,7 @@ namespace TelvoLio
                 + string.Join(", ", columns.Select(c => "@" + c)) + ") ON DUPLICATE KEY UPDATE "
                 + string.Join(", ", columns.Where(c => c != key.Name).Select(c => c + " = VALUES(" + c + ")"));
             bool saved = Conn.Execute(sql, model) > 0;
-            if ((int)key.GetValue(model) == 0)
+            if ((int)key.GetValue(model) == 0 && !(model is Status_Model))
             {
                 key.SetValue(model, Conn.ExecuteScalar<int>("SELECT LAST_INSERT_ID()"));
             }
@@ -46,7 +46,7 @@ namespace TelvoLio
 
         /// <summary>
         /// Loads the model with this Id, or for a list, the rows that belong to the transfer with
-        /// this Id.
+        /// this Id. A model that isn't there throws InvalidOperationException.
         /// </summary>
         public T Load<T>(int id)
         {
@@ -60,7 +60,7 @@ namespace TelvoLio
                 }
                 return (T)list;
             }
-            return Conn.QuerySingleOrDefault<T>("SELECT * FROM " + typeof(T).Name + " WHERE Id = @id", new { id });
+            return Conn.QuerySingle<T>("SELECT * FROM " + typeof(T).Name + " WHERE Id = @id", new { id });
         }
 
         public bool Delete<T>(int id)
@@ -77,11 +77,12 @@ namespace TelvoLio
         }
 
         /// <summary>
-        /// Loads the companion record (CT4473) of the Form 4473 with this Id.
+        /// Loads the latest companion record (CT4473) of the Form 4473 with this Id. When it has
+        /// none, this throws InvalidOperationException.
         /// </summary>
         public CT4473 LoadCompanion(int formId)
         {
-            return Conn.QuerySingleOrDefault<CT4473>("SELECT * FROM CT4473 WHERE F4473Id = @formId", new { formId });
+            return Conn.QueryFirst<CT4473>("SELECT * FROM CT4473 WHERE F4473Id = @formId ORDER BY Id DESC", new { formId });
         }
 
         /// <summary>
