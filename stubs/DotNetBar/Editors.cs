@@ -23,12 +23,15 @@ namespace DevComponents.Editors.DateTimeAdv
 {
     public class DateTimeInput : DateTimePicker
     {
-        private bool isEmpty;
+        // An input starts empty, until a date is set or picked.
+        private bool isEmpty = true;
 
         /// <summary>Empty or null empties the input; while it is empty, Text reads empty.</summary>
         public override string Text
         {
-            get { return isEmpty ? string.Empty : base.Text; }
+            // Until its handle is made, the picker's own Text is empty, so a filled input then
+            // gives its date in the picker's default long format.
+            get { return isEmpty ? string.Empty : IsHandleCreated ? base.Text : base.Value.ToLongDateString(); }
             set
             {
                 isEmpty = string.IsNullOrEmpty(value);

@@ -128,6 +128,27 @@ namespace TelvoLio.Tests
         }
 
         [Fact]
+        public void ReviewCheck_WhileTransferProceedsIsTicked_RequiresBothDates()
+        {
+            using (Form4473Wizard form = Wizard.Open())
+            {
+                foreach (string combo in new[] { "cbxRBorR", "stateCombo", "cbxTwelveMonths", "cbxInterestedParty" })
+                {
+                    Wizard.Get<ComboBoxEx>(form, combo).Text = "x";
+                }
+                foreach (string box in new[] { "cbxSignedInPresenceOfFirstBuyer", "cbxFormSubmitBefore15Minutes", "cbxBuyerIdPickUpIss", "cbxBuyerIdExpAsnRprt", "cbxTransferProceeds", "cbxPawnAtDlocation" })
+                {
+                    Wizard.Get<CheckBoxX>(form, box).Checked = true;
+                }
+                Wizard.Get<TextBoxX>(form, "tbOtherDescription").Text = "x";
+                Assert.False(HasValidSelection(form));
+                Wizard.Get<DateTimeInput>(form, "dtAckDate").Value = DateTime.Today;
+                Wizard.Get<DateTimeInput>(form, "dtFaceToFace").Value = DateTime.Today;
+                Assert.True(HasValidSelection(form));
+            }
+        }
+
+        [Fact]
         public void QuestionsLoad_WhenItFails_KeepsTheFormsComboBox()
         {
             using (Form4473Wizard form = Wizard.Open())
@@ -155,6 +176,11 @@ namespace TelvoLio.Tests
             {
                 Assert.Equal(new Size(30, 20), read.Size);
             }
+        }
+
+        private static bool HasValidSelection(Form4473Wizard form)
+        {
+            return (bool)typeof(Form4473Wizard).GetMethod("HasValidSelection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { true });
         }
 
         private static int NewCompanion(int formId)
