@@ -43,9 +43,9 @@ namespace TelvoLio.Tests
             typeof(Form4473Wizard).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
         }
 
-        public static void Call(Form4473Wizard form, string method, params object[] arguments)
+        public static object Call(Form4473Wizard form, string method, params object[] arguments)
         {
-            typeof(Form4473Wizard).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, arguments);
+            return typeof(Form4473Wizard).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, arguments);
         }
 
         /// <summary>The wizard's button with this text (Back, Next, Finish, Cancel or Help).</summary>

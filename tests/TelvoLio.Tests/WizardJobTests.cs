@@ -141,10 +141,10 @@ namespace TelvoLio.Tests
                     Wizard.Get<CheckBoxX>(form, box).Checked = true;
                 }
                 Wizard.Get<TextBoxX>(form, "tbOtherDescription").Text = "x";
-                Assert.False(HasValidSelection(form));
+                Assert.False((bool)Wizard.Call(form, "HasValidSelection", true));
                 Wizard.Get<DateTimeInput>(form, "dtAckDate").Value = DateTime.Today;
                 Wizard.Get<DateTimeInput>(form, "dtFaceToFace").Value = DateTime.Today;
-                Assert.True(HasValidSelection(form));
+                Assert.True((bool)Wizard.Call(form, "HasValidSelection", true));
             }
         }
 
@@ -176,11 +176,6 @@ namespace TelvoLio.Tests
             {
                 Assert.Equal(new Size(30, 20), read.Size);
             }
-        }
-
-        private static bool HasValidSelection(Form4473Wizard form)
-        {
-            return (bool)typeof(Form4473Wizard).GetMethod("HasValidSelection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { true });
         }
 
         private static int NewCompanion(int formId)
