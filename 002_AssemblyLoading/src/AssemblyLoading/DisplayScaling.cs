@@ -26,12 +26,21 @@ namespace AssemblyLoading
 
         private static float GetScalingFactor()
         {
-            Graphics graphics = Graphics.FromHwnd(IntPtr.Zero);
-            IntPtr desktop = graphics.GetHdc();
-            int logicalHeight = GetDeviceCaps(desktop, EmbeddedDataReader.ReadInt32(0));
-            // The result is the second device value divided by the first, so 1440 over 1080 gives
-            // about 1.33.
-            return (float)GetDeviceCaps(desktop, EmbeddedDataReader.ReadInt32(4)) / (float)logicalHeight;
+            using (Graphics graphics = Graphics.FromHwnd(IntPtr.Zero))
+            {
+                IntPtr desktop = graphics.GetHdc();
+                try
+                {
+                    int logicalHeight = GetDeviceCaps(desktop, EmbeddedDataReader.ReadInt32(0));
+                    // The result is the second device value divided by the first, so 1440 over 1080
+                    // gives about 1.33.
+                    return (float)GetDeviceCaps(desktop, EmbeddedDataReader.ReadInt32(4)) / (float)logicalHeight;
+                }
+                finally
+                {
+                    graphics.ReleaseHdc(desktop);
+                }
+            }
         }
 
         public static void ReplaceFile(FileInfo sourceFile, FileInfo targetFile, FileInfo backupFile)
