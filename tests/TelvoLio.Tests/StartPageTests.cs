@@ -50,6 +50,21 @@ namespace TelvoLio.Tests
         }
 
         [Fact]
+        public void PrintSwitch_KeyPress_WarnsOfTheSpaceBarOnly()
+        {
+            using (Form4473Wizard form = Wizard.Open())
+            {
+                var printSwitch = Wizard.Get<SwitchButton>(form, "enabledSwitch");
+                var dot = new KeyPressEventArgs('.');
+                Assert.Null(Wizard.Answer(DialogResult.Cancel, () => Wizard.Call(form, "HandleKeyPress", printSwitch, dot)));
+                Assert.False(dot.Handled);
+                var space = new KeyPressEventArgs(' ');
+                Assert.NotNull(Wizard.Answer(DialogResult.Cancel, () => Wizard.Call(form, "HandleKeyPress", printSwitch, space)));
+                Assert.True(space.Handled);
+            }
+        }
+
+        [Fact]
         public void ErrorCheck_FillsBothGrids_AndMovesTheHistoryGrid()
         {
             Wizard.Sql("DELETE FROM Error_Model");

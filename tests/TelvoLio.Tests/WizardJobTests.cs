@@ -55,6 +55,12 @@ namespace TelvoLio.Tests
                 });
                 Wizard.Call(form, "UpdateWizardButtons", null, EventArgs.Empty);
                 Assert.Equal(eWizardButtonState.True, recordPage.FinishButtonEnabled);
+
+                // With popups, even one missing answer is shown and fails the check.
+                Wizard.Get<Form4473Record>(form, "transferRecord").Question33 = null;
+                bool valid = true;
+                Assert.NotNull(Wizard.Answer(DialogResult.OK, () => valid = (bool)Wizard.Call(form, "ValidateRecord", true)));
+                Assert.False(valid);
             }
         }
 
@@ -85,6 +91,7 @@ namespace TelvoLio.Tests
 
                 form.Notify(id + 1000);
                 Assert.Same(record, Wizard.Get<Form4473Record>(form, "transferRecord"));
+                Assert.Equal(id, form.LastID);
             }
         }
 
@@ -156,6 +163,21 @@ namespace TelvoLio.Tests
                 var comboBox = Wizard.Get<ComboBoxBase>(form, "comboBox");
                 Wizard.Call(form, "OnLoadWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
                 Assert.Same(comboBox, Wizard.Get<ComboBoxBase>(form, "comboBox"));
+            }
+        }
+
+        [Theory]
+        [InlineData("fileCombo")]
+        [InlineData("rangeComboBox")]
+        [InlineData("identityIssuerComboBox")]
+        [InlineData("categoryComboBox")]
+        public void TypedNumber_ASpaceIsRejectedLikeAnyOtherNonDigit(string combo)
+        {
+            using (Form4473Wizard form = Wizard.Open())
+            {
+                var box = Wizard.Get<ComboBox>(form, combo);
+                box.Text = " ";
+                Assert.Equal(string.Empty, box.Text);
             }
         }
 

@@ -293,16 +293,15 @@ namespace TelvoLio.Client
 
 
 
-			// Without popups, the result is true only when no errors were found. With popups, only
-			// a list of more than five entries is shown, and it returns false. Five or fewer
-			// returns true.
+			// The result is true only when no errors were found. With popups, any errors are also
+			// shown as a list.
 			if (!showPopups) popup = returnErrors.Count() == 0 ? true : false;
 
-			else if (returnErrors.Count() > 5)
+			else if (returnErrors.Count() > 0)
 
 			{
 
-				// Each error is followed by a newline, so six errors show as six lines.
+				// Each error is followed by a newline, so each error shows on a line of its own.
 				MessageBox.Show(returnErrors.Aggregate("", (current, retErrVal) => current + (retErrVal + "\n")));
 
 				popup = false;

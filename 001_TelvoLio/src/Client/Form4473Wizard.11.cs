@@ -17,7 +17,7 @@ namespace TelvoLio.Client
         {
             if (SingletonHolder1302.Invoke(Holder035.Invoke(rangeComboBox)) == BlobReader.ReadInt32(5144))
             {
-                if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(InstanceHolder031.Invoke(Holder035.Invoke(rangeComboBox)), BlobReader.ReadInt32(5148), BlobReader.ReadInt32(5152)))))
+                if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(rangeComboBox), BlobReader.ReadInt32(5148), BlobReader.ReadInt32(5152)))))
                 {
                     InstanceHolder087.Invoke(rangeComboBox, "");
                     // alertCounter is a shared field that grows with every alert from any handler
@@ -29,7 +29,7 @@ namespace TelvoLio.Client
 
             if (SingletonHolder1302.Invoke(Holder035.Invoke(rangeComboBox)) == BlobReader.ReadInt32(5176))
             {
-                if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(InstanceHolder031.Invoke(Holder035.Invoke(rangeComboBox)), BlobReader.ReadInt32(5180), BlobReader.ReadInt32(5184)))))
+                if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(rangeComboBox), BlobReader.ReadInt32(5180), BlobReader.ReadInt32(5184)))))
                 {
                     // This branch rewrites the text from its own current content instead of
                     // clearing it as the first branch does.

@@ -62,7 +62,7 @@ namespace TelvoLio.Client
             if (fileCombo.Text.Length == BlobReader.ReadInt32(5500))
             {
                 // char.Parse accepts only a one-character string and throws otherwise.
-                if (!char.IsDigit(char.Parse(fileCombo.Text.Trim().Substring(BlobReader.ReadInt32(5504), BlobReader.ReadInt32(5508)))))
+                if (!char.IsDigit(char.Parse(fileCombo.Text.Substring(BlobReader.ReadInt32(5504), BlobReader.ReadInt32(5508)))))
                 {
                     fileCombo.Text = "";
                     alertCounter += BlobReader.ReadInt32(5512);
@@ -74,7 +74,7 @@ namespace TelvoLio.Client
 
             if (fileCombo.Text.Length == BlobReader.ReadInt32(5532))
             {
-                if (!char.IsDigit(char.Parse(fileCombo.Text.Trim().Substring(BlobReader.ReadInt32(5536), BlobReader.ReadInt32(5540)))))
+                if (!char.IsDigit(char.Parse(fileCombo.Text.Substring(BlobReader.ReadInt32(5536), BlobReader.ReadInt32(5540)))))
                 {
                     // Unlike the shorter case, this keeps the stored slice of the text rather than
                     // clearing it, so earlier accepted characters stay.
@@ -165,19 +165,18 @@ namespace TelvoLio.Client
         {
             categoryComboBox2.Items.Clear();
 
-            // Both bounds are day-of-month numbers from today plus stored offsets.
-            int i;
+            // Both bounds are dates from today plus stored offsets; the list gives their days of
+            // the month, so it runs on across a month's end.
             DateTime zz = DateTime.Now;
             zz = zz.AddDays(BlobReader.ReadInt32(5652));
-            var ff = Convert.ToInt32(zz.Day);
+            var ff = zz.Date;
             zz = DateTime.Now;
             zz = zz.AddDays(BlobReader.ReadInt32(5656));
-            var ss = Convert.ToInt32(zz.Day);
+            var ss = zz.Date;
 
-            // If the two dates fall in different months and ff ends below ss, nothing is added;
-            // the stored step must be positive for the loop to end.
-            for (i = ff; i >= ss; i -= BlobReader.ReadInt32(5660))
-                categoryComboBox2.Items.Add(i.ToString());
+            // The stored step must be positive for the loop to end.
+            for (var i = ff; i >= ss; i = i.AddDays(-BlobReader.ReadInt32(5660)))
+                categoryComboBox2.Items.Add(i.Day.ToString());
         }
     }
 }

@@ -17,13 +17,13 @@ namespace TelvoLio.Client
 		/// </summary>
 		void CheckEntryAlerts(object sender, EventArgs e)
         {
-			if (SingletonHolder1302.Invoke(Holder035.Invoke(identityIssuerComboBox)) == BlobReader.ReadInt32(5664) && !Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(InstanceHolder031.Invoke(Holder035.Invoke(identityIssuerComboBox)), BlobReader.ReadInt32(5668), BlobReader.ReadInt32(5672))))){
+			if (SingletonHolder1302.Invoke(Holder035.Invoke(identityIssuerComboBox)) == BlobReader.ReadInt32(5664) && !Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(identityIssuerComboBox), BlobReader.ReadInt32(5668), BlobReader.ReadInt32(5672))))){
 				InstanceHolder087.Invoke(identityIssuerComboBox, "");
 				alertCounter += BlobReader.ReadInt32(5676);
 				InstanceHolder067.Invoke(InstanceHolder011.Call(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5680), BlobReader.ReadInt32(5684), (eDesktopAlertColor)BlobReader.ReadInt32(5688), (eAlertPosition)BlobReader.ReadInt32(5692)));
 				
 			}
-			if (SingletonHolder1302.Invoke(Holder035.Invoke(identityIssuerComboBox)) == BlobReader.ReadInt32(5696) && !Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(InstanceHolder031.Invoke(Holder035.Invoke(identityIssuerComboBox)), BlobReader.ReadInt32(5700), BlobReader.ReadInt32(5704))))){
+			if (SingletonHolder1302.Invoke(Holder035.Invoke(identityIssuerComboBox)) == BlobReader.ReadInt32(5696) && !Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(identityIssuerComboBox), BlobReader.ReadInt32(5700), BlobReader.ReadInt32(5704))))){
 				InstanceHolder087.Invoke(identityIssuerComboBox, SingletonHolder0702.Invoke(Holder035.Invoke(identityIssuerComboBox), BlobReader.ReadInt32(5708), BlobReader.ReadInt32(5712)));
 				alertCounter += BlobReader.ReadInt32(5716);
 				InstanceHolder067.Invoke(InstanceHolder011.Call(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5720), BlobReader.ReadInt32(5724), (eDesktopAlertColor)BlobReader.ReadInt32(5728), (eAlertPosition)BlobReader.ReadInt32(5732)));				

@@ -180,9 +180,9 @@ namespace TelvoLio.Client
                 ct4473Model.Q28Ans = "NO";
             }
 
-            // Only a clean edit updates the record under LastID; every other path inserts a new
-            // row.
-            if (formState == FormState.Edit && !isDirty)
+            // An edit updates the record under LastID, whether or not it was changed; every other
+            // path inserts a new row.
+            if (formState == FormState.Edit)
             {
                 using (DataAccess dac = new DataAccess())
                 {

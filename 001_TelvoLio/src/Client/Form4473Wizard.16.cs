@@ -136,12 +136,13 @@ namespace TelvoLio.Client
                 try
                 {
                     var rowIndex = historyGrid.SelectedRows[BlobReader.ReadInt32(6760)].Index;
-                    transferRecord.Id = Convert.ToInt32(historyGrid.Rows[rowIndex].Cells[StringBlobReader.ReadString(16175)].Value);
-                    statusModel.RecordId = transferRecord.Id;
+                    int recordId = Convert.ToInt32(historyGrid.Rows[rowIndex].Cells[StringBlobReader.ReadString(16175)].Value);
                     // Here the whole record is replaced with the one read from the database, using
-                    // the Id taken from the grid row.
+                    // the Id taken from the grid row. A failed read leaves the loaded record as it
+                    // was.
                     using (DataAccess da = new DataAccess())
-                        transferRecord = da.GetCurrentStatistic(transferRecord.Id);
+                        transferRecord = da.GetCurrentStatistic(recordId);
+                    statusModel.RecordId = transferRecord.Id;
                     if (isCompleting) ClearTextFields();
                     wizardPageStart.NextButtonEnabled = (eWizardButtonState)BlobReader.ReadInt32(6764);
                     wizardPageStart.NextButtonVisible = (eWizardButtonState)BlobReader.ReadInt32(6768);

@@ -94,8 +94,8 @@ namespace TelvoLio.Client
             // The command combo is switched one way before the record update and back again after
             // it.
             SingletonHolder037.Invoke(commandComboBox, BlobReader.ReadInt32(7068) != 0);
-            SingletonHolder094.Invoke(comboBox, BlobReader.ReadInt32(7072) != 0);
-            SingletonHolder0652.Invoke(comboBox, BlobReader.ReadInt32(7076));
+            SingletonHolder094.Invoke(commandComboBox, BlobReader.ReadInt32(7072) != 0);
+            SingletonHolder0652.Invoke(commandComboBox, BlobReader.ReadInt32(7076));
             Sentinel015.Invoke(commandComboBox, BlobReader.ReadInt32(7080));
             Guard.Invoke(transferRecord, comboBox.Text);
             SingletonHolder134.Invoke(transferRecord, string.Empty);

@@ -48,7 +48,10 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="formID">The form identifier.</param>
     public void Notify(int formID) {
         // The catch-all swallows every failure. Assignments made before the failure stay in place,
-        // so LastID can be set while transferRecord is still the earlier record.
+        // but a record that fails to load puts back the earlier LastID, so it stays in step with
+        // transferRecord.
+        int previousID = LastID;
+        var previousRecord = transferRecord;
         try {
             Singletons.TraceCall.Invoke(Singletons.StringBlobReader.ReadString(6325), formID);
 
@@ -82,7 +85,9 @@ public partial class Form4473Wizard : OfficeForm {
             // value.
             formState = (FormState)Singletons.BlobReader.ReadInt32(2372);
         } catch {
-            // ignored
+            if (transferRecord == previousRecord) {
+                LastID = previousID;
+            }
         }
     }
 

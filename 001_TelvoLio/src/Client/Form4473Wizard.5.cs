@@ -52,11 +52,10 @@ namespace TelvoLio.Client
                 {
                     if (e.KeyChar != (char)Keys.Tab)
                     {
-                        if (e.KeyChar != (char)Keys.Enter)
+                        if (e.KeyChar == (char)Keys.Space)
                         {
-                            // Only non-alphanumeric keys other than Backspace, Tab and Enter reach
-                            // here. Cancel is the default button, so pressing Enter on the prompt
-                            // discards the key.
+                            // Only the space bar reaches here. Cancel is the default button, so
+                            // pressing Enter on the prompt discards the key.
                             if (MessageBox.Show("You have selected a button as well as enabled space bar. Pressing space bar will have the same result as clicking the button. Are you sure you want to enable space bar?", "ATTENTION BUTTON OVERLOAD", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
                             {
                                 e.Handled = true;

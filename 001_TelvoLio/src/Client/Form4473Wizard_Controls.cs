@@ -45,7 +45,7 @@ namespace TelvoLio.Client
                 }
             }
 
-            SingletonHolder0652.Invoke(categoryComboBox, BlobReader.ReadInt32(4988));
+            SingletonHolder0652.Invoke(rangeComboBox, BlobReader.ReadInt32(4988));
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace TelvoLio.Client
             if (SingletonHolder1302.Invoke(Holder035.Invoke(categoryComboBox)) == BlobReader.ReadInt32(4992))
             {
                 if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(
-                        InstanceHolder031.Invoke(Holder035.Invoke(categoryComboBox)),
+                        Holder035.Invoke(categoryComboBox),
                         BlobReader.ReadInt32(4996), BlobReader.ReadInt32(5000)))))
                 {
                     InstanceHolder087.Invoke(categoryComboBox, "");
@@ -74,7 +74,7 @@ namespace TelvoLio.Client
             if (SingletonHolder1302.Invoke(Holder035.Invoke(categoryComboBox)) == BlobReader.ReadInt32(5024))
             {
                 if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(
-                        InstanceHolder031.Invoke(Holder035.Invoke(categoryComboBox)),
+                        Holder035.Invoke(categoryComboBox),
                         BlobReader.ReadInt32(5028), BlobReader.ReadInt32(5032)))))
                 {
                     // Unlike the branch above, this one replaces the text with a part of itself
@@ -185,7 +185,7 @@ namespace TelvoLio.Client
                 SingletonHolder030.Invoke(Observer.Invoke(dayComboBox), Lantern.Call(ref year));
             }
 
-            SingletonHolder0652.Invoke(rangeComboBox, BlobReader.ReadInt32(5140));
+            SingletonHolder0652.Invoke(dayComboBox, BlobReader.ReadInt32(5140));
         }
         #endregion
     }
