@@ -17,20 +17,20 @@ namespace TelvoLio.Client
 		/// </summary>
 		void CheckEntryAlerts(object sender, EventArgs e)
         {
-			if (SingletonHolder1302.Invoke(Holder035.Invoke(identityIssuerComboBox)) == BlobReader.ReadInt32(5664) && !Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(identityIssuerComboBox), BlobReader.ReadInt32(5668), BlobReader.ReadInt32(5672))))){
-				InstanceHolder087.Invoke(identityIssuerComboBox, "");
+			if (ValueProxy.GetLength(ControlProxy.GetText(identityIssuerComboBox)) == BlobReader.ReadInt32(5664) && !ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(identityIssuerComboBox), BlobReader.ReadInt32(5668), BlobReader.ReadInt32(5672))))){
+				ControlProxy.SetText(identityIssuerComboBox, "");
 				alertCounter += BlobReader.ReadInt32(5676);
-				InstanceHolder067.Invoke(InstanceHolder011.Call(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5680), BlobReader.ReadInt32(5684), (eDesktopAlertColor)BlobReader.ReadInt32(5688), (eAlertPosition)BlobReader.ReadInt32(5692)));
+				ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5680), BlobReader.ReadInt32(5684), (eDesktopAlertColor)BlobReader.ReadInt32(5688), (eAlertPosition)BlobReader.ReadInt32(5692)));
 				
 			}
-			if (SingletonHolder1302.Invoke(Holder035.Invoke(identityIssuerComboBox)) == BlobReader.ReadInt32(5696) && !Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(identityIssuerComboBox), BlobReader.ReadInt32(5700), BlobReader.ReadInt32(5704))))){
-				InstanceHolder087.Invoke(identityIssuerComboBox, SingletonHolder0702.Invoke(Holder035.Invoke(identityIssuerComboBox), BlobReader.ReadInt32(5708), BlobReader.ReadInt32(5712)));
+			if (ValueProxy.GetLength(ControlProxy.GetText(identityIssuerComboBox)) == BlobReader.ReadInt32(5696) && !ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(identityIssuerComboBox), BlobReader.ReadInt32(5700), BlobReader.ReadInt32(5704))))){
+				ControlProxy.SetText(identityIssuerComboBox, ValueProxy.Substring(ControlProxy.GetText(identityIssuerComboBox), BlobReader.ReadInt32(5708), BlobReader.ReadInt32(5712)));
 				alertCounter += BlobReader.ReadInt32(5716);
-				InstanceHolder067.Invoke(InstanceHolder011.Call(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5720), BlobReader.ReadInt32(5724), (eDesktopAlertColor)BlobReader.ReadInt32(5728), (eAlertPosition)BlobReader.ReadInt32(5732)));				
+				ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5720), BlobReader.ReadInt32(5724), (eDesktopAlertColor)BlobReader.ReadInt32(5728), (eAlertPosition)BlobReader.ReadInt32(5732)));				
 			}
 			// This runs on every call, whether or not either check fired, using the text as the
 			// checks left it.
-			InstanceHolder045.Invoke(identityIssuerComboBox, SingletonHolder1302.Invoke(Holder035.Invoke(identityIssuerComboBox)));
+			ControlProxy.SetSelectionStart(identityIssuerComboBox, ValueProxy.GetLength(ControlProxy.GetText(identityIssuerComboBox)));
 		}
 		void OnPlaceholderClick(object sender, EventArgs e)
         {
@@ -40,37 +40,37 @@ namespace TelvoLio.Client
 		{
 			// The year list is cleared before it is filled, so repeated calls never duplicate
 			// entries.
-			Holder142.Invoke(wizardPage, new Point(BlobReader.ReadInt32(5816), BlobReader.ReadInt32(5820)));
-			ListClearer.Invoke(Observer.Invoke(categoryComboBox2));
-			DateTime date = SingletonHolder067.Call();
-			date = Sentinel089.Call(ref date, BlobReader.ReadInt32(5824));
-			int startYear = Holder053.Call(SingletonHolder1072.Call(ref date));
+			ControlProxy.SetAutoScrollPosition(wizardPage, new Point(BlobReader.ReadInt32(5816), BlobReader.ReadInt32(5820)));
+			ControlProxy.ClearItems(ControlProxy.GetItems(categoryComboBox2));
+			DateTime date = ValueProxy.Now();
+			date = ValueProxy.AddYears(ref date, BlobReader.ReadInt32(5824));
+			int startYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref date));
 			// The first result replaced date, so it is fetched again rather than reused for the
 			// second year.
-			date = SingletonHolder067.Call();
-			date = Sentinel089.Call(ref date, BlobReader.ReadInt32(5828));
-			int endYear = Holder053.Call(SingletonHolder1072.Call(ref date));
+			date = ValueProxy.Now();
+			date = ValueProxy.AddYears(ref date, BlobReader.ReadInt32(5828));
+			int endYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref date));
 			// Counts down and includes both ends, so years appear newest first. If startYear is
 			// below endYear, the list stays empty.
 			for (int year = startYear; year >= endYear; year -= BlobReader.ReadInt32(5832)) {
-				SingletonHolder030.Invoke(Observer.Invoke(categoryComboBox2), Lantern.Call(ref year));
+				ControlProxy.AddItem(ControlProxy.GetItems(categoryComboBox2), ValueProxy.ToText(ref year));
 			}
 		}
 		void ProcessDocumentImport(object sender, EventArgs e)
 		{
 			// Returns at once while events are suppressed or while the named control has focus.
-			if (suppressEvents || Holder109.Call(GetFocusedControlName(), StringBlobReader.ReadString(775))) {
+			if (suppressEvents || ValueProxy.Equal(GetFocusedControlName(), StringBlobReader.ReadString(775))) {
 				return;
 			}
 			// When the stored date passes both checks, the three date selectors are reset and the
 			// handler stops there.
-			if (Sentinel074.Call(DateValueGetter.Invoke(transferRecord), DateTime.MinValue))
+			if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), DateTime.MinValue))
 			{
-				if (Sentinel074.Call(DateValueGetter.Invoke(transferRecord), SingletonHolder1112.Call(StringBlobReader.ReadString(6850)))){
-					SingletonHolder0652.Invoke(fileCombo, BlobReader.ReadInt32(5736));
-					SingletonHolder0652.Invoke(identityIssuerComboBox, BlobReader.ReadInt32(5740));
-					SingletonHolder0652.Invoke(categoryComboBox2, BlobReader.ReadInt32(5744));
-					Holder007.Invoke(nameTextBox2);
+				if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), ValueProxy.ParseDate(StringBlobReader.ReadString(6850)))){
+					ControlProxy.SetSelectionLength(fileCombo, BlobReader.ReadInt32(5736));
+					ControlProxy.SetSelectionLength(identityIssuerComboBox, BlobReader.ReadInt32(5740));
+					ControlProxy.SetSelectionLength(categoryComboBox2, BlobReader.ReadInt32(5744));
+					ControlProxy.Focus(nameTextBox2);
 					return;
 				}
 			}
@@ -78,59 +78,59 @@ namespace TelvoLio.Client
 			// propagating.
 			try
 			{
-				var value = InstanceHolder031.Invoke(Holder035.Invoke(identityIssuerComboBox));
-				if (Ridge.Invoke(identityIssuerComboBox, value) == BlobReader.ReadInt32(5748))
+				var value = ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox));
+				if (ControlProxy.FindStringExact(identityIssuerComboBox, value) == BlobReader.ReadInt32(5748))
 				{
-					if (SingletonHolder129.Call(InstanceHolder031.Invoke(Holder035.Invoke(identityIssuerComboBox))) < BlobReader.ReadInt32(5752))
+					if (ValueProxy.ToInt32(ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox))) < BlobReader.ReadInt32(5752))
 					{
-						InstanceHolder087.Invoke(identityIssuerComboBox, SingletonHolder021.Call(StringBlobReader.ReadString(7899), InstanceHolder031.Invoke(Holder035.Invoke(identityIssuerComboBox))));
+						ControlProxy.SetText(identityIssuerComboBox, ValueProxy.Concat(StringBlobReader.ReadString(7899), ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox))));
 						// value is re-read because the text was just replaced, so the next check
 						// sees the new text.
-						value = InstanceHolder031.Invoke(Holder035.Invoke(identityIssuerComboBox));
-						if (Ridge.Invoke(identityIssuerComboBox, value) == BlobReader.ReadInt32(5756))
+						value = ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox));
+						if (ControlProxy.FindStringExact(identityIssuerComboBox, value) == BlobReader.ReadInt32(5756))
 						{
 							alertCounter += BlobReader.ReadInt32(5760);
 							// The alert is built from value before the box is cleared, so it shows
 							// the text as entered.
-							InstanceHolder067.Invoke(InstanceHolder011.Call(SingletonHolder1182.Call(StringBlobReader.ReadString(12868), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5764), BlobReader.ReadInt32(5768), (eDesktopAlertColor)BlobReader.ReadInt32(5772), (eAlertPosition)BlobReader.ReadInt32(5776)));
-							Sentinel015.Invoke(identityIssuerComboBox, BlobReader.ReadInt32(5780));
-							InstanceHolder087.Invoke(identityIssuerComboBox, "");
-							Holder007.Invoke(identityIssuerComboBox);
+							ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5764), BlobReader.ReadInt32(5768), (eDesktopAlertColor)BlobReader.ReadInt32(5772), (eAlertPosition)BlobReader.ReadInt32(5776)));
+							ControlProxy.SetSelectedIndex(identityIssuerComboBox, BlobReader.ReadInt32(5780));
+							ControlProxy.SetText(identityIssuerComboBox, "");
+							ControlProxy.Focus(identityIssuerComboBox);
 						}
 					}
 					else
 					{
 						alertCounter += BlobReader.ReadInt32(5784);
-						InstanceHolder067.Invoke(InstanceHolder011.Call(SingletonHolder1182.Call(StringBlobReader.ReadString(12868), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5788), BlobReader.ReadInt32(5792), (eDesktopAlertColor)BlobReader.ReadInt32(5796), (eAlertPosition)BlobReader.ReadInt32(5800)));
-						Sentinel015.Invoke(identityIssuerComboBox, BlobReader.ReadInt32(5804));
-						InstanceHolder087.Invoke(identityIssuerComboBox, "");
-						Holder007.Invoke(identityIssuerComboBox);
+						ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5788), BlobReader.ReadInt32(5792), (eDesktopAlertColor)BlobReader.ReadInt32(5796), (eAlertPosition)BlobReader.ReadInt32(5800)));
+						ControlProxy.SetSelectedIndex(identityIssuerComboBox, BlobReader.ReadInt32(5804));
+						ControlProxy.SetText(identityIssuerComboBox, "");
+						ControlProxy.Focus(identityIssuerComboBox);
 					}
 				}
 				else
 				{
-					SingletonHolder0652.Invoke(identityIssuerComboBox, BlobReader.ReadInt32(5808));
+					ControlProxy.SetSelectionLength(identityIssuerComboBox, BlobReader.ReadInt32(5808));
 				}
 			}
 			catch
 			{
-				Sentinel015.Invoke(identityIssuerComboBox, BlobReader.ReadInt32(5812));
-				InstanceHolder087.Invoke(identityIssuerComboBox, "");
-				Holder007.Invoke(identityIssuerComboBox);
+				ControlProxy.SetSelectedIndex(identityIssuerComboBox, BlobReader.ReadInt32(5812));
+				ControlProxy.SetText(identityIssuerComboBox, "");
+				ControlProxy.Focus(identityIssuerComboBox);
 			}
 		}
 		void RefreshDocumentStatus(object sender, EventArgs e)
 		{
-			if (suppressEvents || Holder109.Call(GetFocusedControlName(), StringBlobReader.ReadString(775))) {
+			if (suppressEvents || ValueProxy.Equal(GetFocusedControlName(), StringBlobReader.ReadString(775))) {
 				return;
 			}
-			if (Sentinel074.Call(DateValueGetter.Invoke(transferRecord), DateTime.MinValue))
+			if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), DateTime.MinValue))
 			{
-				if (Sentinel074.Call(DateValueGetter.Invoke(transferRecord), SingletonHolder1112.Call(StringBlobReader.ReadString(6850)))){
-					SingletonHolder0652.Invoke(fileCombo, BlobReader.ReadInt32(5836));
-					SingletonHolder0652.Invoke(identityIssuerComboBox, BlobReader.ReadInt32(5840));
-					SingletonHolder0652.Invoke(categoryComboBox2, BlobReader.ReadInt32(5844));
-					Holder007.Invoke(nameTextBox2);
+				if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), ValueProxy.ParseDate(StringBlobReader.ReadString(6850)))){
+					ControlProxy.SetSelectionLength(fileCombo, BlobReader.ReadInt32(5836));
+					ControlProxy.SetSelectionLength(identityIssuerComboBox, BlobReader.ReadInt32(5840));
+					ControlProxy.SetSelectionLength(categoryComboBox2, BlobReader.ReadInt32(5844));
+					ControlProxy.Focus(nameTextBox2);
 					return;
 				}
 			}
@@ -139,33 +139,33 @@ namespace TelvoLio.Client
 			DateTime date = default(DateTime);
 			try
 			{
-				var value = InstanceHolder031.Invoke(Holder035.Invoke(categoryComboBox2));
-				if (Ridge.Invoke(categoryComboBox2, value) == BlobReader.ReadInt32(5848))
+				var value = ValueProxy.Trim(ControlProxy.GetText(categoryComboBox2));
+				if (ControlProxy.FindStringExact(categoryComboBox2, value) == BlobReader.ReadInt32(5848))
 				{
 					alertCounter += BlobReader.ReadInt32(5852);
-					InstanceHolder067.Invoke(InstanceHolder011.Call(SingletonHolder1182.Call(StringBlobReader.ReadString(12879), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5856), BlobReader.ReadInt32(5860), (eDesktopAlertColor)BlobReader.ReadInt32(5864), (eAlertPosition)BlobReader.ReadInt32(5868)));
+					ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12879), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5856), BlobReader.ReadInt32(5860), (eDesktopAlertColor)BlobReader.ReadInt32(5864), (eAlertPosition)BlobReader.ReadInt32(5868)));
 					// Execution continues after this alert, and the date is still assembled and
 					// tried.
-					Holder007.Invoke(categoryComboBox2);
+					ControlProxy.Focus(categoryComboBox2);
 				}
 				var parts = new string[BlobReader.ReadInt32(5872)];
 				// Joined in this order: file text, separator, issuer text, separator, category
 				// text.
-				parts[BlobReader.ReadInt32(5876)] = Holder035.Invoke(fileCombo);
+				parts[BlobReader.ReadInt32(5876)] = ControlProxy.GetText(fileCombo);
 				parts[BlobReader.ReadInt32(5880)] = StringBlobReader.ReadString(6647);
-				parts[BlobReader.ReadInt32(5884)] = Holder035.Invoke(identityIssuerComboBox);
+				parts[BlobReader.ReadInt32(5884)] = ControlProxy.GetText(identityIssuerComboBox);
 				parts[BlobReader.ReadInt32(5888)] = StringBlobReader.ReadString(6647);
-				parts[BlobReader.ReadInt32(5892)] = Holder035.Invoke(categoryComboBox2);
-				if (Sentinel097.Call(StringConcatenator.Call(parts), ref date))
+				parts[BlobReader.ReadInt32(5892)] = ControlProxy.GetText(categoryComboBox2);
+				if (ValueProxy.TryParseDate(ValueProxy.Concat(parts), ref date))
 				{
-					DateValueSetter.Invoke(transferRecord, date);
+					RecordProxy.SetDOB(transferRecord, date);
 				}
 				// Runs whether or not the parse succeeded.
-				SingletonHolder0652.Invoke(categoryComboBox2, BlobReader.ReadInt32(5896));
+				ControlProxy.SetSelectionLength(categoryComboBox2, BlobReader.ReadInt32(5896));
 			}
 			catch
 			{
-				Holder007.Invoke(categoryComboBox2);
+				ControlProxy.Focus(categoryComboBox2);
 			}
 		}
 		#endregion

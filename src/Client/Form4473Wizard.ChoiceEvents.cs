@@ -12,23 +12,23 @@ namespace TelvoLio.Client
             {
                 return;
             }
-            Singletons.Holder039.set19_1_1(transferRecord, (Singletons.InstanceHolder005.GetCheckbox(firstOptionCheck) == true) ? (int?)Singletons.BlobReader.ReadInt32(7832) : (int?)Singletons.BlobReader.ReadInt32(7828));
-            if (Singletons.InstanceHolder005.GetCheckbox(firstOptionCheck) == true)
+            Singletons.RecordProxy.SetF17H1(transferRecord, (Singletons.ControlProxy.GetChecked(firstOptionCheck) == true) ? (int?)Singletons.BlobReader.ReadInt32(7832) : (int?)Singletons.BlobReader.ReadInt32(7828));
+            if (Singletons.ControlProxy.GetChecked(firstOptionCheck) == true)
             {
-                Singletons.Nexus.set19_1_3(transferRecord, null);
+                Singletons.RecordProxy.SetF17H2(transferRecord, null);
 
-                Singletons.Juniper.SetCheckbox(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7836) != 0));
-                Singletons.Juniper.SetCheckbox(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7840) != 0));
+                Singletons.ControlProxy.SetChecked(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7836) != 0));
+                Singletons.ControlProxy.SetChecked(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7840) != 0));
 
-                Singletons.InstanceHolder006.SetCheckboxRO(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7844) != 0));
-                Singletons.InstanceHolder006.SetCheckboxRO(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7848) != 0));
+                Singletons.ControlProxy.SetEnabled(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7844) != 0));
+                Singletons.ControlProxy.SetEnabled(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7848) != 0));
             }
             else
             {
-                Singletons.InstanceHolder006.SetCheckboxRO(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7852) != 0));
-                Singletons.InstanceHolder006.SetCheckboxRO(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7856) != 0));
+                Singletons.ControlProxy.SetEnabled(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7852) != 0));
+                Singletons.ControlProxy.SetEnabled(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7856) != 0));
             }
-            Singletons.Icon.SetWizardButtonState(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7860) != 0) ? Singletons.BlobReader.ReadInt32(7868) : Singletons.BlobReader.ReadInt32(7864)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7860) != 0) ? Singletons.BlobReader.ReadInt32(7868) : Singletons.BlobReader.ReadInt32(7864)));
         }
 
         #endregion
@@ -40,23 +40,23 @@ namespace TelvoLio.Client
             {
                 return;
             }
-            Singletons.Holder039.set19_1_1(transferRecord, (Singletons.InstanceHolder005.GetCheckbox(firstChoiceBox) == true) ? (int?)Singletons.BlobReader.ReadInt32(7876) : (int?)Singletons.BlobReader.ReadInt32(7872));
-            if (Singletons.InstanceHolder005.GetCheckbox(firstChoiceBox) == true)
+            Singletons.RecordProxy.SetF17H1(transferRecord, (Singletons.ControlProxy.GetChecked(firstChoiceBox) == true) ? (int?)Singletons.BlobReader.ReadInt32(7876) : (int?)Singletons.BlobReader.ReadInt32(7872));
+            if (Singletons.ControlProxy.GetChecked(firstChoiceBox) == true)
             {
-                Singletons.Nexus.set19_1_3(transferRecord, null);
+                Singletons.RecordProxy.SetF17H2(transferRecord, null);
 
-                Singletons.Juniper.SetCheckbox(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7880) != 0));
-                Singletons.Juniper.SetCheckbox(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7884) != 0));
+                Singletons.ControlProxy.SetChecked(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7880) != 0));
+                Singletons.ControlProxy.SetChecked(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7884) != 0));
 
-                Singletons.InstanceHolder006.SetCheckboxRO(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7888) != 0));
-                Singletons.InstanceHolder006.SetCheckboxRO(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7892) != 0));
+                Singletons.ControlProxy.SetEnabled(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7888) != 0));
+                Singletons.ControlProxy.SetEnabled(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7892) != 0));
             }
             else
             {
-                Singletons.InstanceHolder006.SetCheckboxRO(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7896) != 0));
-                Singletons.InstanceHolder006.SetCheckboxRO(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7900) != 0));
+                Singletons.ControlProxy.SetEnabled(archiveRecordCheck, (Singletons.BlobReader.ReadInt32(7896) != 0));
+                Singletons.ControlProxy.SetEnabled(lockRecordCheck, (Singletons.BlobReader.ReadInt32(7900) != 0));
             }
-            Singletons.Icon.SetWizardButtonState(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7904) != 0) ? Singletons.BlobReader.ReadInt32(7912) : Singletons.BlobReader.ReadInt32(7908)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7904) != 0) ? Singletons.BlobReader.ReadInt32(7912) : Singletons.BlobReader.ReadInt32(7908)));
         }
 
         #endregion
@@ -68,9 +68,9 @@ namespace TelvoLio.Client
             {
                 return;
             }
-            Singletons.Nexus.set19_1_3(transferRecord, Singletons.InstanceHolder005.GetCheckbox(archiveRecordCheck) ? Singletons.StringBlobReader.ReadString(6835) : Singletons.StringBlobReader.ReadString(6838));
+            Singletons.RecordProxy.SetF17H2(transferRecord, Singletons.ControlProxy.GetChecked(archiveRecordCheck) ? Singletons.StringBlobReader.ReadString(6835) : Singletons.StringBlobReader.ReadString(6838));
 
-            Singletons.Icon.SetWizardButtonState(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7916) != 0) ? Singletons.BlobReader.ReadInt32(7924) : Singletons.BlobReader.ReadInt32(7920)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7916) != 0) ? Singletons.BlobReader.ReadInt32(7924) : Singletons.BlobReader.ReadInt32(7920)));
         }
 
         #endregion
@@ -82,16 +82,16 @@ namespace TelvoLio.Client
             {
                 return;
             }
-            Singletons.Nexus.set19_1_3(transferRecord, Singletons.InstanceHolder005.GetCheckbox(archiveRecordCheck) ? Singletons.StringBlobReader.ReadString(6835) : Singletons.StringBlobReader.ReadString(6838));
-            Singletons.Icon.SetWizardButtonState(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7928) != 0) ? Singletons.BlobReader.ReadInt32(7936) : Singletons.BlobReader.ReadInt32(7932)));
+            Singletons.RecordProxy.SetF17H2(transferRecord, Singletons.ControlProxy.GetChecked(archiveRecordCheck) ? Singletons.StringBlobReader.ReadString(6835) : Singletons.StringBlobReader.ReadString(6838));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7928) != 0) ? Singletons.BlobReader.ReadInt32(7936) : Singletons.BlobReader.ReadInt32(7932)));
         }
         #endregion
 
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
-                Singletons.Ledger2.Dispose(components);
-            Singletons.FormDisposer.Dispose(this, disposing);
+                Singletons.SystemProxy.Dispose(components);
+            base.Dispose(disposing);
         }
     }
 }

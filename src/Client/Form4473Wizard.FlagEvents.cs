@@ -15,31 +15,31 @@ namespace TelvoLio.Client
         /// </summary>
         private void ValidateAndSave()
         {
-            // When the value derived from cityTextBox is 0, the user is asked through Gateway, and
+            // When the value derived from cityTextBox is 0, the user is asked through ControlProxy.ShowMessage, and
             // the answer decides which of the two branches runs.
-            if (Singletons.SingletonHolder1302.Invoke(Singletons.Holder035.Invoke(cityTextBox)) == 0)
+            if (Singletons.ValueProxy.GetLength(Singletons.ControlProxy.GetText(cityTextBox)) == 0)
             {
-                if ((int)Singletons.Gateway.Call(Singletons.StringBlobReader.ReadString(16841), Singletons.StringBlobReader.ReadString(6765), (MessageBoxButtons)Singletons.BlobReader.ReadInt32(7148), (MessageBoxIcon)Singletons.BlobReader.ReadInt32(7152), (MessageBoxDefaultButton)Singletons.BlobReader.ReadInt32(7156)) == Singletons.BlobReader.ReadInt32(7160))
+                if ((int)Singletons.ControlProxy.ShowMessage(Singletons.StringBlobReader.ReadString(16841), Singletons.StringBlobReader.ReadString(6765), (MessageBoxButtons)Singletons.BlobReader.ReadInt32(7148), (MessageBoxIcon)Singletons.BlobReader.ReadInt32(7152), (MessageBoxDefaultButton)Singletons.BlobReader.ReadInt32(7156)) == Singletons.BlobReader.ReadInt32(7160))
                 {
-                    Singletons.InstanceHolder087.Invoke(cityTextBox, Singletons.StringBlobReader.ReadString(16894));
-                    Singletons.Holder007.Invoke(notesBox);
+                    Singletons.ControlProxy.SetText(cityTextBox, Singletons.StringBlobReader.ReadString(16894));
+                    Singletons.ControlProxy.Focus(notesBox);
                 }
                 else
                 {
-                    Singletons.Holder007.Invoke(cityTextBox);
+                    Singletons.ControlProxy.Focus(cityTextBox);
                 }
             }
             // This test is evaluated again after the first block because that block may have
             // written text into cityTextBox. The second check sees the updated value.
-            if (Singletons.SingletonHolder1302.Invoke(Singletons.Holder035.Invoke(cityTextBox)) == Singletons.BlobReader.ReadInt32(7164))
+            if (Singletons.ValueProxy.GetLength(Singletons.ControlProxy.GetText(cityTextBox)) == Singletons.BlobReader.ReadInt32(7164))
             {
-                if ((int)Singletons.Gateway.Call(Singletons.StringBlobReader.ReadString(16901), Singletons.StringBlobReader.ReadString(6765), (MessageBoxButtons)Singletons.BlobReader.ReadInt32(7168), (MessageBoxIcon)Singletons.BlobReader.ReadInt32(7172), (MessageBoxDefaultButton)Singletons.BlobReader.ReadInt32(7176)) == Singletons.BlobReader.ReadInt32(7180))
+                if ((int)Singletons.ControlProxy.ShowMessage(Singletons.StringBlobReader.ReadString(16901), Singletons.StringBlobReader.ReadString(6765), (MessageBoxButtons)Singletons.BlobReader.ReadInt32(7168), (MessageBoxIcon)Singletons.BlobReader.ReadInt32(7172), (MessageBoxDefaultButton)Singletons.BlobReader.ReadInt32(7176)) == Singletons.BlobReader.ReadInt32(7180))
                 {
-                    Singletons.Holder007.Invoke(cityTextBox);
+                    Singletons.ControlProxy.Focus(cityTextBox);
                     // The counter is raised before the alert is built, so each alert receives a
                     // new counter value.
                     alertCounter += Singletons.BlobReader.ReadInt32(7184);
-                    Singletons.InstanceHolder067.Invoke(Singletons.InstanceHolder011.Call(Singletons.StringBlobReader.ReadString(16974), alertCounter, Singletons.BlobReader.ReadInt32(7188), Singletons.BlobReader.ReadInt32(7192), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7196), (eAlertPosition)Singletons.BlobReader.ReadInt32(7200)));
+                    Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.StringBlobReader.ReadString(16974), alertCounter, Singletons.BlobReader.ReadInt32(7188), Singletons.BlobReader.ReadInt32(7192), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7196), (eAlertPosition)Singletons.BlobReader.ReadInt32(7200)));
                     // Returning here leaves the record unchanged when the dialog answer matches
                     // the stored value.
                     return;
@@ -49,8 +49,8 @@ namespace TelvoLio.Client
                 string text;
                 // The text is captured inside the argument list, so the box and the record below
                 // receive the identical string.
-                Singletons.InstanceHolder087.Invoke(textBox = this.cityTextBox, text = Singletons.SingletonHolder021.Call(Singletons.Holder035.Invoke(textBox), Singletons.StringBlobReader.ReadString(17055)));
-                Singletons.RecordUpdater.Invoke(record, text);
+                Singletons.ControlProxy.SetText(textBox = this.cityTextBox, text = Singletons.ValueProxy.Concat(Singletons.ControlProxy.GetText(textBox), Singletons.StringBlobReader.ReadString(17055)));
+                Singletons.RecordProxy.SetCity(record, text);
             }
         }
 
@@ -66,43 +66,43 @@ namespace TelvoLio.Client
 
         private void OnOwnerChanged(object sender, EventArgs e)
         {
-            if (Singletons.Ridge.Invoke(commandComboBox, Singletons.Holder035.Invoke(commandComboBox)) == Singletons.BlobReader.ReadInt32(7204))
+            if (Singletons.ControlProxy.FindStringExact(commandComboBox, Singletons.ControlProxy.GetText(commandComboBox)) == Singletons.BlobReader.ReadInt32(7204))
             {
                 alertCounter += Singletons.BlobReader.ReadInt32(7208);
-                Singletons.InstanceHolder067.Invoke(Singletons.InstanceHolder011.Call(Singletons.Ledge.Call(Singletons.StringBlobReader.ReadString(7852), Singletons.Holder035.Invoke(commandComboBox), Singletons.Delta.Invoke(commandComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(7212), Singletons.BlobReader.ReadInt32(7216), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7220), (eAlertPosition)Singletons.BlobReader.ReadInt32(7224)));
-                Singletons.Holder007.Invoke(commandComboBox);
+                Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.ValueProxy.Format(Singletons.StringBlobReader.ReadString(7852), Singletons.ControlProxy.GetText(commandComboBox), Singletons.ControlProxy.GetName(commandComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(7212), Singletons.BlobReader.ReadInt32(7216), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7220), (eAlertPosition)Singletons.BlobReader.ReadInt32(7224)));
+                Singletons.ControlProxy.Focus(commandComboBox);
                 // Leaves comboBox and the record unchanged when the check above matches.
                 return;
             }
             // The same setter is applied again at the end with a separately stored value, so the
             // steps in between run under the first setting.
-            Singletons.SingletonHolder037.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7228) != 0);
-            Singletons.SingletonHolder094.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7232) != 0);
-            Singletons.SingletonHolder0652.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7236));
-            Singletons.Sentinel015.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7240));
-            Singletons.SingletonHolder134.Invoke(transferRecord, Singletons.Holder035.Invoke(commandComboBox));
+            Singletons.ControlProxy.SetEnabled(comboBox, Singletons.BlobReader.ReadInt32(7228) != 0);
+            Singletons.ControlProxy.SetVisible(comboBox, Singletons.BlobReader.ReadInt32(7232) != 0);
+            Singletons.ControlProxy.SetSelectionLength(comboBox, Singletons.BlobReader.ReadInt32(7236));
+            Singletons.ControlProxy.SetSelectedIndex(comboBox, Singletons.BlobReader.ReadInt32(7240));
+            Singletons.RecordProxy.SetModel(transferRecord, Singletons.ControlProxy.GetText(commandComboBox));
             // This runs after the owner value is stored, so the field is reset on every owner
             // change that gets past the check above.
-            Singletons.Guard.Invoke(transferRecord, string.Empty);
-            Singletons.Holder007.Invoke(detailsBox);
-            Singletons.SingletonHolder037.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7244) != 0);
+            Singletons.RecordProxy.SetManufacturer(transferRecord, string.Empty);
+            Singletons.ControlProxy.Focus(detailsBox);
+            Singletons.ControlProxy.SetEnabled(comboBox, Singletons.BlobReader.ReadInt32(7244) != 0);
         }
 
         private void OnTypeChanged(object sender, EventArgs e)
         {
             // On a match the method stops after adjusting comboBox and commandComboBox, so
             // detailsBox is reached only on the other path.
-            if (Singletons.Holder127.Call(Singletons.Holder035.Invoke(comboBox)))
+            if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(comboBox)))
             {
-                Singletons.Tracer.Invoke(comboBox, Singletons.BlobReader.ReadInt32(7248) != 0);
-                Singletons.InstanceHolder006.Invoke(commandComboBox, Singletons.BlobReader.ReadInt32(7252) != 0);
-                Singletons.Holder007.Invoke(commandComboBox);
+                Singletons.ControlProxy.SetDroppedDown(comboBox, Singletons.BlobReader.ReadInt32(7248) != 0);
+                Singletons.ControlProxy.SetEnabled(commandComboBox, Singletons.BlobReader.ReadInt32(7252) != 0);
+                Singletons.ControlProxy.Focus(commandComboBox);
                 return;
             }
-            Singletons.InstanceHolder006.Invoke(commandComboBox, Singletons.BlobReader.ReadInt32(7256) != 0);
-            if (Singletons.Holder127.Call(Singletons.InstanceHolder140.Invoke(transferRecord)))
+            Singletons.ControlProxy.SetEnabled(commandComboBox, Singletons.BlobReader.ReadInt32(7256) != 0);
+            if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.RecordProxy.GetDetails(transferRecord)))
             {
-                Singletons.Holder007.Invoke(detailsBox);
+                Singletons.ControlProxy.Focus(detailsBox);
             }
         }
 
@@ -110,59 +110,59 @@ namespace TelvoLio.Client
         {
             // Leaves early when the birthPlaceTextBox value differs from the stored one, so
             // detailsPanel is touched only when they match.
-            if (Singletons.SingletonHolder1302.Invoke(Singletons.Holder035.Invoke(birthPlaceTextBox)) != Singletons.BlobReader.ReadInt32(7260))
+            if (Singletons.ValueProxy.GetLength(Singletons.ControlProxy.GetText(birthPlaceTextBox)) != Singletons.BlobReader.ReadInt32(7260))
             {
-                Singletons.Holder007.Invoke(birthPlaceTextBox);
+                Singletons.ControlProxy.Focus(birthPlaceTextBox);
                 return;
             }
             // Chooses between two values for detailsPanel based on the record test, and
             // confirmCheck is reached only in the second case.
-            if (!Singletons.Holder127.Call(Singletons.SingletonHolder0492.Invoke(transferRecord)))
+            if (!Singletons.ValueProxy.IsNullOrEmpty(Singletons.RecordProxy.GetFirearmType(transferRecord)))
             {
-                Singletons.InstanceHolder077.Invoke(Singletons.SingletonHolder1372.Invoke(detailsPanel), Singletons.Holder011.Call());
+                Singletons.ControlProxy.SetBackColor(Singletons.ControlProxy.GetStyle(detailsPanel), Singletons.ControlProxy.GetTransparent());
                 return;
             }
-            Singletons.InstanceHolder077.Invoke(Singletons.SingletonHolder1372.Invoke(detailsPanel), Singletons.SingletonHolder069.Call(Singletons.BlobReader.ReadInt32(7264), Singletons.BlobReader.ReadInt32(7268), Singletons.BlobReader.ReadInt32(7272), Singletons.BlobReader.ReadInt32(7276)));
-            Singletons.Holder007.Invoke(confirmCheck);
+            Singletons.ControlProxy.SetBackColor(Singletons.ControlProxy.GetStyle(detailsPanel), Singletons.ControlProxy.FromArgb(Singletons.BlobReader.ReadInt32(7264), Singletons.BlobReader.ReadInt32(7268), Singletons.BlobReader.ReadInt32(7272), Singletons.BlobReader.ReadInt32(7276)));
+            Singletons.ControlProxy.Focus(confirmCheck);
         }
 
         private void OnPrimaryCheckChanged(object sender, EventArgs e)
         {
             // Both check handlers begin with this call, so it runs whether or not the other box
             // decides the outcome.
-            Singletons.SingletonHolder1322.Invoke(gridLayout, statusLabel2);
+            Singletons.ControlProxy.ScrollControlIntoView(gridLayout, statusLabel2);
             // The result depends on secondaryCheck's state. On a match this box gets a fixed state
             // and a fixed choice string is stored; otherwise the stored choice is cleared.
-            if ((int)Singletons.SingletonHolder010.Invoke(secondaryCheck) == Singletons.BlobReader.ReadInt32(7280))
+            if ((int)Singletons.ControlProxy.GetCheckState(secondaryCheck) == Singletons.BlobReader.ReadInt32(7280))
             {
-                Singletons.SingletonHolder0982.Invoke(primaryCheck, (CheckState)Singletons.BlobReader.ReadInt32(7284));
-                Singletons.ChoiceSetter.Invoke(transferRecord, Singletons.StringBlobReader.ReadString(6835));
+                Singletons.ControlProxy.SetCheckState(primaryCheck, (CheckState)Singletons.BlobReader.ReadInt32(7284));
+                Singletons.RecordProxy.SetChoice(transferRecord, Singletons.StringBlobReader.ReadString(6835));
                 return;
             }
             // Null means no choice is recorded.
-            Singletons.ChoiceSetter.Invoke(transferRecord, null);
+            Singletons.RecordProxy.SetChoice(transferRecord, null);
         }
 
         private void OnSecondaryCheckChanged(object sender, EventArgs e)
         {
-            Singletons.SingletonHolder1322.Invoke(gridLayout, statusLabel2);
+            Singletons.ControlProxy.ScrollControlIntoView(gridLayout, statusLabel2);
             // This mirrors the primary handler with the two boxes swapped, so keep the two
             // handlers in step.
-            if ((int)Singletons.SingletonHolder010.Invoke(primaryCheck) == Singletons.BlobReader.ReadInt32(7288))
+            if ((int)Singletons.ControlProxy.GetCheckState(primaryCheck) == Singletons.BlobReader.ReadInt32(7288))
             {
-                Singletons.SingletonHolder0982.Invoke(secondaryCheck, (CheckState)Singletons.BlobReader.ReadInt32(7292));
-                Singletons.ChoiceSetter.Invoke(transferRecord, Singletons.StringBlobReader.ReadString(6838));
+                Singletons.ControlProxy.SetCheckState(secondaryCheck, (CheckState)Singletons.BlobReader.ReadInt32(7292));
+                Singletons.RecordProxy.SetChoice(transferRecord, Singletons.StringBlobReader.ReadString(6838));
                 return;
             }
-            Singletons.ChoiceSetter.Invoke(transferRecord, null);
+            Singletons.RecordProxy.SetChoice(transferRecord, null);
         }
 
         private void UpdateFlagOneWizardButtons(object sender, EventArgs e)
         {
             // Always stores a non-null value chosen from one of two stored numbers. The next
             // button state is then picked from ValidateRecord's result.
-            Singletons.Holder063.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7300) : Singletons.BlobReader.ReadInt32(7296)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7304) != 0) ? Singletons.BlobReader.ReadInt32(7312) : Singletons.BlobReader.ReadInt32(7308)));
+            Singletons.RecordProxy.SetQuestion29A(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7300) : Singletons.BlobReader.ReadInt32(7296)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7304) != 0) ? Singletons.BlobReader.ReadInt32(7312) : Singletons.BlobReader.ReadInt32(7308)));
         }
 
         /// <summary>
@@ -171,8 +171,8 @@ namespace TelvoLio.Client
         /// </summary>
         private void OnFlagOnePageShow(object sender, EventArgs e)
         {
-            Singletons.Holder063.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7320) : Singletons.BlobReader.ReadInt32(7316)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7324) != 0) ? Singletons.BlobReader.ReadInt32(7332) : Singletons.BlobReader.ReadInt32(7328)));
+            Singletons.RecordProxy.SetQuestion29A(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7320) : Singletons.BlobReader.ReadInt32(7316)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7324) != 0) ? Singletons.BlobReader.ReadInt32(7332) : Singletons.BlobReader.ReadInt32(7328)));
         }
 
         /// <summary>
@@ -182,41 +182,41 @@ namespace TelvoLio.Client
         private void OnFlagTwoChanged(object sender, EventArgs e)
         {
             Form4473Record record = this.transferRecord;
-            Singletons.Thistle.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7340) : Singletons.BlobReader.ReadInt32(7336)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7344) != 0) ? Singletons.BlobReader.ReadInt32(7352) : Singletons.BlobReader.ReadInt32(7348)));
+            Singletons.RecordProxy.SetQuestion29B(record, new int?(Singletons.ControlProxy.GetChecked(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7340) : Singletons.BlobReader.ReadInt32(7336)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7344) != 0) ? Singletons.BlobReader.ReadInt32(7352) : Singletons.BlobReader.ReadInt32(7348)));
         }
 
         private void OnFlagTwoPageShow(object sender, EventArgs e)
         {
             Form4473Record record = this.transferRecord;
-            Singletons.Thistle.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7360) : Singletons.BlobReader.ReadInt32(7356)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7364) != 0) ? Singletons.BlobReader.ReadInt32(7372) : Singletons.BlobReader.ReadInt32(7368)));
+            Singletons.RecordProxy.SetQuestion29B(record, new int?(Singletons.ControlProxy.GetChecked(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7360) : Singletons.BlobReader.ReadInt32(7356)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7364) != 0) ? Singletons.BlobReader.ReadInt32(7372) : Singletons.BlobReader.ReadInt32(7368)));
         }
 
         private void OnFlagThreeChanged(object sender, EventArgs e)
         {
             Form4473Record record = this.transferRecord;
-            Singletons.SingletonHolder110.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7380) : Singletons.BlobReader.ReadInt32(7376)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7384) != 0) ? Singletons.BlobReader.ReadInt32(7392) : Singletons.BlobReader.ReadInt32(7388)));
+            Singletons.RecordProxy.SetQuestion29C(record, new int?(Singletons.ControlProxy.GetChecked(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7380) : Singletons.BlobReader.ReadInt32(7376)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7384) != 0) ? Singletons.BlobReader.ReadInt32(7392) : Singletons.BlobReader.ReadInt32(7388)));
         }
 
         private void OnFlagThreePageShow(object sender, EventArgs e)
         {
             Form4473Record record = this.transferRecord;
-            Singletons.SingletonHolder110.Invoke(record, new int?(Singletons.InstanceHolder005.Invoke(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7400) : Singletons.BlobReader.ReadInt32(7396)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7404) != 0) ? Singletons.BlobReader.ReadInt32(7412) : Singletons.BlobReader.ReadInt32(7408)));
+            Singletons.RecordProxy.SetQuestion29C(record, new int?(Singletons.ControlProxy.GetChecked(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7400) : Singletons.BlobReader.ReadInt32(7396)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7404) != 0) ? Singletons.BlobReader.ReadInt32(7412) : Singletons.BlobReader.ReadInt32(7408)));
         }
 
         private void OnFlagFourPageShow(object sender, EventArgs e)
         {
-            Singletons.InstanceHolder109.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7420) : Singletons.BlobReader.ReadInt32(7416)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7424) != 0) ? Singletons.BlobReader.ReadInt32(7432) : Singletons.BlobReader.ReadInt32(7428)));
+            Singletons.RecordProxy.SetQuestion29D(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7420) : Singletons.BlobReader.ReadInt32(7416)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7424) != 0) ? Singletons.BlobReader.ReadInt32(7432) : Singletons.BlobReader.ReadInt32(7428)));
         }
 
         private void OnFlagFourChanged(object sender, EventArgs e)
         {
-            Singletons.InstanceHolder109.Invoke(transferRecord, new int?(Singletons.InstanceHolder005.Invoke(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7440) : Singletons.BlobReader.ReadInt32(7436)));
-            Singletons.Icon.Invoke(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7444) != 0) ? Singletons.BlobReader.ReadInt32(7452) : Singletons.BlobReader.ReadInt32(7448)));
+            Singletons.RecordProxy.SetQuestion29D(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7440) : Singletons.BlobReader.ReadInt32(7436)));
+            Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7444) != 0) ? Singletons.BlobReader.ReadInt32(7452) : Singletons.BlobReader.ReadInt32(7448)));
         }
     }
 }

@@ -15,33 +15,33 @@ namespace TelvoLio.Client
         /// </summary>
         private void HandleValueChanged(object sender, EventArgs e)
         {
-            if (SingletonHolder1302.Invoke(Holder035.Invoke(rangeComboBox)) == BlobReader.ReadInt32(5144))
+            if (ValueProxy.GetLength(ControlProxy.GetText(rangeComboBox)) == BlobReader.ReadInt32(5144))
             {
-                if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(rangeComboBox), BlobReader.ReadInt32(5148), BlobReader.ReadInt32(5152)))))
+                if (!ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(rangeComboBox), BlobReader.ReadInt32(5148), BlobReader.ReadInt32(5152)))))
                 {
-                    InstanceHolder087.Invoke(rangeComboBox, "");
+                    ControlProxy.SetText(rangeComboBox, "");
                     // alertCounter is a shared field that grows with every alert from any handler
                     // and is passed into each alert.
                     alertCounter += BlobReader.ReadInt32(5156);
-                    InstanceHolder067.Invoke(InstanceHolder011.Call(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5160), BlobReader.ReadInt32(5164), (eDesktopAlertColor)BlobReader.ReadInt32(5168), (eAlertPosition)BlobReader.ReadInt32(5172)));
+                    ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5160), BlobReader.ReadInt32(5164), (eDesktopAlertColor)BlobReader.ReadInt32(5168), (eAlertPosition)BlobReader.ReadInt32(5172)));
                 }
             }
 
-            if (SingletonHolder1302.Invoke(Holder035.Invoke(rangeComboBox)) == BlobReader.ReadInt32(5176))
+            if (ValueProxy.GetLength(ControlProxy.GetText(rangeComboBox)) == BlobReader.ReadInt32(5176))
             {
-                if (!Sentinel033.Call(Quill.Call(SingletonHolder0702.Invoke(Holder035.Invoke(rangeComboBox), BlobReader.ReadInt32(5180), BlobReader.ReadInt32(5184)))))
+                if (!ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(rangeComboBox), BlobReader.ReadInt32(5180), BlobReader.ReadInt32(5184)))))
                 {
                     // This branch rewrites the text from its own current content instead of
                     // clearing it as the first branch does.
-                    InstanceHolder087.Invoke(rangeComboBox, SingletonHolder0702.Invoke(Holder035.Invoke(rangeComboBox), BlobReader.ReadInt32(5188), BlobReader.ReadInt32(5192)));
+                    ControlProxy.SetText(rangeComboBox, ValueProxy.Substring(ControlProxy.GetText(rangeComboBox), BlobReader.ReadInt32(5188), BlobReader.ReadInt32(5192)));
                     alertCounter += BlobReader.ReadInt32(5196);
-                    InstanceHolder067.Invoke(InstanceHolder011.Call(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5200), BlobReader.ReadInt32(5204), (eDesktopAlertColor)BlobReader.ReadInt32(5208), (eAlertPosition)BlobReader.ReadInt32(5212)));
+                    ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5200), BlobReader.ReadInt32(5204), (eDesktopAlertColor)BlobReader.ReadInt32(5208), (eAlertPosition)BlobReader.ReadInt32(5212)));
                 }
             }
 
             // Runs on every change, after any clearing or rewrite above, so it always sees the
             // final text.
-            InstanceHolder045.Invoke(rangeComboBox, SingletonHolder1302.Invoke(Holder035.Invoke(rangeComboBox)));
+            ControlProxy.SetSelectionStart(rangeComboBox, ValueProxy.GetLength(ControlProxy.GetText(rangeComboBox)));
         }
 
         private void
@@ -51,7 +51,7 @@ namespace TelvoLio.Client
             // The same guard as in HandleRecordSelected, so both handlers stay quiet while
             // suppressEvents is set or that control has focus.
             if (suppressEvents ||
-                Holder109.Call(GetFocusedControlName(),
+                ValueProxy.Equal(GetFocusedControlName(),
                     StringBlobReader.ReadString(775)))
             {
                 return;
@@ -59,79 +59,79 @@ namespace TelvoLio.Client
 
             try
             {
-                var s1 = InstanceHolder031.Invoke(
-                    Holder035.Invoke(rangeComboBox));
+                var s1 = ValueProxy.Trim(
+                    ControlProxy.GetText(rangeComboBox));
 
-                if (Ridge.Invoke(rangeComboBox,
+                if (ControlProxy.FindStringExact(rangeComboBox,
                         s1) == BlobReader.ReadInt32(5216))
                 {
-                    if (SingletonHolder129.Call(
-                            InstanceHolder031.Invoke(
-                                Holder035.Invoke(
+                    if (ValueProxy.ToInt32(
+                            ValueProxy.Trim(
+                                ControlProxy.GetText(
                                     rangeComboBox))) < BlobReader.ReadInt32(5220))
                     {
-                        InstanceHolder087.Invoke(rangeComboBox,
-                            SingletonHolder021.Call(
+                        ControlProxy.SetText(rangeComboBox,
+                            ValueProxy.Concat(
                                 StringBlobReader.ReadString(7899),
-                                InstanceHolder031.Invoke(
-                                    Holder035.Invoke(
+                                ValueProxy.Trim(
+                                    ControlProxy.GetText(
                                         rangeComboBox))));
 
                         // Re-read after the rewrite above, so the second check and the alert text
                         // use the new text, not the original.
-                        s1 = InstanceHolder031.Invoke(
-                            Holder035.Invoke(rangeComboBox));
+                        s1 = ValueProxy.Trim(
+                            ControlProxy.GetText(rangeComboBox));
 
-                        if (Ridge.Invoke(rangeComboBox,
+                        if (ControlProxy.FindStringExact(rangeComboBox,
                                 s1) == BlobReader.ReadInt32(5224))
                         {
                             alertCounter += BlobReader.ReadInt32(5228);
-                            InstanceHolder067.Invoke(InstanceHolder011.Call(SingletonHolder1182.Call(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5232), BlobReader.ReadInt32(5236), (eDesktopAlertColor)BlobReader.ReadInt32(5240), (eAlertPosition)BlobReader.ReadInt32(5244)));
-                            Sentinel015.Invoke(rangeComboBox, BlobReader.ReadInt32(5248));
-                            InstanceHolder087.Invoke(rangeComboBox, "");
-                            Holder007.Invoke(rangeComboBox);
+                            ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5232), BlobReader.ReadInt32(5236), (eDesktopAlertColor)BlobReader.ReadInt32(5240), (eAlertPosition)BlobReader.ReadInt32(5244)));
+                            ControlProxy.SetSelectedIndex(rangeComboBox, BlobReader.ReadInt32(5248));
+                            ControlProxy.SetText(rangeComboBox, "");
+                            ControlProxy.Focus(rangeComboBox);
                         }
                     }
                     else
                     {
                         alertCounter += BlobReader.ReadInt32(5252);
                         // The alert here shows s1, the text as it was before any rewrite.
-                        InstanceHolder067.Invoke(InstanceHolder011.Call(SingletonHolder1182.Call(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5256), BlobReader.ReadInt32(5260), (eDesktopAlertColor)BlobReader.ReadInt32(5264), (eAlertPosition)BlobReader.ReadInt32(5268)));
-                        Sentinel015.Invoke(rangeComboBox, BlobReader.ReadInt32(5272));
-                        InstanceHolder087.Invoke(rangeComboBox, "");
-                        var b1 = Holder007.Invoke(rangeComboBox);
+                        ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5256), BlobReader.ReadInt32(5260), (eDesktopAlertColor)BlobReader.ReadInt32(5264), (eAlertPosition)BlobReader.ReadInt32(5268)));
+                        ControlProxy.SetSelectedIndex(rangeComboBox, BlobReader.ReadInt32(5272));
+                        ControlProxy.SetText(rangeComboBox, "");
+                        var b1 = ControlProxy.Focus(rangeComboBox);
                     }
                 }
 
-                SingletonHolder0652.Invoke(rangeComboBox, BlobReader.ReadInt32(5276));
+                ControlProxy.SetSelectionLength(rangeComboBox, BlobReader.ReadInt32(5276));
             }
             catch
             {
                 // Any exception in the checks clears the box and skips the final call at 95.
-                Sentinel015.Invoke(rangeComboBox, BlobReader.ReadInt32(5280));
-                InstanceHolder087.Invoke(rangeComboBox, "");
-                var b1 = Holder007.Invoke(rangeComboBox);
+                ControlProxy.SetSelectedIndex(rangeComboBox, BlobReader.ReadInt32(5280));
+                ControlProxy.SetText(rangeComboBox, "");
+                var b1 = ControlProxy.Focus(rangeComboBox);
             }
         }
 
         private void PopulateDateItems(object sender, EventArgs e)
         {
             // Cleared first so repeated calls do not add the years twice.
-            ListClearer.Invoke(Observer.Invoke(dayComboBox));
+            ControlProxy.ClearItems(ControlProxy.GetItems(dayComboBox));
 
-            DateTime dtStart = SingletonHolder067.Call();
-            dtStart = Sentinel089.Call(ref dtStart, BlobReader.ReadInt32(5284));
-            int iSY = Holder053.Call(SingletonHolder1072.Call(ref dtStart));
-            DateTime dtEnd = SingletonHolder067.Call();
-            dtEnd = Sentinel089.Call(ref dtEnd, BlobReader.ReadInt32(5288));
+            DateTime dtStart = ValueProxy.Now();
+            dtStart = ValueProxy.AddYears(ref dtStart, BlobReader.ReadInt32(5284));
+            int iSY = ValueProxy.ToInt32(ValueProxy.GetYear(ref dtStart));
+            DateTime dtEnd = ValueProxy.Now();
+            dtEnd = ValueProxy.AddYears(ref dtEnd, BlobReader.ReadInt32(5288));
             {
-                var iEY1 = Holder053.Call(SingletonHolder1072.Call(ref dtEnd));
+                var iEY1 = ValueProxy.ToInt32(ValueProxy.GetYear(ref dtEnd));
                 // Counts down from the start year to the end year inclusive, so the list runs
                 // newest first; if the start year is below the end year the list stays empty. The
                 // step must be positive or the loop never ends.
                 for (int iY = iSY; iY >= iEY1; iY -= BlobReader.ReadInt32(5292))
                 {
-                    SingletonHolder030.Invoke(Observer.Invoke(dayComboBox), Lantern.Call(ref iY));
+                    ControlProxy.AddItem(ControlProxy.GetItems(dayComboBox), ValueProxy.ToText(ref iY));
                 }
             }
         }
@@ -139,20 +139,20 @@ namespace TelvoLio.Client
         private void UpdateSaveButtonState(object sender,
             EventArgs e)
         {
-            SingletonHolder0652.Invoke(dayComboBox, BlobReader.ReadInt32(5296));
+            ControlProxy.SetSelectionLength(dayComboBox, BlobReader.ReadInt32(5296));
             var button = saveButton2;
 
-            InstanceHolder006.Invoke(button,
-                (Holder127.Call(Holder035.Invoke(notesBox)) ? BlobReader.ReadInt32(5304) : BlobReader.ReadInt32(5300)) != 0);
+            ControlProxy.SetEnabled(button,
+                (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(notesBox)) ? BlobReader.ReadInt32(5304) : BlobReader.ReadInt32(5300)) != 0);
 
-            var b1 = Holder007.Invoke(saveButton2);
+            var b1 = ControlProxy.Focus(saveButton2);
         }
 
         private void HandleRecordSelected(object sender,
             EventArgs e)
         {
             if (suppressEvents ||
-                Holder109.Call(GetFocusedControlName(),
+                ValueProxy.Equal(GetFocusedControlName(),
                     StringBlobReader.ReadString(775)))
             {
                 return;
@@ -166,8 +166,8 @@ namespace TelvoLio.Client
         {
             // Only this one value of the day text loads from an index change; other changes wait
             // for HandleRecordSelected.
-            if (SingletonHolder1302.Invoke(
-                    Holder035.Invoke(dayComboBox)) ==
+            if (ValueProxy.GetLength(
+                    ControlProxy.GetText(dayComboBox)) ==
                 BlobReader.ReadInt32(5308))
                 LoadRecord();
         }
@@ -177,42 +177,42 @@ namespace TelvoLio.Client
             DateTime d1 = default;
             try
             {
-                var s1 = InstanceHolder031.Invoke(
-                    Holder035.Invoke(dayComboBox));
+                var s1 = ValueProxy.Trim(
+                    ControlProxy.GetText(dayComboBox));
 
                 // This path returns early, so no date reaches transferRecord and the save button
                 // is set from the blob value, not from notesBox.
-                if (Ridge.Invoke(dayComboBox, s1) == BlobReader.ReadInt32(5312))
+                if (ControlProxy.FindStringExact(dayComboBox, s1) == BlobReader.ReadInt32(5312))
                 {
                     alertCounter += BlobReader.ReadInt32(5316);
-                    InstanceHolder067.Invoke(InstanceHolder011.Call(SingletonHolder1182.Call(StringBlobReader.ReadString(12879), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5320), BlobReader.ReadInt32(5324), (eDesktopAlertColor)BlobReader.ReadInt32(5328), (eAlertPosition)BlobReader.ReadInt32(5332)));
-                    InstanceHolder087.Invoke(dayComboBox, string.Empty);
-                    InstanceHolder006.Invoke(saveButton2, BlobReader.ReadInt32(5336) != 0);
-                    Holder007.Invoke(dayComboBox);
+                    ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12879), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5320), BlobReader.ReadInt32(5324), (eDesktopAlertColor)BlobReader.ReadInt32(5328), (eAlertPosition)BlobReader.ReadInt32(5332)));
+                    ControlProxy.SetText(dayComboBox, string.Empty);
+                    ControlProxy.SetEnabled(saveButton2, BlobReader.ReadInt32(5336) != 0);
+                    ControlProxy.Focus(dayComboBox);
                     return;
                 }
 
                 // Category, range and day are joined in this order with the same separator between
-                // each; d1 keeps its default unless Sentinel097 returns true.
-                var s2 = Holder035.Invoke(categoryComboBox) +
+                // each; d1 keeps its default unless ValueProxy.TryParseDate returns true.
+                var s2 = ControlProxy.GetText(categoryComboBox) +
                          StringBlobReader.ReadString(6647) +
-                         Holder035.Invoke(rangeComboBox) +
+                         ControlProxy.GetText(rangeComboBox) +
                          StringBlobReader.ReadString(6647) +
-                         Holder035.Invoke(dayComboBox);
+                         ControlProxy.GetText(dayComboBox);
 
-                if (Sentinel097.Call(s2, ref d1))
+                if (ValueProxy.TryParseDate(s2, ref d1))
                 {
-                    RecordDateSetter.Invoke(transferRecord, d1);
+                    RecordProxy.SetF4473_SaleDate(transferRecord, d1);
                 }
 
-                SingletonHolder0652.Invoke(dayComboBox, BlobReader.ReadInt32(5364));
+                ControlProxy.SetSelectionLength(dayComboBox, BlobReader.ReadInt32(5364));
                 // Same rule as UpdateSaveButtonState; keep the two in step.
-                InstanceHolder006.Invoke(saveButton2, (Holder127.Call(Holder035.Invoke(notesBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
-                var b1 = Holder007.Invoke(saveButton2);
+                ControlProxy.SetEnabled(saveButton2, (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(notesBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
+                var b1 = ControlProxy.Focus(saveButton2);
             }
             catch
             {
-                Holder007.Invoke(dayComboBox);
+                ControlProxy.Focus(dayComboBox);
             }
         }
     }

@@ -76,31 +76,31 @@ namespace TelvoLio.Client
             {
                 value = BlobReader.ReadInt32(7040);
             }
-            Marble.Invoke(record, value);
+            RecordProxy.SetExemptionCode(record, value);
         }
 
         private void HandleSourceChanged(object sender, EventArgs e)
         {
             // A rejected combo entry raises a numbered alert and keeps focus on the combo. The
             // record is left unchanged.
-            if (Ridge.Invoke(comboBox, comboBox.Text) == BlobReader.ReadInt32(7044))
+            if (ControlProxy.FindStringExact(comboBox, comboBox.Text) == BlobReader.ReadInt32(7044))
             {
                 alertCounter += BlobReader.ReadInt32(7048);
-                InstanceHolder067.Invoke(InstanceHolder011.Invoke(string.Format(StringBlobReader.ReadString(7852), comboBox.Text, Delta.Invoke(comboBox)), alertCounter, BlobReader.ReadInt32(7052), BlobReader.ReadInt32(7056), (eDesktopAlertColor)BlobReader.ReadInt32(7060), (eAlertPosition)BlobReader.ReadInt32(7064)));
+                ControlProxy.ShowAlert(ControlProxy.NewAlertBox(string.Format(StringBlobReader.ReadString(7852), comboBox.Text, ControlProxy.GetName(comboBox)), alertCounter, BlobReader.ReadInt32(7052), BlobReader.ReadInt32(7056), (eDesktopAlertColor)BlobReader.ReadInt32(7060), (eAlertPosition)BlobReader.ReadInt32(7064)));
                 comboBox.Focus();
                 return;
             }
 
             // The command combo is switched one way before the record update and back again after
             // it.
-            SingletonHolder037.Invoke(commandComboBox, BlobReader.ReadInt32(7068) != 0);
-            SingletonHolder094.Invoke(commandComboBox, BlobReader.ReadInt32(7072) != 0);
-            SingletonHolder0652.Invoke(commandComboBox, BlobReader.ReadInt32(7076));
-            Sentinel015.Invoke(commandComboBox, BlobReader.ReadInt32(7080));
-            Guard.Invoke(transferRecord, comboBox.Text);
-            SingletonHolder134.Invoke(transferRecord, string.Empty);
+            ControlProxy.SetEnabled(commandComboBox, BlobReader.ReadInt32(7068) != 0);
+            ControlProxy.SetVisible(commandComboBox, BlobReader.ReadInt32(7072) != 0);
+            ControlProxy.SetSelectionLength(commandComboBox, BlobReader.ReadInt32(7076));
+            ControlProxy.SetSelectedIndex(commandComboBox, BlobReader.ReadInt32(7080));
+            RecordProxy.SetManufacturer(transferRecord, comboBox.Text);
+            RecordProxy.SetModel(transferRecord, string.Empty);
             detailsBox.Focus();
-            SingletonHolder037.Invoke(commandComboBox, BlobReader.ReadInt32(7084) != 0);
+            ControlProxy.SetEnabled(commandComboBox, BlobReader.ReadInt32(7084) != 0);
         }
 
         private void HandleNameChanged(object sender, EventArgs e)
@@ -114,7 +114,7 @@ namespace TelvoLio.Client
             {
                 nameBox.Text = StringBlobReader.ReadString(6891);
             }
-            Router.Invoke(transferRecord, nameBox.Text);
+            RecordProxy.SetNameCode(transferRecord, nameBox.Text);
         }
 
         private void ConfirmRecordNumber()
@@ -128,7 +128,7 @@ namespace TelvoLio.Client
                 {
                     Form4473Record record = transferRecord;
                     fieldTwoBox.Text = value = StringBlobReader.ReadString(16894);
-                    RecordUpdater.Invoke(record, value);
+                    RecordProxy.SetCity(record, value);
                     notesBox.Focus();
                 }
                 else
@@ -147,7 +147,7 @@ namespace TelvoLio.Client
                 {
                     fieldTwoBox.Focus();
                     alertCounter += BlobReader.ReadInt32(7128);
-                    InstanceHolder067.Invoke(InstanceHolder011.Invoke(StringBlobReader.ReadString(16974), alertCounter, BlobReader.ReadInt32(7132), BlobReader.ReadInt32(7136), (eDesktopAlertColor)BlobReader.ReadInt32(7140), (eAlertPosition)BlobReader.ReadInt32(7144)));
+                    ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(16974), alertCounter, BlobReader.ReadInt32(7132), BlobReader.ReadInt32(7136), (eDesktopAlertColor)BlobReader.ReadInt32(7140), (eAlertPosition)BlobReader.ReadInt32(7144)));
                     return;
                 }
 
@@ -156,7 +156,7 @@ namespace TelvoLio.Client
                 // The suffixed text goes into both the box and the record through one assignment,
                 // so the two always hold the same string.
                 box.Text = value = string.Concat(box.Text, StringBlobReader.ReadString(17055));
-                RecordUpdater.Invoke(record, value);
+                RecordProxy.SetCity(record, value);
             }
         }
     }

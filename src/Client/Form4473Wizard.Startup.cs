@@ -26,7 +26,7 @@ public partial class Form4473Wizard : OfficeForm {
         statusModel = new Status_Model();
         ct4473Model = new CT4473();
         // Either branch gives an int, and any nonzero value makes isCompleting true.
-        isCompleting = (Singletons.Holder109.Invoke(Singletons.AppState.CurrentUser, Singletons.StringBlobReader.ReadString(35815))
+        isCompleting = (Singletons.ValueProxy.Equal(Singletons.AppState.CurrentUser, Singletons.StringBlobReader.ReadString(35815))
             ? Singletons.BlobReader.ReadInt32(21084)
             : Singletons.BlobReader.ReadInt32(21080)) != 0;
         importText = String.Empty;
@@ -53,31 +53,31 @@ public partial class Form4473Wizard : OfficeForm {
         int previousID = LastID;
         var previousRecord = transferRecord;
         try {
-            Singletons.TraceCall.Invoke(Singletons.StringBlobReader.ReadString(6325), formID);
+            Singletons.SystemProxy.TraceInformation(Singletons.StringBlobReader.ReadString(6325), formID);
 
             // LastID is set first because the companion lookup below is keyed by it.
             LastID = formID;
 
-            var tx = Singletons.SingletonHolder058.Invoke();
+            var tx = Singletons.DataProxy.NewDataAccess();
             try {
-                transferRecord = Singletons.Parser.InvokeInstance(tx, formID);
+                transferRecord = Singletons.DataProxy.Load(tx, formID);
             } finally {
                 // The transaction is released even when parsing throws. The null check skips
                 // release when none was created.
                 if (tx != null) {
-                    Singletons.Ledger2.InvokeInstance(tx);
+                    Singletons.SystemProxy.Dispose(tx);
                 }
             }
 
             // The companion record is loaded only in completing mode and otherwise keeps its
             // previous value.
             if (isCompleting) {
-                var tx2 = Singletons.SingletonHolder058.Invoke();
+                var tx2 = Singletons.DataProxy.NewDataAccess();
                 try {
-                    ct4473Model = Singletons.SingletonHolder027.InvokeInstance(tx2, Singletons.Holder053.Invoke(LastID));
+                    ct4473Model = Singletons.DataProxy.LoadCompanion(tx2, Singletons.ValueProxy.ToInt32(LastID));
                 } finally {
                     if (tx2 != null) {
-                        Singletons.Ledger2.InvokeInstance(tx2);
+                        Singletons.SystemProxy.Dispose(tx2);
                     }
                 }
             }
@@ -97,35 +97,35 @@ public partial class Form4473Wizard : OfficeForm {
     private void OnFormLoad2(object sender, EventArgs e) {
         // The prompt appears only when the check on the current user passes, and each answer leads
         // to a different call.
-        if (Singletons.Holder127.Invoke(Singletons.AppState.CurrentUser)) {
-            var answer = (int)Singletons.Sentinel002.Invoke(
+        if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.AppState.CurrentUser)) {
+            var answer = (int)Singletons.ControlProxy.ShowMessage(
                 Singletons.StringBlobReader.ReadString(6350),
                 Singletons.StringBlobReader.ReadString(6502),
                 (MessageBoxButtons)Singletons.BlobReader.ReadInt32(2376),
                 (MessageBoxIcon)Singletons.BlobReader.ReadInt32(2380));
             if (answer == Singletons.BlobReader.ReadInt32(2384)) {
-                Singletons.Holder021.Invoke();
+                Singletons.SystemProxy.ExitApplication();
             } else {
-                Singletons.SingletonHolder103.Invoke(this);
+                Singletons.ControlProxy.Close(this);
             }
         }
 
-        var caption = Singletons.SingletonHolder122.InvokeInstance(
-            Singletons.SingletonHolder0092.InvokeInstance(
-                Singletons.Sentinel111.InvokeInstance(Singletons.InstanceHolder030.Invoke())));
-        Singletons.InstanceHolder087.InvokeInstance(statusLabel, Singletons.SingletonHolder021.Invoke(Singletons.StringBlobReader.ReadString(6551), caption));
+        var caption = Singletons.ValueProxy.ToText(
+            Singletons.SystemProxy.GetVersion(
+                Singletons.SystemProxy.GetAssemblyName(Singletons.SystemProxy.GetExecutingAssembly())));
+        Singletons.ControlProxy.SetText(statusLabel, Singletons.ValueProxy.Concat(Singletons.StringBlobReader.ReadString(6551), caption));
 
-        var tx = Singletons.SingletonHolder058.Invoke();
+        var tx = Singletons.DataProxy.NewDataAccess();
         try {
-            var found = Singletons.Holder066.InvokeInstance(tx, Singletons.Scheduler.Invoke(),
+            var found = Singletons.DataProxy.GetSetting(tx, Singletons.SystemProxy.GetF4473Directory(),
                 Singletons.StringBlobReader.ReadString(6570),
                 Singletons.StringBlobReader.ReadString(6595),
                 Singletons.BlobReader.ReadInt32(2388) != 0);
             // The switch takes its state from the lookup made inside this transaction.
-            Singletons.SingletonHolder0132.InvokeInstance(enabledSwitch, Singletons.Holder122.Invoke(found));
+            Singletons.ControlProxy.SetValue(enabledSwitch, Singletons.ValueProxy.ToBoolean(found));
         } finally {
             if (tx != null) {
-                Singletons.Ledger2.InvokeInstance(tx);
+                Singletons.SystemProxy.Dispose(tx);
             }
         }
 
@@ -137,8 +137,8 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
     private void OnClearClick(object sender, EventArgs e) {
-        Singletons.Holder007.InvokeInstance(fieldOneBox);
-        Singletons.TimerCall.InvokeInstance(focusTimer);
+        Singletons.ControlProxy.Focus(fieldOneBox);
+        Singletons.ControlProxy.StartTimer(focusTimer);
         LoadErrorGrids();
     }
 
@@ -146,8 +146,8 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="KeyPressEventArgs" /> instance containing the event data.</param>
     private void OnEntryKeyPress(object sender, KeyPressEventArgs e) {
-        if (Singletons.SingletonHolder051.InvokeInstance(e) == Singletons.BlobReader.ReadInt32(2392)) {
-            Singletons.Willow.Invoke(Singletons.StringBlobReader.ReadString(6606));
+        if (Singletons.ControlProxy.GetKeyChar(e) == Singletons.BlobReader.ReadInt32(2392)) {
+            Singletons.ControlProxy.SendKeys(Singletons.StringBlobReader.ReadString(6606));
         }
     }
 
@@ -155,84 +155,84 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="DevComponents.DotNetBar.WizardPageChangeEventArgs" /> instance containing the event data.</param>
     private void OnWizardPageChanged(object sender, WizardPageChangeEventArgs e) {
-        transferRecord = Singletons.InstanceHolder019.Invoke();
+        transferRecord = Singletons.RecordProxy.NewRecord();
 
-        Singletons.TimerCall.InvokeInstance(faultTimer);
+        Singletons.ControlProxy.StartTimer(faultTimer);
     }
 
     /// <summary>Handles the Click event of the save control.</summary>
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
     private void OnSaveClick(object sender, EventArgs e) {
-        var tx = Singletons.SingletonHolder058.Invoke();
+        var tx = Singletons.DataProxy.NewDataAccess();
         // If the prompt below returns false, stamp stays DateTime.MinValue, and that value still
-        // reaches the status entry at the InstanceHolder002 call.
+        // reaches the status entry at the StatusProxy.SetDataSent call.
         var stamp = default(DateTime);
         try {
-            Singletons.Basalt.InvokeInstance(transferRecord, Singletons.Holder035.InvokeInstance(fieldOneBox));
-            Singletons.RecordUpdater.InvokeInstance(transferRecord, Singletons.Holder035.InvokeInstance(fieldTwoBox));
-            Singletons.Bastion.InvokeInstance(transferRecord, Singletons.Holder035.InvokeInstance(notesBox));
-            Singletons.Sentinel099.InvokeInstance(transferRecord, Singletons.Holder035.InvokeInstance(optionComboBox));
+            Singletons.RecordProxy.SetStreet(transferRecord, Singletons.ControlProxy.GetText(fieldOneBox));
+            Singletons.RecordProxy.SetCity(transferRecord, Singletons.ControlProxy.GetText(fieldTwoBox));
+            Singletons.RecordProxy.SetName(transferRecord, Singletons.ControlProxy.GetText(notesBox));
+            Singletons.RecordProxy.SetCategory(transferRecord, Singletons.ControlProxy.GetText(optionComboBox));
 
             // Every date setter gets the same stamp, and none of them runs unless the prompt
             // returns true.
-            if (Singletons.Sentinel097.Invoke(Singletons.StringBlobReader.ReadString(6617), ref stamp)) {
-                Singletons.Sentinel063.InvokeInstance(transferRecord, stamp);
-                Singletons.SingletonHolder073.InvokeInstance(transferRecord, stamp);
-                Singletons.SingletonHolder0172.InvokeInstance(transferRecord, stamp);
-                Singletons.Sentinel082.InvokeInstance(transferRecord, stamp);
-                Singletons.InstanceHolder132.InvokeInstance(transferRecord, stamp);
-                Singletons.DateSetterA.InvokeInstance(transferRecord, stamp);
-                Singletons.Dune.InvokeInstance(transferRecord, stamp);
-                Singletons.Cinder.InvokeInstance(transferRecord, stamp);
-                Singletons.SingletonHolder035.InvokeInstance(transferRecord, stamp);
-                Singletons.Offset.InvokeInstance(transferRecord, stamp);
-                Singletons.SingletonHolder076.InvokeInstance(transferRecord, stamp);
-                Singletons.DateSetterB.InvokeInstance(transferRecord, stamp);
-                Singletons.SingletonHolder017.InvokeInstance(transferRecord, stamp);
-                Singletons.InstanceHolder065.InvokeInstance(transferRecord, stamp);
-                Singletons.Shoal.InvokeInstance(transferRecord, stamp);
-                Singletons.Holder046.InvokeInstance(transferRecord, stamp);
+            if (Singletons.ValueProxy.TryParseDate(Singletons.StringBlobReader.ReadString(6617), ref stamp)) {
+                Singletons.RecordProxy.SetStampDate1(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate2(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate3(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate4(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate5(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate6(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate7(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate8(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate9(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate10(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate11(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate12(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate13(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate14(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate15(transferRecord, stamp);
+                Singletons.RecordProxy.SetStampDate16(transferRecord, stamp);
             }
 
             // Only members that are still null get a new object; existing ones are kept.
-            if (Singletons.Holder100.InvokeInstance(transferRecord) == null) {
-                Singletons.SingletonHolder1022.InvokeInstance(transferRecord, Singletons.Factory.Invoke(this, Singletons.SingletonHolder0082.Invoke()));
+            if (Singletons.RecordProxy.GetTransfereeSignature(transferRecord) == null) {
+                Singletons.RecordProxy.SetTransfereeSignature(transferRecord, Singletons.ValueProxy.ImageToByteArray(this, Singletons.ValueProxy.NewBlankImage()));
             }
-            if (Singletons.FieldGetter.InvokeInstance(transferRecord) == null) {
-                Singletons.Holder116.InvokeInstance(transferRecord, Singletons.Factory.Invoke(this, Singletons.SingletonHolder0082.Invoke()));
+            if (Singletons.RecordProxy.GetTransferorSignature(transferRecord) == null) {
+                Singletons.RecordProxy.SetTransferorSignature(transferRecord, Singletons.ValueProxy.ImageToByteArray(this, Singletons.ValueProxy.NewBlankImage()));
             }
-            if (Singletons.Holder077.InvokeInstance(transferRecord) == null) {
-                Singletons.Sentinel093.InvokeInstance(transferRecord, Singletons.Factory.Invoke(this, Singletons.SingletonHolder0082.Invoke()));
+            if (Singletons.RecordProxy.GetRecertifySignature(transferRecord) == null) {
+                Singletons.RecordProxy.SetRecertifySignature(transferRecord, Singletons.ValueProxy.ImageToByteArray(this, Singletons.ValueProxy.NewBlankImage()));
             }
 
             // The record is written first and the result is stored back on it, because the status
             // fields below are read from the record.
-            Singletons.Importer.InvokeInstance(transferRecord, Singletons.SingletonHolder112.InvokeInstance(tx, transferRecord));
+            Singletons.RecordProxy.SetId(transferRecord, Singletons.DataProxy.SaveRecord(tx, transferRecord));
 
-            Singletons.Locale.InvokeInstance(statusModel, Singletons.SingletonHolder078.InvokeInstance(transferRecord));
-            Singletons.Inlet.InvokeInstance(statusModel, Singletons.BlobReader.ReadInt32(2396));
-            Singletons.InstanceHolder004.InvokeInstance(statusModel, Singletons.SingletonHolder1192.InvokeInstance(transferRecord));
-            Singletons.InstanceHolder015.InvokeInstance(statusModel, Singletons.SingletonHolder1262.InvokeInstance(transferRecord));
-            Singletons.Sentinel008.InvokeInstance(statusModel, Singletons.TextValueReader.InvokeInstance(transferRecord));
-            Singletons.Bundle.InvokeInstance(statusModel, Singletons.Partition.Invoke());
-            Singletons.InstanceHolder002.InvokeInstance(statusModel, stamp);
+            Singletons.StatusProxy.SetRecordId(statusModel, Singletons.RecordProxy.GetId(transferRecord));
+            Singletons.StatusProxy.SetCode(statusModel, Singletons.BlobReader.ReadInt32(2396));
+            Singletons.StatusProxy.SetStreet(statusModel, Singletons.RecordProxy.GetStreet(transferRecord));
+            Singletons.StatusProxy.SetCity(statusModel, Singletons.RecordProxy.GetCity(transferRecord));
+            Singletons.StatusProxy.SetName(statusModel, Singletons.RecordProxy.GetName(transferRecord));
+            Singletons.StatusProxy.SetDataRecieved(statusModel, Singletons.ValueProxy.Now());
+            Singletons.StatusProxy.SetDataSent(statusModel, stamp);
 
             // The default level applies unless the computed span falls below the threshold.
             var level = Singletons.BlobReader.ReadInt32(2400);
-            var span = Singletons.DateCall.Invoke(Singletons.DateValueGetter.InvokeInstance(transferRecord), Singletons.SingletonHolder067.Invoke());
+            var span = Singletons.ValueProxy.CurrentAge(Singletons.RecordProxy.GetDOB(transferRecord), Singletons.ValueProxy.Now());
             if (span < Singletons.BlobReader.ReadInt32(2404)) {
                 level = Singletons.BlobReader.ReadInt32(2408);
             }
-            Singletons.Sentinel104.InvokeInstance(statusModel, level);
+            Singletons.StatusProxy.SetResult(statusModel, level);
 
             // The status entry is written in the same transaction as the record.
-            Singletons.Channel.InvokeInstance(tx, statusModel);
+            Singletons.DataProxy.Save(tx, statusModel);
         } finally {
             // The release still happens when a step throws. The exception then propagates and
             // SaveStatus is not reached.
             if (tx != null) {
-                Singletons.Ledger2.InvokeInstance(tx);
+                Singletons.SystemProxy.Dispose(tx);
             }
         }
 
@@ -245,14 +245,14 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="laterDate">The later date.</param>
     public static int currentAge(DateTime birthDate, DateTime laterDate) {
         // The DateTime arguments are copies, so the ref calls cannot change the caller's dates.
-        var num = Singletons.SingletonHolder1072.Invoke(ref laterDate) - Singletons.SingletonHolder1072.Invoke(ref birthDate);
+        var num = Singletons.ValueProxy.GetYear(ref laterDate) - Singletons.ValueProxy.GetYear(ref birthDate);
         // When num does not exceed the threshold, a fixed value is returned instead of the
         // difference.
         if (num > Singletons.BlobReader.ReadInt32(2412)) {
-            var laterDay = Singletons.Table.Invoke(ref laterDate);
-            var birthDay = Singletons.Table.Invoke(ref birthDate);
+            var laterDay = Singletons.ValueProxy.GetDate(ref laterDate);
+            var birthDay = Singletons.ValueProxy.GetDate(ref birthDate);
             // The computed adjustment is subtracted from the raw difference.
-            num -= Singletons.InstanceHolder085.Invoke(Singletons.Parchment.Invoke(laterDay, Singletons.Sentinel089.Invoke(ref birthDay, num)));
+            num -= Singletons.ValueProxy.ToInt32(Singletons.ValueProxy.IsEarlier(laterDay, Singletons.ValueProxy.AddYears(ref birthDay, num)));
         } else {
             num = Singletons.BlobReader.ReadInt32(2416);
         }

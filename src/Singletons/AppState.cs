@@ -130,7 +130,7 @@ namespace Singletons
                 // Which of the two stored flags is returned depends on a check of SettingsToken
                 // against a stored string. Reading this property therefore also queries the
                 // database through Pages.
-                if (!Holder109.Invoke(SettingsToken, StringBlobReader.ReadString(1)))
+                if (!ValueProxy.Equal(SettingsToken, StringBlobReader.ReadString(1)))
                 {
                     return BlobReader.ReadInt32(0) != 0;
                 }
@@ -145,12 +145,12 @@ namespace Singletons
             {
                 // Nothing is cached. Every read rebuilds the value from a fresh Pages query, so
                 // each access costs a database round trip.
-                string value = SingletonHolder122.Call(SingletonHolder0572.Call(SingletonHolder0692.Call(InstanceHolder001.Call(Pages), BlobReader.ReadInt32(8)), StringBlobReader.ReadString(6)));
+                string value = ValueProxy.ToText(DataProxy.GetField(DataProxy.GetRow(DataProxy.GetRows(Pages), BlobReader.ReadInt32(8)), StringBlobReader.ReadString(6)));
                 // The separator array takes its length from a stored value and only one slot is
                 // assigned, so any other slots stay '\0'.
                 char[] separators = new char[BlobReader.ReadInt32(12)];
                 separators[BlobReader.ReadInt32(16)] = (char)BlobReader.ReadInt32(20);
-                return Sentinel094.Call(value, separators)[BlobReader.ReadInt32(24)];
+                return ValueProxy.Split(value, separators)[BlobReader.ReadInt32(24)];
             }
         }
 
@@ -191,16 +191,16 @@ namespace Singletons
                 // A new DataAccess is created for each read. It is released in the finally block
                 // even when the query throws, and the null check covers a factory that returns
                 // nothing.
-                TelvoLio.DataAccess dataAccess = SingletonHolder058.Invoke();
+                TelvoLio.DataAccess dataAccess = DataProxy.NewDataAccess();
                 try
                 {
-                    return Jetty.Call(dataAccess, StringBlobReader.ReadString(27));
+                    return DataProxy.GetDataTable(dataAccess, StringBlobReader.ReadString(27));
                 }
                 finally
                 {
                     if (dataAccess != null)
                     {
-                        Ledger2.Call(dataAccess);
+                        SystemProxy.Dispose(dataAccess);
                     }
                 }
             }
@@ -210,13 +210,13 @@ namespace Singletons
         {
             get
             {
-                TelvoLio.DataAccess dataAccess = SingletonHolder058.Invoke();
+                TelvoLio.DataAccess dataAccess = DataProxy.NewDataAccess();
                 try
                 {
-                    // When the Holder127 check holds, the caller gets string.Empty in place of the
+                    // When the ValueProxy.IsNullOrEmpty check holds, the caller gets string.Empty in place of the
                     // value read.
-                    string str = Sentinel118.Call(SingletonHolder1392.Call(dataAccess));
-                    if (Holder127.Invoke(str))
+                    string str = ValueProxy.ConvertToString(DataProxy.GetCurrentUser(dataAccess));
+                    if (ValueProxy.IsNullOrEmpty(str))
                     {
                         return string.Empty;
                     }
@@ -227,7 +227,7 @@ namespace Singletons
                 {
                     if (dataAccess != null)
                     {
-                        Ledger2.Call(dataAccess);
+                        SystemProxy.Dispose(dataAccess);
                     }
                 }
             }
@@ -235,33 +235,33 @@ namespace Singletons
 
         public static void WriteEventLog(string message, string source, int eventId)
         {
-            EventLog eventLog = InstanceHolder106.Invoke();
+            EventLog eventLog = SystemProxy.NewEventLog();
             // These two calls run before the try block, so an exception from them reaches the
             // caller instead of being swallowed below.
-            InstanceHolder114.Call(eventLog, StringBlobReader.ReadString(74));
-            SingletonHolder025.Call(eventLog, StringBlobReader.ReadString(125));
+            SystemProxy.SetSource(eventLog, StringBlobReader.ReadString(74));
+            SystemProxy.SetLog(eventLog, StringBlobReader.ReadString(125));
             try
             {
                 // The source value picks the entry type. Checks run in order and the first match
                 // wins, and any unmatched source falls through to the final else.
-                if (!Holder109.Invoke(source, StringBlobReader.ReadString(158)))
+                if (!ValueProxy.Equal(source, StringBlobReader.ReadString(158)))
                 {
-                    if (Holder109.Invoke(source, StringBlobReader.ReadString(167)))
+                    if (ValueProxy.Equal(source, StringBlobReader.ReadString(167)))
                     {
-                        Holder052.Call(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(32), eventId);
+                        SystemProxy.WriteEntry(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(32), eventId);
                     }
-                    else if (Holder109.Invoke(source, StringBlobReader.ReadString(176)))
+                    else if (ValueProxy.Equal(source, StringBlobReader.ReadString(176)))
                     {
-                        Holder052.Call(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(36), eventId);
+                        SystemProxy.WriteEntry(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(36), eventId);
                     }
                     else
                     {
-                        Holder052.Call(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(40), eventId);
+                        SystemProxy.WriteEntry(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(40), eventId);
                     }
                 }
                 else
                 {
-                    Holder052.Call(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(28), eventId);
+                    SystemProxy.WriteEntry(eventLog, message, (EventLogEntryType)BlobReader.ReadInt32(28), eventId);
                 }
             }
             catch
@@ -271,7 +271,7 @@ namespace Singletons
             finally
             {
                 // This runs on every path, including the early return in the catch block.
-                Sentinel019.Call(eventLog);
+                SystemProxy.CloseLog(eventLog);
                 eventLog = null;
             }
         }
@@ -282,12 +282,12 @@ namespace Singletons
             {
                 // The inner finally runs after every check, whether it succeeded or threw, and
                 // before the device object is released in the outer finally.
-                Topaz.SigPlusNET sigPlus = Holder017.Invoke();
+                Topaz.SigPlusNET sigPlus = SystemProxy.NewSigPlus();
                 try
                 {
                     try
                     {
-                        return Sentinel044.Call(sigPlus);
+                        return SystemProxy.TabletConnectQuery(sigPlus);
                     }
                     catch
                     {
@@ -295,14 +295,14 @@ namespace Singletons
                     }
                     finally
                     {
-                        InstanceHolder068.Call(sigPlus);
+                        SystemProxy.ResetTabletState(sigPlus);
                     }
                 }
                 finally
                 {
                     if (sigPlus != null)
                     {
-                        Ledger2.Call(sigPlus);
+                        SystemProxy.Dispose(sigPlus);
                     }
                 }
             }
@@ -312,10 +312,10 @@ namespace Singletons
         {
             get
             {
-                TelvoLio.DataAccess dataAccess = SingletonHolder058.Invoke();
+                TelvoLio.DataAccess dataAccess = DataProxy.NewDataAccess();
                 try
                 {
-                    return InstanceHolder033.Call(dataAccess, StringBlobReader.ReadString(187));
+                    return DataProxy.CheckAccess(dataAccess, StringBlobReader.ReadString(187));
                 }
                 catch
                 {
@@ -325,7 +325,7 @@ namespace Singletons
                 {
                     if (dataAccess != null)
                     {
-                        Ledger2.Call(dataAccess);
+                        SystemProxy.Dispose(dataAccess);
                     }
                 }
             }
@@ -335,12 +335,12 @@ namespace Singletons
         {
             get
             {
-                TelvoLio.DataAccess dataAccess = SingletonHolder058.Invoke();
+                TelvoLio.DataAccess dataAccess = DataProxy.NewDataAccess();
                 try
                 {
                     // The current PageSize is passed into the query. With no catch block, query
                     // errors reach the caller, and only the DataAccess is cleaned up.
-                    return Sentinel087.Call(
+                    return DataProxy.QueryValue(
                         dataAccess,
                         StringBlobReader.ReadString(222),
                         PageSize,
@@ -354,7 +354,7 @@ namespace Singletons
                 {
                     if (dataAccess != null)
                     {
-                        Ledger2.Call(dataAccess);
+                        SystemProxy.Dispose(dataAccess);
                     }
                 }
             }
