@@ -12,36 +12,36 @@ namespace TelvoLio.Client
 	{
 		#region 4473Actions
 		/// <summary>
-		/// Runs two checks on the issuer text in sequence. Each re-reads the text, so the second
+		/// Runs two checks on the birth day text in sequence. Each re-reads the text, so the second
 		/// sees whatever the first left. Each hit raises the numbered alert.
 		/// </summary>
-		void CheckEntryAlerts(object sender, EventArgs e)
+		void CheckBirthDayText(object sender, EventArgs e)
         {
-			if (ValueProxy.GetLength(ControlProxy.GetText(identityIssuerComboBox)) == BlobReader.ReadInt32(5664) && !ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(identityIssuerComboBox), BlobReader.ReadInt32(5668), BlobReader.ReadInt32(5672))))){
-				ControlProxy.SetText(identityIssuerComboBox, "");
+			if (ValueProxy.GetLength(ControlProxy.GetText(birthDayComboBox)) == BlobReader.ReadInt32(5664) && !ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(birthDayComboBox), BlobReader.ReadInt32(5668), BlobReader.ReadInt32(5672))))){
+				ControlProxy.SetText(birthDayComboBox, "");
 				alertCounter += BlobReader.ReadInt32(5676);
 				ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5680), BlobReader.ReadInt32(5684), (eDesktopAlertColor)BlobReader.ReadInt32(5688), (eAlertPosition)BlobReader.ReadInt32(5692)));
 				
 			}
-			if (ValueProxy.GetLength(ControlProxy.GetText(identityIssuerComboBox)) == BlobReader.ReadInt32(5696) && !ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(identityIssuerComboBox), BlobReader.ReadInt32(5700), BlobReader.ReadInt32(5704))))){
-				ControlProxy.SetText(identityIssuerComboBox, ValueProxy.Substring(ControlProxy.GetText(identityIssuerComboBox), BlobReader.ReadInt32(5708), BlobReader.ReadInt32(5712)));
+			if (ValueProxy.GetLength(ControlProxy.GetText(birthDayComboBox)) == BlobReader.ReadInt32(5696) && !ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(birthDayComboBox), BlobReader.ReadInt32(5700), BlobReader.ReadInt32(5704))))){
+				ControlProxy.SetText(birthDayComboBox, ValueProxy.Substring(ControlProxy.GetText(birthDayComboBox), BlobReader.ReadInt32(5708), BlobReader.ReadInt32(5712)));
 				alertCounter += BlobReader.ReadInt32(5716);
 				ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5720), BlobReader.ReadInt32(5724), (eDesktopAlertColor)BlobReader.ReadInt32(5728), (eAlertPosition)BlobReader.ReadInt32(5732)));				
 			}
 			// This runs on every call, whether or not either check fired, using the text as the
 			// checks left it.
-			ControlProxy.SetSelectionStart(identityIssuerComboBox, ValueProxy.GetLength(ControlProxy.GetText(identityIssuerComboBox)));
+			ControlProxy.SetSelectionStart(birthDayComboBox, ValueProxy.GetLength(ControlProxy.GetText(birthDayComboBox)));
 		}
 		void OnPlaceholderClick(object sender, EventArgs e)
         {
 
         }
-		void FillDateItems2(object sender, EventArgs e)
+		void OnBirthYearEnter(object sender, EventArgs e)
 		{
 			// The year list is cleared before it is filled, so repeated calls never duplicate
 			// entries.
 			ControlProxy.SetAutoScrollPosition(wizardPage, new Point(BlobReader.ReadInt32(5816), BlobReader.ReadInt32(5820)));
-			ControlProxy.ClearItems(ControlProxy.GetItems(categoryComboBox2));
+			ControlProxy.ClearItems(ControlProxy.GetItems(birthYearComboBox));
 			DateTime date = ValueProxy.Now();
 			date = ValueProxy.AddYears(ref date, BlobReader.ReadInt32(5824));
 			int startYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref date));
@@ -53,10 +53,10 @@ namespace TelvoLio.Client
 			// Counts down and includes both ends, so years appear newest first. If startYear is
 			// below endYear, the list stays empty.
 			for (int year = startYear; year >= endYear; year -= BlobReader.ReadInt32(5832)) {
-				ControlProxy.AddItem(ControlProxy.GetItems(categoryComboBox2), ValueProxy.ToText(ref year));
+				ControlProxy.AddItem(ControlProxy.GetItems(birthYearComboBox), ValueProxy.ToText(ref year));
 			}
 		}
-		void ProcessDocumentImport(object sender, EventArgs e)
+		void OnBirthDayLeave(object sender, EventArgs e)
 		{
 			// Returns at once while events are suppressed or while the named control has focus.
 			if (suppressEvents || ValueProxy.Equal(GetFocusedControlName(), StringBlobReader.ReadString(775))) {
@@ -67,59 +67,59 @@ namespace TelvoLio.Client
 			if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), DateTime.MinValue))
 			{
 				if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), ValueProxy.ParseDate(StringBlobReader.ReadString(6850)))){
-					ControlProxy.SetSelectionLength(fileCombo, BlobReader.ReadInt32(5736));
-					ControlProxy.SetSelectionLength(identityIssuerComboBox, BlobReader.ReadInt32(5740));
-					ControlProxy.SetSelectionLength(categoryComboBox2, BlobReader.ReadInt32(5744));
+					ControlProxy.SetSelectionLength(birthMonthComboBox, BlobReader.ReadInt32(5736));
+					ControlProxy.SetSelectionLength(birthDayComboBox, BlobReader.ReadInt32(5740));
+					ControlProxy.SetSelectionLength(birthYearComboBox, BlobReader.ReadInt32(5744));
 					ControlProxy.Focus(nameTextBox2);
 					return;
 				}
 			}
-			// The catch is bare, so any exception here clears the issuer box instead of
+			// The catch is bare, so any exception here clears the birth day box instead of
 			// propagating.
 			try
 			{
-				var value = ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox));
-				if (ControlProxy.FindStringExact(identityIssuerComboBox, value) == BlobReader.ReadInt32(5748))
+				var value = ValueProxy.Trim(ControlProxy.GetText(birthDayComboBox));
+				if (ControlProxy.FindStringExact(birthDayComboBox, value) == BlobReader.ReadInt32(5748))
 				{
-					if (ValueProxy.ToInt32(ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox))) < BlobReader.ReadInt32(5752))
+					if (ValueProxy.ToInt32(ValueProxy.Trim(ControlProxy.GetText(birthDayComboBox))) < BlobReader.ReadInt32(5752))
 					{
-						ControlProxy.SetText(identityIssuerComboBox, ValueProxy.Concat(StringBlobReader.ReadString(7899), ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox))));
+						ControlProxy.SetText(birthDayComboBox, ValueProxy.Concat(StringBlobReader.ReadString(7899), ValueProxy.Trim(ControlProxy.GetText(birthDayComboBox))));
 						// value is re-read because the text was just replaced, so the next check
 						// sees the new text.
-						value = ValueProxy.Trim(ControlProxy.GetText(identityIssuerComboBox));
-						if (ControlProxy.FindStringExact(identityIssuerComboBox, value) == BlobReader.ReadInt32(5756))
+						value = ValueProxy.Trim(ControlProxy.GetText(birthDayComboBox));
+						if (ControlProxy.FindStringExact(birthDayComboBox, value) == BlobReader.ReadInt32(5756))
 						{
 							alertCounter += BlobReader.ReadInt32(5760);
 							// The alert is built from value before the box is cleared, so it shows
 							// the text as entered.
 							ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5764), BlobReader.ReadInt32(5768), (eDesktopAlertColor)BlobReader.ReadInt32(5772), (eAlertPosition)BlobReader.ReadInt32(5776)));
-							ControlProxy.SetSelectedIndex(identityIssuerComboBox, BlobReader.ReadInt32(5780));
-							ControlProxy.SetText(identityIssuerComboBox, "");
-							ControlProxy.Focus(identityIssuerComboBox);
+							ControlProxy.SetSelectedIndex(birthDayComboBox, BlobReader.ReadInt32(5780));
+							ControlProxy.SetText(birthDayComboBox, "");
+							ControlProxy.Focus(birthDayComboBox);
 						}
 					}
 					else
 					{
 						alertCounter += BlobReader.ReadInt32(5784);
 						ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5788), BlobReader.ReadInt32(5792), (eDesktopAlertColor)BlobReader.ReadInt32(5796), (eAlertPosition)BlobReader.ReadInt32(5800)));
-						ControlProxy.SetSelectedIndex(identityIssuerComboBox, BlobReader.ReadInt32(5804));
-						ControlProxy.SetText(identityIssuerComboBox, "");
-						ControlProxy.Focus(identityIssuerComboBox);
+						ControlProxy.SetSelectedIndex(birthDayComboBox, BlobReader.ReadInt32(5804));
+						ControlProxy.SetText(birthDayComboBox, "");
+						ControlProxy.Focus(birthDayComboBox);
 					}
 				}
 				else
 				{
-					ControlProxy.SetSelectionLength(identityIssuerComboBox, BlobReader.ReadInt32(5808));
+					ControlProxy.SetSelectionLength(birthDayComboBox, BlobReader.ReadInt32(5808));
 				}
 			}
 			catch
 			{
-				ControlProxy.SetSelectedIndex(identityIssuerComboBox, BlobReader.ReadInt32(5812));
-				ControlProxy.SetText(identityIssuerComboBox, "");
-				ControlProxy.Focus(identityIssuerComboBox);
+				ControlProxy.SetSelectedIndex(birthDayComboBox, BlobReader.ReadInt32(5812));
+				ControlProxy.SetText(birthDayComboBox, "");
+				ControlProxy.Focus(birthDayComboBox);
 			}
 		}
-		void RefreshDocumentStatus(object sender, EventArgs e)
+		void OnBirthYearLeave(object sender, EventArgs e)
 		{
 			if (suppressEvents || ValueProxy.Equal(GetFocusedControlName(), StringBlobReader.ReadString(775))) {
 				return;
@@ -127,9 +127,9 @@ namespace TelvoLio.Client
 			if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), DateTime.MinValue))
 			{
 				if (ValueProxy.NotEqual(RecordProxy.GetDOB(transferRecord), ValueProxy.ParseDate(StringBlobReader.ReadString(6850)))){
-					ControlProxy.SetSelectionLength(fileCombo, BlobReader.ReadInt32(5836));
-					ControlProxy.SetSelectionLength(identityIssuerComboBox, BlobReader.ReadInt32(5840));
-					ControlProxy.SetSelectionLength(categoryComboBox2, BlobReader.ReadInt32(5844));
+					ControlProxy.SetSelectionLength(birthMonthComboBox, BlobReader.ReadInt32(5836));
+					ControlProxy.SetSelectionLength(birthDayComboBox, BlobReader.ReadInt32(5840));
+					ControlProxy.SetSelectionLength(birthYearComboBox, BlobReader.ReadInt32(5844));
 					ControlProxy.Focus(nameTextBox2);
 					return;
 				}
@@ -139,33 +139,33 @@ namespace TelvoLio.Client
 			DateTime date = default(DateTime);
 			try
 			{
-				var value = ValueProxy.Trim(ControlProxy.GetText(categoryComboBox2));
-				if (ControlProxy.FindStringExact(categoryComboBox2, value) == BlobReader.ReadInt32(5848))
+				var value = ValueProxy.Trim(ControlProxy.GetText(birthYearComboBox));
+				if (ControlProxy.FindStringExact(birthYearComboBox, value) == BlobReader.ReadInt32(5848))
 				{
 					alertCounter += BlobReader.ReadInt32(5852);
 					ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12879), value, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5856), BlobReader.ReadInt32(5860), (eDesktopAlertColor)BlobReader.ReadInt32(5864), (eAlertPosition)BlobReader.ReadInt32(5868)));
 					// Execution continues after this alert, and the date is still assembled and
 					// tried.
-					ControlProxy.Focus(categoryComboBox2);
+					ControlProxy.Focus(birthYearComboBox);
 				}
 				var parts = new string[BlobReader.ReadInt32(5872)];
-				// Joined in this order: file text, separator, issuer text, separator, category
+				// Joined in this order: month text, separator, day text, separator, year
 				// text.
-				parts[BlobReader.ReadInt32(5876)] = ControlProxy.GetText(fileCombo);
+				parts[BlobReader.ReadInt32(5876)] = ControlProxy.GetText(birthMonthComboBox);
 				parts[BlobReader.ReadInt32(5880)] = StringBlobReader.ReadString(6647);
-				parts[BlobReader.ReadInt32(5884)] = ControlProxy.GetText(identityIssuerComboBox);
+				parts[BlobReader.ReadInt32(5884)] = ControlProxy.GetText(birthDayComboBox);
 				parts[BlobReader.ReadInt32(5888)] = StringBlobReader.ReadString(6647);
-				parts[BlobReader.ReadInt32(5892)] = ControlProxy.GetText(categoryComboBox2);
+				parts[BlobReader.ReadInt32(5892)] = ControlProxy.GetText(birthYearComboBox);
 				if (ValueProxy.TryParseDate(ValueProxy.Concat(parts), ref date))
 				{
 					RecordProxy.SetDOB(transferRecord, date);
 				}
 				// Runs whether or not the parse succeeded.
-				ControlProxy.SetSelectionLength(categoryComboBox2, BlobReader.ReadInt32(5896));
+				ControlProxy.SetSelectionLength(birthYearComboBox, BlobReader.ReadInt32(5896));
 			}
 			catch
 			{
-				ControlProxy.Focus(categoryComboBox2);
+				ControlProxy.Focus(birthYearComboBox);
 			}
 		}
 		#endregion

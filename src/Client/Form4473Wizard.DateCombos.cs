@@ -12,10 +12,10 @@ namespace TelvoLio.Client
         /// Each month string read from storage maps to its own last day; text that matches none
         /// keeps the default read first.
         /// </summary>
-        private void PopulateItems(object sender, EventArgs e)
+        private void FillBirthDayItems(object sender, EventArgs e)
         {
             int lastDay = BlobReader.ReadInt32(5376);
-            string month = fileCombo.Text;
+            string month = birthMonthComboBox.Text;
 
             if (month == StringBlobReader.ReadString(12777))
                 lastDay = BlobReader.ReadInt32(5440);
@@ -43,28 +43,28 @@ namespace TelvoLio.Client
                 lastDay = BlobReader.ReadInt32(5484);
 
             // Clearing first keeps repeated month changes from piling up duplicate days.
-            identityIssuerComboBox.Items.Clear();
+            birthDayComboBox.Items.Clear();
 
             // The step is read from storage and must be positive, or this loop never ends.
             for (int day = BlobReader.ReadInt32(5488); day <= lastDay; day += BlobReader.ReadInt32(5496))
             {
-                // Days below the stored threshold get the same prefix LoadRecord puts before a
+                // Days below the stored threshold get the same prefix OnBirthMonthLeave puts before a
                 // short month, so both lists format alike.
                 if (day < BlobReader.ReadInt32(5492))
-                    identityIssuerComboBox.Items.Add(StringBlobReader.ReadString(7899) + day.ToString());
+                    birthDayComboBox.Items.Add(StringBlobReader.ReadString(7899) + day.ToString());
                 else
-                    identityIssuerComboBox.Items.Add(day.ToString());
+                    birthDayComboBox.Items.Add(day.ToString());
             }
         }
 
-        private void ProcessSelectedFile(object sender, EventArgs e)
+        private void CheckBirthMonthText(object sender, EventArgs e)
         {
-            if (fileCombo.Text.Length == BlobReader.ReadInt32(5500))
+            if (birthMonthComboBox.Text.Length == BlobReader.ReadInt32(5500))
             {
                 // char.Parse accepts only a one-character string and throws otherwise.
-                if (!char.IsDigit(char.Parse(fileCombo.Text.Substring(BlobReader.ReadInt32(5504), BlobReader.ReadInt32(5508)))))
+                if (!char.IsDigit(char.Parse(birthMonthComboBox.Text.Substring(BlobReader.ReadInt32(5504), BlobReader.ReadInt32(5508)))))
                 {
-                    fileCombo.Text = "";
+                    birthMonthComboBox.Text = "";
                     alertCounter += BlobReader.ReadInt32(5512);
 
                     new AlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5516), BlobReader.ReadInt32(5520),
@@ -72,13 +72,13 @@ namespace TelvoLio.Client
                 }
             }
 
-            if (fileCombo.Text.Length == BlobReader.ReadInt32(5532))
+            if (birthMonthComboBox.Text.Length == BlobReader.ReadInt32(5532))
             {
-                if (!char.IsDigit(char.Parse(fileCombo.Text.Substring(BlobReader.ReadInt32(5536), BlobReader.ReadInt32(5540)))))
+                if (!char.IsDigit(char.Parse(birthMonthComboBox.Text.Substring(BlobReader.ReadInt32(5536), BlobReader.ReadInt32(5540)))))
                 {
                     // Unlike the shorter case, this keeps the stored slice of the text rather than
                     // clearing it, so earlier accepted characters stay.
-                    fileCombo.Text = fileCombo.Text.Substring(BlobReader.ReadInt32(5544), BlobReader.ReadInt32(5548));
+                    birthMonthComboBox.Text = birthMonthComboBox.Text.Substring(BlobReader.ReadInt32(5544), BlobReader.ReadInt32(5548));
                     alertCounter += BlobReader.ReadInt32(5552);
 
                     new AlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5556), BlobReader.ReadInt32(5560),
@@ -87,10 +87,10 @@ namespace TelvoLio.Client
             }
 
             // Rewriting Text moves the caret, so it is put back at the end for further typing.
-            fileCombo.SelectionStart = fileCombo.Text.Length;
+            birthMonthComboBox.SelectionStart = birthMonthComboBox.Text.Length;
         }
 
-        private void LoadRecord(object sender, EventArgs e)
+        private void OnBirthMonthLeave(object sender, EventArgs e)
         {
             // Setting suppressEvents lets code change the combos without running this check.
             if (suppressEvents || GetFocusedControlName() == StringBlobReader.ReadString(775))
@@ -100,9 +100,9 @@ namespace TelvoLio.Client
             {
                 if (transferRecord.F4473_SaleDate == DateTime.Parse(StringBlobReader.ReadString(6850)))
                 {
-                    fileCombo.SelectionLength = BlobReader.ReadInt32(5572);
-                    identityIssuerComboBox.SelectionLength = BlobReader.ReadInt32(5576);
-                    categoryComboBox2.SelectionLength = BlobReader.ReadInt32(5580);
+                    birthMonthComboBox.SelectionLength = BlobReader.ReadInt32(5572);
+                    birthDayComboBox.SelectionLength = BlobReader.ReadInt32(5576);
+                    birthYearComboBox.SelectionLength = BlobReader.ReadInt32(5580);
                     nameTextBox2.Focus();
                     return;
                 }
@@ -112,19 +112,19 @@ namespace TelvoLio.Client
             // box.
             try
             {
-                string month = fileCombo.Text.Trim();
+                string month = birthMonthComboBox.Text.Trim();
 
                 // FindStringExact gives an item index, or -1 when nothing matches; the branch
                 // rests on comparing that with a stored value.
-                if (fileCombo.FindStringExact(month) == BlobReader.ReadInt32(5584))
+                if (birthMonthComboBox.FindStringExact(month) == BlobReader.ReadInt32(5584))
                 {
-                    if (Convert.ToInt32(fileCombo.Text.Trim()) < BlobReader.ReadInt32(5588))
+                    if (Convert.ToInt32(birthMonthComboBox.Text.Trim()) < BlobReader.ReadInt32(5588))
                     {
-                        fileCombo.Text = StringBlobReader.ReadString(7899) + fileCombo.Text.Trim();
+                        birthMonthComboBox.Text = StringBlobReader.ReadString(7899) + birthMonthComboBox.Text.Trim();
                         // Re-read so the alert shows the prefixed text the user now sees.
-                        month = fileCombo.Text.Trim();
+                        month = birthMonthComboBox.Text.Trim();
 
-                        if (fileCombo.FindStringExact(month) == BlobReader.ReadInt32(5592))
+                        if (birthMonthComboBox.FindStringExact(month) == BlobReader.ReadInt32(5592))
                         {
                             alertCounter += BlobReader.ReadInt32(5596);
 
@@ -132,9 +132,9 @@ namespace TelvoLio.Client
                                 BlobReader.ReadInt32(5600), BlobReader.ReadInt32(5604),
                                 (eDesktopAlertColor)BlobReader.ReadInt32(5608), (eAlertPosition)BlobReader.ReadInt32(5612)).Show();
 
-                            fileCombo.Focus();
-                            fileCombo.SelectedIndex = BlobReader.ReadInt32(5616);
-                            fileCombo.Text = "";
+                            birthMonthComboBox.Focus();
+                            birthMonthComboBox.SelectedIndex = BlobReader.ReadInt32(5616);
+                            birthMonthComboBox.Text = "";
                         }
                     }
                     else
@@ -145,25 +145,25 @@ namespace TelvoLio.Client
                             BlobReader.ReadInt32(5624), BlobReader.ReadInt32(5628),
                             (eDesktopAlertColor)BlobReader.ReadInt32(5632), (eAlertPosition)BlobReader.ReadInt32(5636)).Show();
 
-                        fileCombo.SelectedIndex = BlobReader.ReadInt32(5640);
-                        fileCombo.Text = "";
-                        fileCombo.Focus();
+                        birthMonthComboBox.SelectedIndex = BlobReader.ReadInt32(5640);
+                        birthMonthComboBox.Text = "";
+                        birthMonthComboBox.Focus();
                     }
                 }
                 else
-                    fileCombo.SelectionLength = BlobReader.ReadInt32(5644);
+                    birthMonthComboBox.SelectionLength = BlobReader.ReadInt32(5644);
             }
             catch
             {
-                fileCombo.SelectedIndex = BlobReader.ReadInt32(5648);
-                fileCombo.Text = "";
-                fileCombo.Focus();
+                birthMonthComboBox.SelectedIndex = BlobReader.ReadInt32(5648);
+                birthMonthComboBox.Text = "";
+                birthMonthComboBox.Focus();
             }
         }
 
-        private void FillDateItems(object sender, EventArgs e)
+        private void OnBirthYearDropDown(object sender, EventArgs e)
         {
-            categoryComboBox2.Items.Clear();
+            birthYearComboBox.Items.Clear();
 
             // Both bounds are dates from today plus stored offsets; the list gives their days of
             // the month, so it runs on across a month's end.
@@ -176,7 +176,7 @@ namespace TelvoLio.Client
 
             // The stored step must be positive for the loop to end.
             for (var i = ff; i >= ss; i = i.AddDays(-BlobReader.ReadInt32(5660)))
-                categoryComboBox2.Items.Add(i.Day.ToString());
+                birthYearComboBox.Items.Add(i.Day.ToString());
         }
     }
 }

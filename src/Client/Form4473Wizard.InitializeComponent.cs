@@ -278,9 +278,9 @@ namespace TelvoLio.Client
             this.hasPendingCheckBox = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.label25 = new DevComponents.DotNetBar.Controls.LabelX();
             this.optionComboBox = new TelvoLio.Controls.ComboBoxBase();
-            this.categoryComboBox2 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-            this.identityIssuerComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-            this.fileCombo = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.birthYearComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.birthDayComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.birthMonthComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.nameTextBox2 = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.maskNameCheckBox = new System.Windows.Forms.CheckBox();
             this.codeTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
@@ -337,9 +337,9 @@ namespace TelvoLio.Client
             this.birthPlaceTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.errorColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.errorColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.categoryComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-            this.rangeComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-            this.dayComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.saleMonthComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.saleDayComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.saleYearComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.gridLayout = new System.Windows.Forms.TableLayoutPanel();
             this.focusTimer = new System.Windows.Forms.Timer(this.components);
             this.label26 = new DevComponents.DotNetBar.Controls.LabelX();
@@ -882,9 +882,9 @@ namespace TelvoLio.Client
             this.pageLayout.Controls.Add(this.notesBox, 1, 1);
             this.pageLayout.Controls.Add(this.label26, 2, 1);
             this.pageLayout.Controls.Add(this.optionComboBox, 3, 1);
-            this.pageLayout.Controls.Add(this.categoryComboBox, 0, 2);
-            this.pageLayout.Controls.Add(this.rangeComboBox, 1, 2);
-            this.pageLayout.Controls.Add(this.dayComboBox, 2, 2);
+            this.pageLayout.Controls.Add(this.saleMonthComboBox, 0, 2);
+            this.pageLayout.Controls.Add(this.saleDayComboBox, 1, 2);
+            this.pageLayout.Controls.Add(this.saleYearComboBox, 2, 2);
             this.pageLayout.Controls.Add(this.saveButton2, 3, 2);
             this.pageLayout.Controls.Add(this.label27, 0, 3);
             this.pageLayout.Controls.Add(this.headerTextBox, 1, 3);
@@ -903,9 +903,9 @@ namespace TelvoLio.Client
             this.pageLayout.Controls.Add(this.nextNameBox, 2, 6);
             this.pageLayout.Controls.Add(this.zipTextBox, 3, 6);
             this.pageLayout.Controls.Add(this.label28, 0, 7);
-            this.pageLayout.Controls.Add(this.fileCombo, 1, 7);
-            this.pageLayout.Controls.Add(this.identityIssuerComboBox, 2, 7);
-            this.pageLayout.Controls.Add(this.categoryComboBox2, 3, 7);
+            this.pageLayout.Controls.Add(this.birthMonthComboBox, 1, 7);
+            this.pageLayout.Controls.Add(this.birthDayComboBox, 2, 7);
+            this.pageLayout.Controls.Add(this.birthYearComboBox, 3, 7);
             this.pageLayout.Controls.Add(this.nameTextBox2, 0, 8);
             this.pageLayout.Controls.Add(this.maskNameCheckBox, 1, 8);
             this.pageLayout.Controls.Add(this.codeTextBox, 2, 8);
@@ -994,36 +994,36 @@ namespace TelvoLio.Client
             this.optionComboBox.TabIndex = 7;
             this.optionComboBox.Name = "optionComboBox";
             // 
-            // categoryComboBox
+            // saleMonthComboBox
             // 
-            this.categoryComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.categoryComboBox.TabIndex = 8;
-            this.categoryComboBox.Name = "categoryComboBox";
-            this.categoryComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.categoryComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSourceChanged);
-            this.categoryComboBox.TextChanged += new System.EventHandler(this.OnSelectionChanged);
-            this.categoryComboBox.Leave += new System.EventHandler(this.OnConfirmClicked);
+            this.saleMonthComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.saleMonthComboBox.TabIndex = 8;
+            this.saleMonthComboBox.Name = "saleMonthComboBox";
+            this.saleMonthComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.saleMonthComboBox.SelectedIndexChanged += new System.EventHandler(this.FillSaleDayItems);
+            this.saleMonthComboBox.TextChanged += new System.EventHandler(this.CheckSaleMonthText);
+            this.saleMonthComboBox.Leave += new System.EventHandler(this.OnSaleMonthLeave);
             // 
-            // rangeComboBox
+            // saleDayComboBox
             // 
-            this.rangeComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rangeComboBox.TabIndex = 9;
-            this.rangeComboBox.Name = "rangeComboBox";
-            this.rangeComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.rangeComboBox.TextChanged += new System.EventHandler(this.HandleValueChanged);
-            this.rangeComboBox.Validating += new System.ComponentModel.CancelEventHandler(this.HandleValueValidating);
+            this.saleDayComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.saleDayComboBox.TabIndex = 9;
+            this.saleDayComboBox.Name = "saleDayComboBox";
+            this.saleDayComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.saleDayComboBox.TextChanged += new System.EventHandler(this.CheckSaleDayText);
+            this.saleDayComboBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnSaleDayValidating);
             // 
-            // dayComboBox
+            // saleYearComboBox
             // 
-            this.dayComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dayComboBox.TabIndex = 10;
-            this.dayComboBox.Name = "dayComboBox";
-            this.dayComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.dayComboBox.Enter += new System.EventHandler(this.PopulateDayItems);
-            this.dayComboBox.DropDown += new System.EventHandler(this.PopulateDateItems);
-            this.dayComboBox.SelectedIndexChanged += new System.EventHandler(this.HandleRecordIndexChanged);
-            this.dayComboBox.SelectionChangeCommitted += new System.EventHandler(this.UpdateSaveButtonState);
-            this.dayComboBox.Leave += new System.EventHandler(this.HandleRecordSelected);
+            this.saleYearComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.saleYearComboBox.TabIndex = 10;
+            this.saleYearComboBox.Name = "saleYearComboBox";
+            this.saleYearComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.saleYearComboBox.Enter += new System.EventHandler(this.OnSaleYearEnter);
+            this.saleYearComboBox.DropDown += new System.EventHandler(this.OnSaleYearDropDown);
+            this.saleYearComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSaleYearIndexChanged);
+            this.saleYearComboBox.SelectionChangeCommitted += new System.EventHandler(this.UpdateSaveButtonState);
+            this.saleYearComboBox.Leave += new System.EventHandler(this.OnSaleYearLeave);
             // 
             // saveButton2
             // 
@@ -1170,34 +1170,34 @@ namespace TelvoLio.Client
             this.label28.TabIndex = 28;
             this.label28.Name = "label28";
             // 
-            // fileCombo
+            // birthMonthComboBox
             // 
-            this.fileCombo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.fileCombo.TabIndex = 29;
-            this.fileCombo.Name = "fileCombo";
-            this.fileCombo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.fileCombo.SelectedIndexChanged += new System.EventHandler(this.PopulateItems);
-            this.fileCombo.TextChanged += new System.EventHandler(this.ProcessSelectedFile);
-            this.fileCombo.Leave += new System.EventHandler(this.LoadRecord);
+            this.birthMonthComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.birthMonthComboBox.TabIndex = 29;
+            this.birthMonthComboBox.Name = "birthMonthComboBox";
+            this.birthMonthComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.birthMonthComboBox.SelectedIndexChanged += new System.EventHandler(this.FillBirthDayItems);
+            this.birthMonthComboBox.TextChanged += new System.EventHandler(this.CheckBirthMonthText);
+            this.birthMonthComboBox.Leave += new System.EventHandler(this.OnBirthMonthLeave);
             // 
-            // identityIssuerComboBox
+            // birthDayComboBox
             // 
-            this.identityIssuerComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.identityIssuerComboBox.TabIndex = 30;
-            this.identityIssuerComboBox.Name = "identityIssuerComboBox";
-            this.identityIssuerComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.identityIssuerComboBox.TextChanged += new System.EventHandler(this.CheckEntryAlerts);
-            this.identityIssuerComboBox.Leave += new System.EventHandler(this.ProcessDocumentImport);
+            this.birthDayComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.birthDayComboBox.TabIndex = 30;
+            this.birthDayComboBox.Name = "birthDayComboBox";
+            this.birthDayComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.birthDayComboBox.TextChanged += new System.EventHandler(this.CheckBirthDayText);
+            this.birthDayComboBox.Leave += new System.EventHandler(this.OnBirthDayLeave);
             // 
-            // categoryComboBox2
+            // birthYearComboBox
             // 
-            this.categoryComboBox2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.categoryComboBox2.TabIndex = 31;
-            this.categoryComboBox2.Name = "categoryComboBox2";
-            this.categoryComboBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.categoryComboBox2.Enter += new System.EventHandler(this.FillDateItems2);
-            this.categoryComboBox2.DropDown += new System.EventHandler(this.FillDateItems);
-            this.categoryComboBox2.Leave += new System.EventHandler(this.RefreshDocumentStatus);
+            this.birthYearComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.birthYearComboBox.TabIndex = 31;
+            this.birthYearComboBox.Name = "birthYearComboBox";
+            this.birthYearComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.birthYearComboBox.Enter += new System.EventHandler(this.OnBirthYearEnter);
+            this.birthYearComboBox.DropDown += new System.EventHandler(this.OnBirthYearDropDown);
+            this.birthYearComboBox.Leave += new System.EventHandler(this.OnBirthYearLeave);
             // 
             // nameTextBox2
             // 

@@ -116,17 +116,17 @@ namespace TelvoLio.Client
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7395)))
                 {
-                    Singletons.ControlProxy.SetSelectionLength(categoryComboBox, Singletons.BlobReader.ReadInt32(3416));
+                    Singletons.ControlProxy.SetSelectionLength(saleMonthComboBox, Singletons.BlobReader.ReadInt32(3416));
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7414)))
                 {
-                    Singletons.ControlProxy.SetSelectionLength(rangeComboBox, Singletons.BlobReader.ReadInt32(3420));
+                    Singletons.ControlProxy.SetSelectionLength(saleDayComboBox, Singletons.BlobReader.ReadInt32(3420));
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7429)))
                 {
-                    Singletons.ControlProxy.SetSelectionLength(dayComboBox, Singletons.BlobReader.ReadInt32(3424));
+                    Singletons.ControlProxy.SetSelectionLength(saleYearComboBox, Singletons.BlobReader.ReadInt32(3424));
                     // The state passed to saveButton2 follows the ValueProxy.IsNullOrEmpty result on notesBox's
                     // text.
                     Singletons.ControlProxy.SetEnabled(saveButton2, (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(notesBox)) ? Singletons.BlobReader.ReadInt32(3432) : Singletons.BlobReader.ReadInt32(3428)) != 0);
@@ -277,43 +277,43 @@ namespace TelvoLio.Client
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7704)))
                 {
                     // Focus moves to nameTextBox2 only when none of the three date combos passes
-                    // ValueProxy.IsNullOrEmpty. There is no return, so fileCombo is still set and the focus calls
+                    // ValueProxy.IsNullOrEmpty. There is no return, so birthMonthComboBox is still set and the focus calls
                     // below can override this one.
-                    if (!Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(fileCombo)) && !Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(identityIssuerComboBox)) && !Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(categoryComboBox2)))
+                    if (!Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(birthMonthComboBox)) && !Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(birthDayComboBox)) && !Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(birthYearComboBox)))
                     {
                         Singletons.ControlProxy.Focus(nameTextBox2);
                     }
-                    Singletons.ControlProxy.SetSelectionLength(fileCombo, Singletons.BlobReader.ReadInt32(3596));
+                    Singletons.ControlProxy.SetSelectionLength(birthMonthComboBox, Singletons.BlobReader.ReadInt32(3596));
                     // The date has to pass both ValueProxy.NotEqual checks, against MinValue and against
                     // the parsed constant, before focus moves on to nameTextBox2. Otherwise focus
-                    // goes to identityIssuerComboBox.
+                    // goes to birthDayComboBox.
                     if (Singletons.ValueProxy.NotEqual(Singletons.RecordProxy.GetDOB(transferRecord), System.DateTime.MinValue) && Singletons.ValueProxy.NotEqual(Singletons.RecordProxy.GetDOB(transferRecord), Singletons.ValueProxy.ParseDate(Singletons.StringBlobReader.ReadString(6850))))
                     {
                         Singletons.ControlProxy.Focus(nameTextBox2);
                         return;
                     }
-                    Singletons.ControlProxy.Focus(identityIssuerComboBox);
+                    Singletons.ControlProxy.Focus(birthDayComboBox);
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7723)))
                 {
-                    Singletons.ControlProxy.SetSelectionLength(identityIssuerComboBox, Singletons.BlobReader.ReadInt32(3600));
-                    Singletons.ControlProxy.Focus(categoryComboBox2);
+                    Singletons.ControlProxy.SetSelectionLength(birthDayComboBox, Singletons.BlobReader.ReadInt32(3600));
+                    Singletons.ControlProxy.Focus(birthYearComboBox);
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7738)))
                 {
-                    Singletons.ControlProxy.SetSelectionLength(categoryComboBox2, Singletons.BlobReader.ReadInt32(3604));
-                    // The parts are laid out as fileCombo, separator, identityIssuerComboBox,
-                    // separator, categoryComboBox2. They are joined into one string and handed to
+                    Singletons.ControlProxy.SetSelectionLength(birthYearComboBox, Singletons.BlobReader.ReadInt32(3604));
+                    // The parts are laid out as birthMonthComboBox, separator, birthDayComboBox,
+                    // separator, birthYearComboBox. They are joined into one string and handed to
                     // ValueProxy.TryParseDate. The same layout is built in the else branch, so change both
                     // together.
                     string[] dateParts = new string[Singletons.BlobReader.ReadInt32(3608)];
-                    dateParts[Singletons.BlobReader.ReadInt32(3612)] = Singletons.ControlProxy.GetText(fileCombo);
+                    dateParts[Singletons.BlobReader.ReadInt32(3612)] = Singletons.ControlProxy.GetText(birthMonthComboBox);
                     dateParts[Singletons.BlobReader.ReadInt32(3616)] = Singletons.StringBlobReader.ReadString(6647);
-                    dateParts[Singletons.BlobReader.ReadInt32(3620)] = Singletons.ControlProxy.GetText(identityIssuerComboBox);
+                    dateParts[Singletons.BlobReader.ReadInt32(3620)] = Singletons.ControlProxy.GetText(birthDayComboBox);
                     dateParts[Singletons.BlobReader.ReadInt32(3624)] = Singletons.StringBlobReader.ReadString(6647);
-                    dateParts[Singletons.BlobReader.ReadInt32(3628)] = Singletons.ControlProxy.GetText(categoryComboBox2);
+                    dateParts[Singletons.BlobReader.ReadInt32(3628)] = Singletons.ControlProxy.GetText(birthYearComboBox);
                     // RecordProxy.SetDOB is called only when ValueProxy.TryParseDate succeeds. If it fails, the record
                     // keeps its earlier date.
                     if (Singletons.ValueProxy.TryParseDate(Singletons.ValueProxy.Concat(dateParts), ref enteredDate))
@@ -411,11 +411,11 @@ namespace TelvoLio.Client
                     // This matches the date build in the navigation branch but uses typedDate.
                     // Only a successful ValueProxy.TryParseDate parse reaches RecordProxy.SetDOB.
                     string[] dateParts = new string[Singletons.BlobReader.ReadInt32(3788)];
-                    dateParts[Singletons.BlobReader.ReadInt32(3792)] = Singletons.ControlProxy.GetText(fileCombo);
+                    dateParts[Singletons.BlobReader.ReadInt32(3792)] = Singletons.ControlProxy.GetText(birthMonthComboBox);
                     dateParts[Singletons.BlobReader.ReadInt32(3796)] = Singletons.StringBlobReader.ReadString(6647);
-                    dateParts[Singletons.BlobReader.ReadInt32(3800)] = Singletons.ControlProxy.GetText(identityIssuerComboBox);
+                    dateParts[Singletons.BlobReader.ReadInt32(3800)] = Singletons.ControlProxy.GetText(birthDayComboBox);
                     dateParts[Singletons.BlobReader.ReadInt32(3804)] = Singletons.StringBlobReader.ReadString(6647);
-                    dateParts[Singletons.BlobReader.ReadInt32(3808)] = Singletons.ControlProxy.GetText(categoryComboBox2);
+                    dateParts[Singletons.BlobReader.ReadInt32(3808)] = Singletons.ControlProxy.GetText(birthYearComboBox);
                     if (Singletons.ValueProxy.TryParseDate(Singletons.ValueProxy.Concat(dateParts), ref typedDate))
                     {
                         Singletons.RecordProxy.SetDOB(transferRecord, typedDate);

@@ -13,13 +13,13 @@ namespace TelvoLio.Client
         /// The two checks below are separate ifs, not else-if, so both can act on the same change;
         /// the second reads the text as the first left it.
         /// </summary>
-        private void HandleValueChanged(object sender, EventArgs e)
+        private void CheckSaleDayText(object sender, EventArgs e)
         {
-            if (ValueProxy.GetLength(ControlProxy.GetText(rangeComboBox)) == BlobReader.ReadInt32(5144))
+            if (ValueProxy.GetLength(ControlProxy.GetText(saleDayComboBox)) == BlobReader.ReadInt32(5144))
             {
-                if (!ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(rangeComboBox), BlobReader.ReadInt32(5148), BlobReader.ReadInt32(5152)))))
+                if (!ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(saleDayComboBox), BlobReader.ReadInt32(5148), BlobReader.ReadInt32(5152)))))
                 {
-                    ControlProxy.SetText(rangeComboBox, "");
+                    ControlProxy.SetText(saleDayComboBox, "");
                     // alertCounter is a shared field that grows with every alert from any handler
                     // and is passed into each alert.
                     alertCounter += BlobReader.ReadInt32(5156);
@@ -27,13 +27,13 @@ namespace TelvoLio.Client
                 }
             }
 
-            if (ValueProxy.GetLength(ControlProxy.GetText(rangeComboBox)) == BlobReader.ReadInt32(5176))
+            if (ValueProxy.GetLength(ControlProxy.GetText(saleDayComboBox)) == BlobReader.ReadInt32(5176))
             {
-                if (!ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(rangeComboBox), BlobReader.ReadInt32(5180), BlobReader.ReadInt32(5184)))))
+                if (!ValueProxy.IsDigit(ValueProxy.ParseChar(ValueProxy.Substring(ControlProxy.GetText(saleDayComboBox), BlobReader.ReadInt32(5180), BlobReader.ReadInt32(5184)))))
                 {
                     // This branch rewrites the text from its own current content instead of
                     // clearing it as the first branch does.
-                    ControlProxy.SetText(rangeComboBox, ValueProxy.Substring(ControlProxy.GetText(rangeComboBox), BlobReader.ReadInt32(5188), BlobReader.ReadInt32(5192)));
+                    ControlProxy.SetText(saleDayComboBox, ValueProxy.Substring(ControlProxy.GetText(saleDayComboBox), BlobReader.ReadInt32(5188), BlobReader.ReadInt32(5192)));
                     alertCounter += BlobReader.ReadInt32(5196);
                     ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(5611), alertCounter, BlobReader.ReadInt32(5200), BlobReader.ReadInt32(5204), (eDesktopAlertColor)BlobReader.ReadInt32(5208), (eAlertPosition)BlobReader.ReadInt32(5212)));
                 }
@@ -41,14 +41,14 @@ namespace TelvoLio.Client
 
             // Runs on every change, after any clearing or rewrite above, so it always sees the
             // final text.
-            ControlProxy.SetSelectionStart(rangeComboBox, ValueProxy.GetLength(ControlProxy.GetText(rangeComboBox)));
+            ControlProxy.SetSelectionStart(saleDayComboBox, ValueProxy.GetLength(ControlProxy.GetText(saleDayComboBox)));
         }
 
         private void
-            HandleValueValidating(object sender,
+            OnSaleDayValidating(object sender,
                 EventArgs e)
         {
-            // The same guard as in HandleRecordSelected, so both handlers stay quiet while
+            // The same guard as in OnSaleYearLeave, so both handlers stay quiet while
             // suppressEvents is set or that control has focus.
             if (suppressEvents ||
                 ValueProxy.Equal(GetFocusedControlName(),
@@ -60,36 +60,36 @@ namespace TelvoLio.Client
             try
             {
                 var s1 = ValueProxy.Trim(
-                    ControlProxy.GetText(rangeComboBox));
+                    ControlProxy.GetText(saleDayComboBox));
 
-                if (ControlProxy.FindStringExact(rangeComboBox,
+                if (ControlProxy.FindStringExact(saleDayComboBox,
                         s1) == BlobReader.ReadInt32(5216))
                 {
                     if (ValueProxy.ToInt32(
                             ValueProxy.Trim(
                                 ControlProxy.GetText(
-                                    rangeComboBox))) < BlobReader.ReadInt32(5220))
+                                    saleDayComboBox))) < BlobReader.ReadInt32(5220))
                     {
-                        ControlProxy.SetText(rangeComboBox,
+                        ControlProxy.SetText(saleDayComboBox,
                             ValueProxy.Concat(
                                 StringBlobReader.ReadString(7899),
                                 ValueProxy.Trim(
                                     ControlProxy.GetText(
-                                        rangeComboBox))));
+                                        saleDayComboBox))));
 
                         // Re-read after the rewrite above, so the second check and the alert text
                         // use the new text, not the original.
                         s1 = ValueProxy.Trim(
-                            ControlProxy.GetText(rangeComboBox));
+                            ControlProxy.GetText(saleDayComboBox));
 
-                        if (ControlProxy.FindStringExact(rangeComboBox,
+                        if (ControlProxy.FindStringExact(saleDayComboBox,
                                 s1) == BlobReader.ReadInt32(5224))
                         {
                             alertCounter += BlobReader.ReadInt32(5228);
                             ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5232), BlobReader.ReadInt32(5236), (eDesktopAlertColor)BlobReader.ReadInt32(5240), (eAlertPosition)BlobReader.ReadInt32(5244)));
-                            ControlProxy.SetSelectedIndex(rangeComboBox, BlobReader.ReadInt32(5248));
-                            ControlProxy.SetText(rangeComboBox, "");
-                            ControlProxy.Focus(rangeComboBox);
+                            ControlProxy.SetSelectedIndex(saleDayComboBox, BlobReader.ReadInt32(5248));
+                            ControlProxy.SetText(saleDayComboBox, "");
+                            ControlProxy.Focus(saleDayComboBox);
                         }
                     }
                     else
@@ -97,27 +97,27 @@ namespace TelvoLio.Client
                         alertCounter += BlobReader.ReadInt32(5252);
                         // The alert here shows s1, the text as it was before any rewrite.
                         ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5256), BlobReader.ReadInt32(5260), (eDesktopAlertColor)BlobReader.ReadInt32(5264), (eAlertPosition)BlobReader.ReadInt32(5268)));
-                        ControlProxy.SetSelectedIndex(rangeComboBox, BlobReader.ReadInt32(5272));
-                        ControlProxy.SetText(rangeComboBox, "");
-                        var b1 = ControlProxy.Focus(rangeComboBox);
+                        ControlProxy.SetSelectedIndex(saleDayComboBox, BlobReader.ReadInt32(5272));
+                        ControlProxy.SetText(saleDayComboBox, "");
+                        var b1 = ControlProxy.Focus(saleDayComboBox);
                     }
                 }
 
-                ControlProxy.SetSelectionLength(rangeComboBox, BlobReader.ReadInt32(5276));
+                ControlProxy.SetSelectionLength(saleDayComboBox, BlobReader.ReadInt32(5276));
             }
             catch
             {
                 // Any exception in the checks clears the box and skips the final call at 95.
-                ControlProxy.SetSelectedIndex(rangeComboBox, BlobReader.ReadInt32(5280));
-                ControlProxy.SetText(rangeComboBox, "");
-                var b1 = ControlProxy.Focus(rangeComboBox);
+                ControlProxy.SetSelectedIndex(saleDayComboBox, BlobReader.ReadInt32(5280));
+                ControlProxy.SetText(saleDayComboBox, "");
+                var b1 = ControlProxy.Focus(saleDayComboBox);
             }
         }
 
-        private void PopulateDateItems(object sender, EventArgs e)
+        private void OnSaleYearDropDown(object sender, EventArgs e)
         {
             // Cleared first so repeated calls do not add the years twice.
-            ControlProxy.ClearItems(ControlProxy.GetItems(dayComboBox));
+            ControlProxy.ClearItems(ControlProxy.GetItems(saleYearComboBox));
 
             DateTime dtStart = ValueProxy.Now();
             dtStart = ValueProxy.AddYears(ref dtStart, BlobReader.ReadInt32(5284));
@@ -131,7 +131,7 @@ namespace TelvoLio.Client
                 // step must be positive or the loop never ends.
                 for (int iY = iSY; iY >= iEY1; iY -= BlobReader.ReadInt32(5292))
                 {
-                    ControlProxy.AddItem(ControlProxy.GetItems(dayComboBox), ValueProxy.ToText(ref iY));
+                    ControlProxy.AddItem(ControlProxy.GetItems(saleYearComboBox), ValueProxy.ToText(ref iY));
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace TelvoLio.Client
         private void UpdateSaveButtonState(object sender,
             EventArgs e)
         {
-            ControlProxy.SetSelectionLength(dayComboBox, BlobReader.ReadInt32(5296));
+            ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5296));
             var button = saveButton2;
 
             ControlProxy.SetEnabled(button,
@@ -148,7 +148,7 @@ namespace TelvoLio.Client
             var b1 = ControlProxy.Focus(saveButton2);
         }
 
-        private void HandleRecordSelected(object sender,
+        private void OnSaleYearLeave(object sender,
             EventArgs e)
         {
             if (suppressEvents ||
@@ -158,61 +158,61 @@ namespace TelvoLio.Client
                 return;
             }
 
-            LoadRecord();
+            StoreSaleDate();
         }
 
-        private void HandleRecordIndexChanged(object sender,
+        private void OnSaleYearIndexChanged(object sender,
             EventArgs e)
         {
-            // Only this one value of the day text loads from an index change; other changes wait
-            // for HandleRecordSelected.
+            // Only this one value of the year text loads from an index change; other changes wait
+            // for OnSaleYearLeave.
             if (ValueProxy.GetLength(
-                    ControlProxy.GetText(dayComboBox)) ==
+                    ControlProxy.GetText(saleYearComboBox)) ==
                 BlobReader.ReadInt32(5308))
-                LoadRecord();
+                StoreSaleDate();
         }
 
-        private void LoadRecord()
+        private void StoreSaleDate()
         {
             DateTime d1 = default;
             try
             {
                 var s1 = ValueProxy.Trim(
-                    ControlProxy.GetText(dayComboBox));
+                    ControlProxy.GetText(saleYearComboBox));
 
                 // This path returns early, so no date reaches transferRecord and the save button
                 // is set from the blob value, not from notesBox.
-                if (ControlProxy.FindStringExact(dayComboBox, s1) == BlobReader.ReadInt32(5312))
+                if (ControlProxy.FindStringExact(saleYearComboBox, s1) == BlobReader.ReadInt32(5312))
                 {
                     alertCounter += BlobReader.ReadInt32(5316);
                     ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12879), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5320), BlobReader.ReadInt32(5324), (eDesktopAlertColor)BlobReader.ReadInt32(5328), (eAlertPosition)BlobReader.ReadInt32(5332)));
-                    ControlProxy.SetText(dayComboBox, string.Empty);
+                    ControlProxy.SetText(saleYearComboBox, string.Empty);
                     ControlProxy.SetEnabled(saveButton2, BlobReader.ReadInt32(5336) != 0);
-                    ControlProxy.Focus(dayComboBox);
+                    ControlProxy.Focus(saleYearComboBox);
                     return;
                 }
 
-                // Category, range and day are joined in this order with the same separator between
+                // Month, day and year are joined in this order with the same separator between
                 // each; d1 keeps its default unless ValueProxy.TryParseDate returns true.
-                var s2 = ControlProxy.GetText(categoryComboBox) +
+                var s2 = ControlProxy.GetText(saleMonthComboBox) +
                          StringBlobReader.ReadString(6647) +
-                         ControlProxy.GetText(rangeComboBox) +
+                         ControlProxy.GetText(saleDayComboBox) +
                          StringBlobReader.ReadString(6647) +
-                         ControlProxy.GetText(dayComboBox);
+                         ControlProxy.GetText(saleYearComboBox);
 
                 if (ValueProxy.TryParseDate(s2, ref d1))
                 {
                     RecordProxy.SetF4473_SaleDate(transferRecord, d1);
                 }
 
-                ControlProxy.SetSelectionLength(dayComboBox, BlobReader.ReadInt32(5364));
+                ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5364));
                 // Same rule as UpdateSaveButtonState; keep the two in step.
                 ControlProxy.SetEnabled(saveButton2, (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(notesBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
                 var b1 = ControlProxy.Focus(saveButton2);
             }
             catch
             {
-                ControlProxy.Focus(dayComboBox);
+                ControlProxy.Focus(saleYearComboBox);
             }
         }
     }

@@ -72,19 +72,19 @@ public partial class Form4473Wizard : OfficeForm
             // local.
             var date = RecordProxy.GetDOB(transferRecord);
             var part = ValueProxy.GetMonth(ref date);
-            ControlProxy.SetText(fileCombo, ValueProxy.ToText(ref part, StringBlobReader.ReadString(6891)));
+            ControlProxy.SetText(birthMonthComboBox, ValueProxy.ToText(ref part, StringBlobReader.ReadString(6891)));
             date = RecordProxy.GetDOB(transferRecord);
             part = ValueProxy.GetDay(ref date);
-            ControlProxy.SetText(identityIssuerComboBox, ValueProxy.ToText(ref part, StringBlobReader.ReadString(6891)));
+            ControlProxy.SetText(birthDayComboBox, ValueProxy.ToText(ref part, StringBlobReader.ReadString(6891)));
             date = RecordProxy.GetDOB(transferRecord);
             part = ValueProxy.GetYear(ref date);
-            ControlProxy.SetText(categoryComboBox2, ValueProxy.ToText(ref part, StringBlobReader.ReadString(6896)));
+            ControlProxy.SetText(birthYearComboBox, ValueProxy.ToText(ref part, StringBlobReader.ReadString(6896)));
         }
         else
         {
-            ControlProxy.SetText(fileCombo, string.Empty);
-            ControlProxy.SetText(identityIssuerComboBox, string.Empty);
-            ControlProxy.SetText(categoryComboBox2, string.Empty);
+            ControlProxy.SetText(birthMonthComboBox, string.Empty);
+            ControlProxy.SetText(birthDayComboBox, string.Empty);
+            ControlProxy.SetText(birthYearComboBox, string.Empty);
         }
 
         ControlProxy.SetText(nameTextBox2, RecordProxy.GetUserName(transferRecord));

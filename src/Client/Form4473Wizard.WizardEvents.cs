@@ -128,7 +128,7 @@ namespace TelvoLio.Client
 
 			// The date is joined from three combo texts with a separator. If parsing fails, DOB
 			// keeps its previous value.
-			if (DateTime.TryParse(fileCombo.Text + StringBlobReader.ReadString(6647) + identityIssuerComboBox.Text + StringBlobReader.ReadString(6647) + categoryComboBox2.Text, out DateTime date))
+			if (DateTime.TryParse(birthMonthComboBox.Text + StringBlobReader.ReadString(6647) + birthDayComboBox.Text + StringBlobReader.ReadString(6647) + birthYearComboBox.Text, out DateTime date))
 				transferRecord.DOB = date;
 
 			transferRecord.BirthDateText = dateOfBirthTextBox.Text.Trim();

@@ -210,9 +210,9 @@ namespace TelvoLio.Client
         private CheckBoxX hasPendingCheckBox;
         private LabelX label25;
         private ComboBoxBase optionComboBox;
-        private ComboBoxEx categoryComboBox2;
-        private ComboBoxEx identityIssuerComboBox;
-        private ComboBoxEx fileCombo;
+        private ComboBoxEx birthYearComboBox;
+        private ComboBoxEx birthDayComboBox;
+        private ComboBoxEx birthMonthComboBox;
         private TextBoxX nameTextBox2;
         private CheckBox maskNameCheckBox;
         private TextBoxX codeTextBox;
@@ -292,9 +292,9 @@ namespace TelvoLio.Client
         private TextBoxX birthPlaceTextBox;
         private DataGridViewTextBoxColumn errorColumn1;
         private DataGridViewTextBoxColumn errorColumn2;
-        private ComboBoxEx categoryComboBox;
-        private ComboBoxEx rangeComboBox;
-        private ComboBoxEx dayComboBox;
+        private ComboBoxEx saleMonthComboBox;
+        private ComboBoxEx saleDayComboBox;
+        private ComboBoxEx saleYearComboBox;
         private TableLayoutPanel gridLayout;
         private Timer focusTimer;
         private LabelX label26;

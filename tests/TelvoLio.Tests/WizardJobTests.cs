@@ -167,10 +167,10 @@ namespace TelvoLio.Tests
         }
 
         [Theory]
-        [InlineData("fileCombo")]
-        [InlineData("rangeComboBox")]
-        [InlineData("identityIssuerComboBox")]
-        [InlineData("categoryComboBox")]
+        [InlineData("birthMonthComboBox")]
+        [InlineData("saleDayComboBox")]
+        [InlineData("birthDayComboBox")]
+        [InlineData("saleMonthComboBox")]
         public void TypedNumber_ASpaceIsRejectedLikeAnyOtherNonDigit(string combo)
         {
             using (Form4473Wizard form = Wizard.Open())
