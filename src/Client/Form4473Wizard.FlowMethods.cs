@@ -63,7 +63,7 @@ namespace TelvoLio.Client
 
         #region Helper Methods
 
-        //ANY: resets a single input control to its default value, based on its type
+        // Resets a single input control to its default value, based on its type.
         private void ClearControl(Control c)
         {
             // Controls are matched by type name. A type with no branch below is left unchanged.
@@ -100,8 +100,8 @@ namespace TelvoLio.Client
             }
         }
 
-        //RESULT: loads the record selected in the errors grid or the history grid
-        private void Result(object s, DataGridViewCellEventArgs e)
+        // Loads the record selected in the errors grid or the history grid.
+        private void OnGridCellDoubleClick(object s, DataGridViewCellEventArgs e)
         {
             var grid = (DataGridViewX)s;
 
@@ -152,7 +152,7 @@ namespace TelvoLio.Client
             }
         }
 
-        //STATUS: asks for the status of the current record and moves the wizard accordingly
+        // Asks for the status of the current record and moves the wizard accordingly.
         private void SaveStatus()
         {
             using (Waiting waiting = new Waiting())
@@ -247,11 +247,11 @@ namespace TelvoLio.Client
             }
         }
 
-        //PIN: stops the auto save timer while the signature pad is checked
-        private void RemovePinLock(object sender, DoWorkEventArgs e) { autoSaveTimer.Stop(); }
+        // Stops the auto save timer while the signature pad is checked.
+        private void StopAutoSaveTimer(object sender, DoWorkEventArgs e) { autoSaveTimer.Stop(); }
 
-        //PIN: shows the signature pad button state once the check has finished
-        private void Removed_Pin(object sender, RunWorkerCompletedEventArgs e)
+        // Shows the signature pad button state once the check has finished.
+        private void ShowSignatureButton(object sender, RunWorkerCompletedEventArgs e)
         {
             if (AppState.IsSignatureDeviceReady)
             {

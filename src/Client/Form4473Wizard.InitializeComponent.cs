@@ -779,7 +779,7 @@ namespace TelvoLio.Client
             this.errorsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.errorsGrid.TabIndex = 21;
             this.errorsGrid.Name = "errorsGrid";
-            this.errorsGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Result);
+            this.errorsGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellDoubleClick);
             // 
             // errorColumn1
             // 
@@ -805,7 +805,7 @@ namespace TelvoLio.Client
             this.historyGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.historyGrid.TabIndex = 22;
             this.historyGrid.Name = "historyGrid";
-            this.historyGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Result);
+            this.historyGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellDoubleClick);
             // 
             // historyColumn1
             // 
@@ -3849,8 +3849,8 @@ namespace TelvoLio.Client
             // exportWorker
             // 
             this.components.Add(this.exportWorker);
-            this.exportWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RemovePinLock);
-            this.exportWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.Removed_Pin);
+            this.exportWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.StopAutoSaveTimer);
+            this.exportWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.ShowSignatureButton);
             // 
             // Form4473Wizard
             // 

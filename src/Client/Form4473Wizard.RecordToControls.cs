@@ -12,7 +12,7 @@ public partial class Form4473Wizard : OfficeForm
     /// Copies the stored transferRecord onto every control of the form. Text boxes and combos are
     /// overwritten, boxes are ticked from comparisons, and subDetailsPanel is shown or hidden last.
     /// </summary>
-    private void RefreshFirearms()
+    private void ShowRecordInControls()
     {
         // The condition only chooses which stored key to read. The box gets that key's value
         // (nonzero means true), so a true condition does not by itself tick the box.

@@ -60,7 +60,7 @@ namespace TelvoLio.Client
 				}
 			}
 
-			RefreshFirearms();
+			ShowRecordInControls();
 
 			comboBox2.Visible = BlobReader.ReadInt32(2452) != 0;
 			comboBox2.Refresh();
@@ -97,7 +97,7 @@ namespace TelvoLio.Client
 				transferRecord = data.Load<Form4473Record>(transferRecord.Id);
 			}
 
-			RefreshFirearms();
+			ShowRecordInControls();
 			if (isCompleting)
 			{
 				isDirty = BlobReader.ReadInt32(2480) != 0;
