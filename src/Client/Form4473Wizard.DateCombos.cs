@@ -167,15 +167,15 @@ namespace TelvoLio.Client
 
             // Both bounds are dates from today plus stored offsets; the list gives their days of
             // the month, so it runs on across a month's end.
-            DateTime zz = DateTime.Now;
-            zz = zz.AddDays(BlobReader.ReadInt32(5652));
-            var ff = zz.Date;
-            zz = DateTime.Now;
-            zz = zz.AddDays(BlobReader.ReadInt32(5656));
-            var ss = zz.Date;
+            DateTime date = DateTime.Now;
+            date = date.AddDays(BlobReader.ReadInt32(5652));
+            var first = date.Date;
+            date = DateTime.Now;
+            date = date.AddDays(BlobReader.ReadInt32(5656));
+            var last = date.Date;
 
             // The stored step must be positive for the loop to end.
-            for (var i = ff; i >= ss; i = i.AddDays(-BlobReader.ReadInt32(5660)))
+            for (var i = first; i >= last; i = i.AddDays(-BlobReader.ReadInt32(5660)))
                 birthYearComboBox.Items.Add(i.Day.ToString());
         }
     }

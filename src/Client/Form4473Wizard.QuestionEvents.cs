@@ -195,7 +195,7 @@ namespace TelvoLio.Client
 
         private void OnFirstComboShown(object sender, EventArgs e)
         {
-            bool isChecked = Singletons.ControlProxy.Focus(comboBox);
+            Singletons.ControlProxy.Focus(comboBox);
         }
     }
 }

@@ -99,7 +99,7 @@ namespace TelvoLio.Client
                         ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5256), BlobReader.ReadInt32(5260), (eDesktopAlertColor)BlobReader.ReadInt32(5264), (eAlertPosition)BlobReader.ReadInt32(5268)));
                         ControlProxy.SetSelectedIndex(saleDayComboBox, BlobReader.ReadInt32(5272));
                         ControlProxy.SetText(saleDayComboBox, "");
-                        var b1 = ControlProxy.Focus(saleDayComboBox);
+                        ControlProxy.Focus(saleDayComboBox);
                     }
                 }
 
@@ -110,7 +110,7 @@ namespace TelvoLio.Client
                 // Any exception in the checks clears the box and skips the final call at 95.
                 ControlProxy.SetSelectedIndex(saleDayComboBox, BlobReader.ReadInt32(5280));
                 ControlProxy.SetText(saleDayComboBox, "");
-                var b1 = ControlProxy.Focus(saleDayComboBox);
+                ControlProxy.Focus(saleDayComboBox);
             }
         }
 
@@ -119,20 +119,18 @@ namespace TelvoLio.Client
             // Cleared first so repeated calls do not add the years twice.
             ControlProxy.ClearItems(ControlProxy.GetItems(saleYearComboBox));
 
-            DateTime dtStart = ValueProxy.Now();
-            dtStart = ValueProxy.AddYears(ref dtStart, BlobReader.ReadInt32(5284));
-            int iSY = ValueProxy.ToInt32(ValueProxy.GetYear(ref dtStart));
-            DateTime dtEnd = ValueProxy.Now();
-            dtEnd = ValueProxy.AddYears(ref dtEnd, BlobReader.ReadInt32(5288));
+            DateTime startDate = ValueProxy.Now();
+            startDate = ValueProxy.AddYears(ref startDate, BlobReader.ReadInt32(5284));
+            int startYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref startDate));
+            DateTime endDate = ValueProxy.Now();
+            endDate = ValueProxy.AddYears(ref endDate, BlobReader.ReadInt32(5288));
+            var endYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref endDate));
+            // Counts down from the start year to the end year inclusive, so the list runs
+            // newest first; if the start year is below the end year the list stays empty. The
+            // step must be positive or the loop never ends.
+            for (int year = startYear; year >= endYear; year -= BlobReader.ReadInt32(5292))
             {
-                var iEY1 = ValueProxy.ToInt32(ValueProxy.GetYear(ref dtEnd));
-                // Counts down from the start year to the end year inclusive, so the list runs
-                // newest first; if the start year is below the end year the list stays empty. The
-                // step must be positive or the loop never ends.
-                for (int iY = iSY; iY >= iEY1; iY -= BlobReader.ReadInt32(5292))
-                {
-                    ControlProxy.AddItem(ControlProxy.GetItems(saleYearComboBox), ValueProxy.ToText(ref iY));
-                }
+                ControlProxy.AddItem(ControlProxy.GetItems(saleYearComboBox), ValueProxy.ToText(ref year));
             }
         }
 
@@ -140,12 +138,10 @@ namespace TelvoLio.Client
             EventArgs e)
         {
             ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5296));
-            var button = saveButton2;
-
-            ControlProxy.SetEnabled(button,
+            ControlProxy.SetEnabled(saveButton2,
                 (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(notesBox)) ? BlobReader.ReadInt32(5304) : BlobReader.ReadInt32(5300)) != 0);
 
-            var b1 = ControlProxy.Focus(saveButton2);
+            ControlProxy.Focus(saveButton2);
         }
 
         private void OnSaleYearLeave(object sender,
@@ -174,18 +170,18 @@ namespace TelvoLio.Client
 
         private void StoreSaleDate()
         {
-            DateTime d1 = default;
+            DateTime saleDate = default;
             try
             {
-                var s1 = ValueProxy.Trim(
+                var yearText = ValueProxy.Trim(
                     ControlProxy.GetText(saleYearComboBox));
 
                 // This path returns early, so no date reaches transferRecord and the save button
                 // is set from the blob value, not from notesBox.
-                if (ControlProxy.FindStringExact(saleYearComboBox, s1) == BlobReader.ReadInt32(5312))
+                if (ControlProxy.FindStringExact(saleYearComboBox, yearText) == BlobReader.ReadInt32(5312))
                 {
                     alertCounter += BlobReader.ReadInt32(5316);
-                    ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12879), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5320), BlobReader.ReadInt32(5324), (eDesktopAlertColor)BlobReader.ReadInt32(5328), (eAlertPosition)BlobReader.ReadInt32(5332)));
+                    ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12879), yearText, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5320), BlobReader.ReadInt32(5324), (eDesktopAlertColor)BlobReader.ReadInt32(5328), (eAlertPosition)BlobReader.ReadInt32(5332)));
                     ControlProxy.SetText(saleYearComboBox, string.Empty);
                     ControlProxy.SetEnabled(saveButton2, BlobReader.ReadInt32(5336) != 0);
                     ControlProxy.Focus(saleYearComboBox);
@@ -193,22 +189,22 @@ namespace TelvoLio.Client
                 }
 
                 // Month, day and year are joined in this order with the same separator between
-                // each; d1 keeps its default unless ValueProxy.TryParseDate returns true.
-                var s2 = ControlProxy.GetText(saleMonthComboBox) +
+                // each; saleDate keeps its default unless ValueProxy.TryParseDate returns true.
+                var dateText = ControlProxy.GetText(saleMonthComboBox) +
                          StringBlobReader.ReadString(6647) +
                          ControlProxy.GetText(saleDayComboBox) +
                          StringBlobReader.ReadString(6647) +
                          ControlProxy.GetText(saleYearComboBox);
 
-                if (ValueProxy.TryParseDate(s2, ref d1))
+                if (ValueProxy.TryParseDate(dateText, ref saleDate))
                 {
-                    RecordProxy.SetF4473_SaleDate(transferRecord, d1);
+                    RecordProxy.SetF4473_SaleDate(transferRecord, saleDate);
                 }
 
                 ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5364));
                 // Same rule as UpdateSaveButtonState; keep the two in step.
                 ControlProxy.SetEnabled(saveButton2, (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(notesBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
-                var b1 = ControlProxy.Focus(saveButton2);
+                ControlProxy.Focus(saveButton2);
             }
             catch
             {
