@@ -19,24 +19,24 @@ namespace TelvoLio.Client
 		/// </summary>
 		private void ValidateInput(object sender, EventArgs e)
 		{
-			string text = GetFocusedControlName();
+			string focusedName = GetFocusedControlName();
 			// When the focused control has this name, nothing is checked at all.
-			if (ValueProxy.Equal(text, StringBlobReader.ReadString(775)))
+			if (ValueProxy.Equal(focusedName, StringBlobReader.ReadString(775)))
 			{
 				return;
 			}
-			string text2 = ControlProxy.GetName((Control)sender);
+			string controlName = ControlProxy.GetName((Control)sender);
 			ControlProxy.GetNextControl(this, (Control)sender, BlobReader.ReadInt32(4004) != 0);
-			if (!ValueProxy.Equal(text2, StringBlobReader.ReadString(7289)) && !ValueProxy.Equal(text2, StringBlobReader.ReadString(7314)) && !ValueProxy.Equal(text2, StringBlobReader.ReadString(7341)))
+			if (!ValueProxy.Equal(controlName, StringBlobReader.ReadString(7289)) && !ValueProxy.Equal(controlName, StringBlobReader.ReadString(7314)) && !ValueProxy.Equal(controlName, StringBlobReader.ReadString(7341)))
 			{
-				if (ValueProxy.Equal(text2, StringBlobReader.ReadString(7509)))
+				if (ValueProxy.Equal(controlName, StringBlobReader.ReadString(7509)))
 				{
-					if (ValueProxy.Equal(text, StringBlobReader.ReadString(7936)))
+					if (ValueProxy.Equal(focusedName, StringBlobReader.ReadString(7936)))
 					{
 						return;
 					}
 					string senderText = ControlProxy.GetText((Control)sender);
-					// This test is on the sender's text and comes before the pattern and character
+					// This test is on the sender's focusedName and comes before the pattern and character
 					// tests, which are never reached when it fires.
 					if (ValueProxy.IsNullOrEmpty(senderText))
 					{

@@ -59,11 +59,11 @@ namespace TelvoLio.Client
 
             try
             {
-                var s1 = ValueProxy.Trim(
+                var dayText = ValueProxy.Trim(
                     ControlProxy.GetText(saleDayComboBox));
 
                 if (ControlProxy.FindStringExact(saleDayComboBox,
-                        s1) == BlobReader.ReadInt32(5216))
+                        dayText) == BlobReader.ReadInt32(5216))
                 {
                     if (ValueProxy.ToInt32(
                             ValueProxy.Trim(
@@ -79,14 +79,14 @@ namespace TelvoLio.Client
 
                         // Re-read after the rewrite above, so the second check and the alert text
                         // use the new text, not the original.
-                        s1 = ValueProxy.Trim(
+                        dayText = ValueProxy.Trim(
                             ControlProxy.GetText(saleDayComboBox));
 
                         if (ControlProxy.FindStringExact(saleDayComboBox,
-                                s1) == BlobReader.ReadInt32(5224))
+                                dayText) == BlobReader.ReadInt32(5224))
                         {
                             alertCounter += BlobReader.ReadInt32(5228);
-                            ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5232), BlobReader.ReadInt32(5236), (eDesktopAlertColor)BlobReader.ReadInt32(5240), (eAlertPosition)BlobReader.ReadInt32(5244)));
+                            ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), dayText, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5232), BlobReader.ReadInt32(5236), (eDesktopAlertColor)BlobReader.ReadInt32(5240), (eAlertPosition)BlobReader.ReadInt32(5244)));
                             ControlProxy.SetSelectedIndex(saleDayComboBox, BlobReader.ReadInt32(5248));
                             ControlProxy.SetText(saleDayComboBox, "");
                             ControlProxy.Focus(saleDayComboBox);
@@ -95,8 +95,8 @@ namespace TelvoLio.Client
                     else
                     {
                         alertCounter += BlobReader.ReadInt32(5252);
-                        // The alert here shows s1, the text as it was before any rewrite.
-                        ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), s1, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5256), BlobReader.ReadInt32(5260), (eDesktopAlertColor)BlobReader.ReadInt32(5264), (eAlertPosition)BlobReader.ReadInt32(5268)));
+                        // The alert here shows dayText, the text as it was before any rewrite.
+                        ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12868), dayText, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5256), BlobReader.ReadInt32(5260), (eDesktopAlertColor)BlobReader.ReadInt32(5264), (eAlertPosition)BlobReader.ReadInt32(5268)));
                         ControlProxy.SetSelectedIndex(saleDayComboBox, BlobReader.ReadInt32(5272));
                         ControlProxy.SetText(saleDayComboBox, "");
                         ControlProxy.Focus(saleDayComboBox);

@@ -58,26 +58,26 @@ public partial class Form4473Wizard : OfficeForm {
             // LastID is set first because the companion lookup below is keyed by it.
             LastID = formID;
 
-            var tx = Singletons.DataProxy.NewDataAccess();
+            var dataAccess = Singletons.DataProxy.NewDataAccess();
             try {
-                transferRecord = Singletons.DataProxy.Load(tx, formID);
+                transferRecord = Singletons.DataProxy.Load(dataAccess, formID);
             } finally {
-                // The transaction is released even when parsing throws. The null check skips
+                // The data access is released even when loading throws. The null check skips
                 // release when none was created.
-                if (tx != null) {
-                    Singletons.SystemProxy.Dispose(tx);
+                if (dataAccess != null) {
+                    Singletons.SystemProxy.Dispose(dataAccess);
                 }
             }
 
             // The companion record is loaded only in completing mode and otherwise keeps its
             // previous value.
             if (isCompleting) {
-                var tx2 = Singletons.DataProxy.NewDataAccess();
+                var companionAccess = Singletons.DataProxy.NewDataAccess();
                 try {
-                    ct4473Model = Singletons.DataProxy.LoadCompanion(tx2, Singletons.ValueProxy.ToInt32(LastID));
+                    ct4473Model = Singletons.DataProxy.LoadCompanion(companionAccess, Singletons.ValueProxy.ToInt32(LastID));
                 } finally {
-                    if (tx2 != null) {
-                        Singletons.SystemProxy.Dispose(tx2);
+                    if (companionAccess != null) {
+                        Singletons.SystemProxy.Dispose(companionAccess);
                     }
                 }
             }
@@ -115,17 +115,17 @@ public partial class Form4473Wizard : OfficeForm {
                 Singletons.SystemProxy.GetAssemblyName(Singletons.SystemProxy.GetExecutingAssembly())));
         Singletons.ControlProxy.SetText(statusLabel, Singletons.ValueProxy.Concat(Singletons.StringBlobReader.ReadString(6551), caption));
 
-        var tx = Singletons.DataProxy.NewDataAccess();
+        var dataAccess = Singletons.DataProxy.NewDataAccess();
         try {
-            var found = Singletons.DataProxy.GetSetting(tx, Singletons.SystemProxy.GetF4473Directory(),
+            var found = Singletons.DataProxy.GetSetting(dataAccess, Singletons.SystemProxy.GetF4473Directory(),
                 Singletons.StringBlobReader.ReadString(6570),
                 Singletons.StringBlobReader.ReadString(6595),
                 Singletons.BlobReader.ReadInt32(2388) != 0);
-            // The switch takes its state from the lookup made inside this transaction.
+            // The switch takes its state from the lookup made through this data access.
             Singletons.ControlProxy.SetValue(enabledSwitch, Singletons.ValueProxy.ToBoolean(found));
         } finally {
-            if (tx != null) {
-                Singletons.SystemProxy.Dispose(tx);
+            if (dataAccess != null) {
+                Singletons.SystemProxy.Dispose(dataAccess);
             }
         }
 
@@ -164,7 +164,7 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
     private void OnSaveClick(object sender, EventArgs e) {
-        var tx = Singletons.DataProxy.NewDataAccess();
+        var dataAccess = Singletons.DataProxy.NewDataAccess();
         // If the prompt below returns false, stamp stays DateTime.MinValue, and that value still
         // reaches the status entry at the StatusProxy.SetDataSent call.
         var stamp = default(DateTime);
@@ -208,7 +208,7 @@ public partial class Form4473Wizard : OfficeForm {
 
             // The record is written first and the result is stored back on it, because the status
             // fields below are read from the record.
-            Singletons.RecordProxy.SetId(transferRecord, Singletons.DataProxy.SaveRecord(tx, transferRecord));
+            Singletons.RecordProxy.SetId(transferRecord, Singletons.DataProxy.SaveRecord(dataAccess, transferRecord));
 
             Singletons.StatusProxy.SetRecordId(statusModel, Singletons.RecordProxy.GetId(transferRecord));
             Singletons.StatusProxy.SetCode(statusModel, Singletons.BlobReader.ReadInt32(2396));
@@ -226,13 +226,13 @@ public partial class Form4473Wizard : OfficeForm {
             }
             Singletons.StatusProxy.SetResult(statusModel, level);
 
-            // The status entry is written in the same transaction as the record.
-            Singletons.DataProxy.Save(tx, statusModel);
+            // The status entry is written through the same data access as the record.
+            Singletons.DataProxy.Save(dataAccess, statusModel);
         } finally {
             // The release still happens when a step throws. The exception then propagates and
             // SaveStatus is not reached.
-            if (tx != null) {
-                Singletons.SystemProxy.Dispose(tx);
+            if (dataAccess != null) {
+                Singletons.SystemProxy.Dispose(dataAccess);
             }
         }
 
