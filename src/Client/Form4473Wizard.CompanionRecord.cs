@@ -6,7 +6,7 @@ namespace TelvoLio.Client;
 
 public partial class Form4473Wizard : OfficeForm
 {
-	private void SaveRecord2()
+	private void ReloadRecordAndCompanion()
 	{
 		DataAccess da = DataProxy.NewDataAccess();
 		try
@@ -25,19 +25,19 @@ public partial class Form4473Wizard : OfficeForm
 					m_IsExisting = BlobReader.ReadInt32(6392) != 0;
 					ct4473Model = CompanionProxy.NewCompanion();
 				}
-				LoadCheckBoxStates();
+				ShowCompanionInControls();
 			}
 		}
 		finally
 		{
 			if (da != null)
 			{
-				((IDisposable)da).Dispose();
+				da.Dispose();
 			}
 		}
 	}
 
-	private void LoadCheckBoxStates()
+	private void ShowCompanionInControls()
 	{
 		CompanionProxy.SetF4473Id(ct4473Model, RecordProxy.GetId(transferRecord));
 		stateCombo.Text = CompanionProxy.GetMailingState(ct4473Model);

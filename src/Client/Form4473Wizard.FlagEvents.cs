@@ -54,7 +54,7 @@ namespace TelvoLio.Client
             }
         }
 
-        private void OnSaveClick2(object sender, EventArgs e)
+        private void OnCityLeave(object sender, EventArgs e)
         {
             ValidateAndSave();
         }

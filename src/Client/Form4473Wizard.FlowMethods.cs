@@ -185,8 +185,8 @@ namespace TelvoLio.Client
                             transferDateInput.Value = DateTime.Now;
                             startFocusBox.Focus();
                             ClearTextFields();
-                            // The tablet, date and text fields are reset before SaveRecord2 runs.
-                            SaveRecord2();
+                            // The tablet, date and text fields are reset before ReloadRecordAndCompanion runs.
+                            ReloadRecordAndCompanion();
                             wizard.SelectedPageIndex = BlobReader.ReadInt32(6808);
                         }
                         else

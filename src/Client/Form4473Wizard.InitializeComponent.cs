@@ -565,7 +565,7 @@ namespace TelvoLio.Client
             this.wizard.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.OnBeforePageChange);
             this.wizard.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.CollectPageParameters);
             this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnPageChanged);
-            this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnWizardPageChanged2);
+            this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.ReloadOnPageChanged);
             this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnWizardPageChanged);
             this.wizard.FinishButtonClick += new System.ComponentModel.CancelEventHandler(this.OnFinishing);
             this.wizard.CancelButtonClick += new System.ComponentModel.CancelEventHandler(this.OnCancelConfirming);
@@ -1084,7 +1084,7 @@ namespace TelvoLio.Client
             this.cityTextBox.Name = "cityTextBox";
             this.cityTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
             this.cityTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnEntryKeyPress);
-            this.cityTextBox.Leave += new System.EventHandler(this.OnSaveClick2);
+            this.cityTextBox.Leave += new System.EventHandler(this.OnCityLeave);
             // 
             // categoryCombo
             // 
@@ -3859,7 +3859,7 @@ namespace TelvoLio.Client
             this.Name = "Form4473Wizard";
             this.Text = "Form 4473";
             this.Load += new System.EventHandler(this.OnFormLoad);
-            this.Load += new System.EventHandler(this.OnFormLoad2);
+            this.Load += new System.EventHandler(this.CheckCurrentUser);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.firearmGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorsGrid)).EndInit();

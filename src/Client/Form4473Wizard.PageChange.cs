@@ -17,9 +17,9 @@ namespace TelvoLio.Client
             ct4473Model = new CT4473();
         }
 
-        private void OnWizardPageChanged2(object sender, WizardPageChangeEventArgs e)
+        private void ReloadOnPageChanged(object sender, WizardPageChangeEventArgs e)
         {
-            SaveRecord2();
+            ReloadRecordAndCompanion();
         }
 
         private void OnFormClosing(object sender, CancelEventArgs e)

@@ -91,10 +91,10 @@ public partial class Form4473Wizard : OfficeForm {
         }
     }
 
-    /// <summary>Handles the second Load event of the form.</summary>
+    /// <summary>Handles the Load event of the form: asks for a user when there is none.</summary>
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
-    private void OnFormLoad2(object sender, EventArgs e) {
+    private void CheckCurrentUser(object sender, EventArgs e) {
         // The prompt appears only when the check on the current user passes, and each answer leads
         // to a different call.
         if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.AppState.CurrentUser)) {

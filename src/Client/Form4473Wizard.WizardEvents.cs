@@ -103,7 +103,7 @@ namespace TelvoLio.Client
 				isDirty = BlobReader.ReadInt32(2480) != 0;
 
 				ClearTextFields();
-				SaveRecord2();
+				ReloadRecordAndCompanion();
 				return;
 			}
 

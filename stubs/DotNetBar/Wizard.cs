@@ -444,12 +444,12 @@ namespace DevComponents.DotNetBar
 
         private void OnNextButtonClicked(object sender, EventArgs e)
         {
-            Move(1, nextButton, args => selectedPage.RaiseNextButtonClick(args), args => NextButtonClick?.Invoke(this, args));
+            MovePage(1, nextButton, args => selectedPage.RaiseNextButtonClick(args), args => NextButtonClick?.Invoke(this, args));
         }
 
         private void OnBackButtonClicked(object sender, EventArgs e)
         {
-            Move(-1, backButton, args => selectedPage.RaiseBackButtonClick(args), args => BackButtonClick?.Invoke(this, args));
+            MovePage(-1, backButton, args => selectedPage.RaiseBackButtonClick(args), args => BackButtonClick?.Invoke(this, args));
         }
 
         private void OnFinishButtonClicked(object sender, EventArgs e)
@@ -489,7 +489,7 @@ namespace DevComponents.DotNetBar
         /// Next (step 1) or Back (step -1): raises the button's events, then moves to the
         /// neighbouring page.
         /// </summary>
-        private void Move(int step, Button button, Action<CancelEventArgs> pageEvent, Action<CancelEventArgs> wizardEvent)
+        private void MovePage(int step, Button button, Action<CancelEventArgs> pageEvent, Action<CancelEventArgs> wizardEvent)
         {
             WizardPage page = selectedPage;
             // The form's accept button can click a disabled Next with the Enter key.

@@ -128,7 +128,7 @@ namespace TelvoLio.Tests
             {
                 Wizard.Set(form, "isCompleting", true);
                 form.Notify(id);
-                Wizard.Call(form, "SaveRecord2");
+                Wizard.Call(form, "ReloadRecordAndCompanion");
                 Assert.Equal(0, Wizard.Get<CT4473>(form, "ct4473Model").Id);
                 Assert.False(Wizard.Get<bool>(form, "m_IsExisting"));
             }
