@@ -59,12 +59,12 @@ namespace TelvoLio.Client
             ValidateAndSave();
         }
 
-        private void OnRefreshClick(object sender, EventArgs e)
+        private void OnFieldTwoLeave(object sender, EventArgs e)
         {
             ConfirmRecordNumber();
         }
 
-        private void OnOwnerChanged(object sender, EventArgs e)
+        private void OnCommandComboIndexChanged(object sender, EventArgs e)
         {
             if (Singletons.ControlProxy.FindStringExact(commandComboBox, Singletons.ControlProxy.GetText(commandComboBox)) == Singletons.BlobReader.ReadInt32(7204))
             {
@@ -88,7 +88,7 @@ namespace TelvoLio.Client
             Singletons.ControlProxy.SetEnabled(comboBox, Singletons.BlobReader.ReadInt32(7244) != 0);
         }
 
-        private void OnTypeChanged(object sender, EventArgs e)
+        private void OnComboBoxDropDownClosed(object sender, EventArgs e)
         {
             // On a match the method stops after adjusting comboBox and commandComboBox, so
             // detailsBox is reached only on the other path.
@@ -106,7 +106,7 @@ namespace TelvoLio.Client
             }
         }
 
-        private void OnDateChanged(object sender, EventArgs e)
+        private void OnBirthPlaceLeave(object sender, EventArgs e)
         {
             // Leaves early when the birthPlaceTextBox value differs from the stored one, so
             // detailsPanel is touched only when they match.

@@ -961,7 +961,7 @@ namespace TelvoLio.Client
             this.fieldTwoBox.Name = "fieldTwoBox";
             this.fieldTwoBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
             this.fieldTwoBox.Leave += new System.EventHandler(this.ValidateInput);
-            this.fieldTwoBox.Leave += new System.EventHandler(this.OnRefreshClick);
+            this.fieldTwoBox.Leave += new System.EventHandler(this.OnFieldTwoLeave);
             // 
             // notesLabel
             // 
@@ -1111,7 +1111,7 @@ namespace TelvoLio.Client
             this.birthPlaceTextBox.Name = "birthPlaceTextBox";
             this.birthPlaceTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
             this.birthPlaceTextBox.TextChanged += new System.EventHandler(this.ResetForm);
-            this.birthPlaceTextBox.Leave += new System.EventHandler(this.OnDateChanged);
+            this.birthPlaceTextBox.Leave += new System.EventHandler(this.OnBirthPlaceLeave);
             // 
             // comboBox
             // 
@@ -1120,8 +1120,8 @@ namespace TelvoLio.Client
             this.comboBox.Name = "comboBox";
             this.comboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
             this.comboBox.DropDown += new System.EventHandler(this.OnFirstComboShown);
-            this.comboBox.SelectedIndexChanged += new System.EventHandler(this.HandleSourceChanged);
-            this.comboBox.DropDownClosed += new System.EventHandler(this.OnTypeChanged);
+            this.comboBox.SelectedIndexChanged += new System.EventHandler(this.OnComboBoxIndexChanged);
+            this.comboBox.DropDownClosed += new System.EventHandler(this.OnComboBoxDropDownClosed);
             // 
             // commandComboBox
             // 
@@ -1129,7 +1129,7 @@ namespace TelvoLio.Client
             this.commandComboBox.TabIndex = 23;
             this.commandComboBox.Name = "commandComboBox";
             this.commandComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.commandComboBox.SelectedIndexChanged += new System.EventHandler(this.OnOwnerChanged);
+            this.commandComboBox.SelectedIndexChanged += new System.EventHandler(this.OnCommandComboIndexChanged);
             // 
             // detailsBox
             // 
@@ -1146,7 +1146,7 @@ namespace TelvoLio.Client
             this.nameBox.Name = "nameBox";
             this.nameBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
             this.nameBox.TextChanged += new System.EventHandler(this.ShowLengthAlert);
-            this.nameBox.Leave += new System.EventHandler(this.HandleNameChanged);
+            this.nameBox.Leave += new System.EventHandler(this.OnNameBoxLeave);
             // 
             // nextNameBox
             // 
@@ -1675,7 +1675,7 @@ namespace TelvoLio.Client
             this.firstOptionOtherCheck.Text = "No";
             this.firstOptionOtherCheck.TabIndex = 1;
             this.firstOptionOtherCheck.Name = "firstOptionOtherCheck";
-            this.firstOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFirstOptionBackStateChanged);
+            this.firstOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFirstOptionOtherChanged);
             this.firstOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // firstOptionCheck2
@@ -1685,7 +1685,7 @@ namespace TelvoLio.Client
             this.firstOptionCheck2.Text = "Yes";
             this.firstOptionCheck2.TabIndex = 0;
             this.firstOptionCheck2.Name = "firstOptionCheck2";
-            this.firstOptionCheck2.CheckedChanged += new System.EventHandler(this.OnFirstOptionNextStateChanged);
+            this.firstOptionCheck2.CheckedChanged += new System.EventHandler(this.OnFirstOptionChanged);
             this.firstOptionCheck2.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // secondOptionGroup
@@ -1706,7 +1706,7 @@ namespace TelvoLio.Client
             this.secondOptionOtherCheck.Text = "No";
             this.secondOptionOtherCheck.TabIndex = 1;
             this.secondOptionOtherCheck.Name = "secondOptionOtherCheck";
-            this.secondOptionOtherCheck.Click += new System.EventHandler(this.OnSecondOptionBackClicked);
+            this.secondOptionOtherCheck.Click += new System.EventHandler(this.OnSecondOptionOtherClicked);
             this.secondOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // secondOptionCheck
@@ -1716,7 +1716,7 @@ namespace TelvoLio.Client
             this.secondOptionCheck.Text = "Yes";
             this.secondOptionCheck.TabIndex = 0;
             this.secondOptionCheck.Name = "secondOptionCheck";
-            this.secondOptionCheck.Click += new System.EventHandler(this.OnSecondOptionNextClicked);
+            this.secondOptionCheck.Click += new System.EventHandler(this.OnSecondOptionClicked);
             this.secondOptionCheck.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // thirdOptionGroup
@@ -1737,7 +1737,7 @@ namespace TelvoLio.Client
             this.thirdOptionOtherCheck.Text = "No";
             this.thirdOptionOtherCheck.TabIndex = 1;
             this.thirdOptionOtherCheck.Name = "thirdOptionOtherCheck";
-            this.thirdOptionOtherCheck.Click += new System.EventHandler(this.OnThirdOptionNextClicked);
+            this.thirdOptionOtherCheck.Click += new System.EventHandler(this.OnThirdOptionOtherClicked);
             this.thirdOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // thirdOptionCheck
@@ -1747,7 +1747,7 @@ namespace TelvoLio.Client
             this.thirdOptionCheck.Text = "Yes";
             this.thirdOptionCheck.TabIndex = 0;
             this.thirdOptionCheck.Name = "thirdOptionCheck";
-            this.thirdOptionCheck.CheckedChanged += new System.EventHandler(this.OnThirdOptionNextStateChanged);
+            this.thirdOptionCheck.CheckedChanged += new System.EventHandler(this.OnThirdOptionChanged);
             this.thirdOptionCheck.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // fourthOptionGroup
@@ -1768,7 +1768,7 @@ namespace TelvoLio.Client
             this.fourthOptionOtherCheck.Text = "No";
             this.fourthOptionOtherCheck.TabIndex = 1;
             this.fourthOptionOtherCheck.Name = "fourthOptionOtherCheck";
-            this.fourthOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFourthOptionBackStateChanged);
+            this.fourthOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFourthOptionOtherChanged);
             this.fourthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // fourthOptionCheck
@@ -1778,7 +1778,7 @@ namespace TelvoLio.Client
             this.fourthOptionCheck.Text = "Yes";
             this.fourthOptionCheck.TabIndex = 0;
             this.fourthOptionCheck.Name = "fourthOptionCheck";
-            this.fourthOptionCheck.Click += new System.EventHandler(this.OnFourthOptionNextClicked);
+            this.fourthOptionCheck.Click += new System.EventHandler(this.OnFourthOptionClicked);
             this.fourthOptionCheck.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // fifthOptionGroup
@@ -1799,7 +1799,7 @@ namespace TelvoLio.Client
             this.fifthOptionOtherCheck.Text = "No";
             this.fifthOptionOtherCheck.TabIndex = 1;
             this.fifthOptionOtherCheck.Name = "fifthOptionOtherCheck";
-            this.fifthOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFifthOptionBackStateChanged);
+            this.fifthOptionOtherCheck.CheckedChanged += new System.EventHandler(this.OnFifthOptionOtherChanged);
             this.fifthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // fifthOptionCheck
@@ -1809,7 +1809,7 @@ namespace TelvoLio.Client
             this.fifthOptionCheck.Text = "Yes";
             this.fifthOptionCheck.TabIndex = 0;
             this.fifthOptionCheck.Name = "fifthOptionCheck";
-            this.fifthOptionCheck.Click += new System.EventHandler(this.OnFifthOptionNextClicked);
+            this.fifthOptionCheck.Click += new System.EventHandler(this.OnFifthOptionClicked);
             this.fifthOptionCheck.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // sixthOptionGroup
@@ -1830,7 +1830,7 @@ namespace TelvoLio.Client
             this.sixthOptionOtherCheck.Text = "No";
             this.sixthOptionOtherCheck.TabIndex = 1;
             this.sixthOptionOtherCheck.Name = "sixthOptionOtherCheck";
-            this.sixthOptionOtherCheck.Click += new System.EventHandler(this.OnSixthOptionBackClicked);
+            this.sixthOptionOtherCheck.Click += new System.EventHandler(this.OnSixthOptionOtherClicked);
             this.sixthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // sixthOptionCheck
@@ -1840,7 +1840,7 @@ namespace TelvoLio.Client
             this.sixthOptionCheck.Text = "Yes";
             this.sixthOptionCheck.TabIndex = 0;
             this.sixthOptionCheck.Name = "sixthOptionCheck";
-            this.sixthOptionCheck.Click += new System.EventHandler(this.OnSixthOptionNextClicked);
+            this.sixthOptionCheck.Click += new System.EventHandler(this.OnSixthOptionClicked);
             this.sixthOptionCheck.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // seventhOptionGroup
@@ -1861,7 +1861,7 @@ namespace TelvoLio.Client
             this.seventhOptionOtherCheck.Text = "No";
             this.seventhOptionOtherCheck.TabIndex = 1;
             this.seventhOptionOtherCheck.Name = "seventhOptionOtherCheck";
-            this.seventhOptionOtherCheck.Click += new System.EventHandler(this.OnSeventhOptionBackClicked);
+            this.seventhOptionOtherCheck.Click += new System.EventHandler(this.OnSeventhOptionOtherClicked);
             this.seventhOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // seventhOptionCheck
@@ -1871,7 +1871,7 @@ namespace TelvoLio.Client
             this.seventhOptionCheck.Text = "Yes";
             this.seventhOptionCheck.TabIndex = 0;
             this.seventhOptionCheck.Name = "seventhOptionCheck";
-            this.seventhOptionCheck.Click += new System.EventHandler(this.OnSeventhOptionNextClicked);
+            this.seventhOptionCheck.Click += new System.EventHandler(this.OnSeventhOptionClicked);
             this.seventhOptionCheck.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // eighthOptionGroup
@@ -1892,7 +1892,7 @@ namespace TelvoLio.Client
             this.eighthOptionOtherCheck.Text = "No";
             this.eighthOptionOtherCheck.TabIndex = 1;
             this.eighthOptionOtherCheck.Name = "eighthOptionOtherCheck";
-            this.eighthOptionOtherCheck.Click += new System.EventHandler(this.OnEighthOptionBackClicked);
+            this.eighthOptionOtherCheck.Click += new System.EventHandler(this.OnEighthOptionOtherClicked);
             this.eighthOptionOtherCheck.SizeChanged += new System.EventHandler(this.ApplyAlternateCheckBoxLayout);
             // 
             // eighthOptionCheck
@@ -1902,7 +1902,7 @@ namespace TelvoLio.Client
             this.eighthOptionCheck.Text = "Yes";
             this.eighthOptionCheck.TabIndex = 0;
             this.eighthOptionCheck.Name = "eighthOptionCheck";
-            this.eighthOptionCheck.Click += new System.EventHandler(this.OnEighthOptionNextClicked);
+            this.eighthOptionCheck.Click += new System.EventHandler(this.OnEighthOptionClicked);
             this.eighthOptionCheck.SizeChanged += new System.EventHandler(this.ApplyCheckBoxLayout);
             // 
             // question6Panel

@@ -11,7 +11,7 @@ namespace TelvoLio.Client
 {
     public partial class Form4473Wizard : OfficeForm
     {
-        private void OnFirstOptionNextStateChanged(object sender, EventArgs e)
+        private void OnFirstOptionChanged(object sender, EventArgs e)
         {
             // Unlike the other boxes, a checked box stores 2 here and an unchecked one stores 1.
             // The value comes from firstOptionCheck2, so the field is always 1 or 2 after any
@@ -21,79 +21,79 @@ namespace TelvoLio.Client
             // enabled only when it returns true.
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnFirstOptionBackStateChanged(object sender, EventArgs e)
+        private void OnFirstOptionOtherChanged(object sender, EventArgs e)
         {
             this.transferRecord.F22 = firstOptionCheck2.Checked ? 2 : 1;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnSecondOptionNextClicked(object sender, EventArgs e)
+        private void OnSecondOptionClicked(object sender, EventArgs e)
         {
             // Checked stores 1 and unchecked stores 2, the reverse of F22 and F25A.
             this.transferRecord.F22A = secondOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnSecondOptionBackClicked(object sender, EventArgs e)
+        private void OnSecondOptionOtherClicked(object sender, EventArgs e)
         {
             this.transferRecord.F22A = secondOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnThirdOptionNextStateChanged(object sender, EventArgs e)
+        private void OnThirdOptionChanged(object sender, EventArgs e)
         {
             // F25A follows the F22 mapping, so checked gives 2.
             this.transferRecord.F25A = thirdOptionCheck.Checked ? 2 : 1;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnThirdOptionNextClicked(object sender, EventArgs e)
+        private void OnThirdOptionOtherClicked(object sender, EventArgs e)
         {
             this.transferRecord.F25A = thirdOptionCheck.Checked ? 2 : 1;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnFourthOptionNextClicked(object sender, EventArgs e)
+        private void OnFourthOptionClicked(object sender, EventArgs e)
         {
             this.transferRecord.F26 = fourthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnFourthOptionBackStateChanged(object sender, EventArgs e)
+        private void OnFourthOptionOtherChanged(object sender, EventArgs e)
         {
             this.transferRecord.F26 = fourthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnFifthOptionNextClicked(object sender, EventArgs e)
+        private void OnFifthOptionClicked(object sender, EventArgs e)
         {
             this.transferRecord.F26B = fifthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnFifthOptionBackStateChanged(object sender, EventArgs e)
+        private void OnFifthOptionOtherChanged(object sender, EventArgs e)
         {
             this.transferRecord.F26B = fifthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnSixthOptionNextClicked(object sender, EventArgs e)
+        private void OnSixthOptionClicked(object sender, EventArgs e)
         {
             this.transferRecord.F26A = sixthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnSixthOptionBackClicked(object sender, EventArgs e)
+        private void OnSixthOptionOtherClicked(object sender, EventArgs e)
         {
             this.transferRecord.F26A = sixthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnEighthOptionNextClicked(object sender, EventArgs e)
+        private void OnEighthOptionClicked(object sender, EventArgs e)
         {
             this.transferRecord.F27B = eighthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnEighthOptionBackClicked(object sender, EventArgs e)
+        private void OnEighthOptionOtherClicked(object sender, EventArgs e)
         {
             this.transferRecord.F27B = eighthOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnSeventhOptionNextClicked(object sender, EventArgs e)
+        private void OnSeventhOptionClicked(object sender, EventArgs e)
         {
             this.transferRecord.F28A = seventhOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;
         }
-        private void OnSeventhOptionBackClicked(object sender, EventArgs e)
+        private void OnSeventhOptionOtherClicked(object sender, EventArgs e)
         {
             this.transferRecord.F28A = seventhOptionCheck.Checked ? 1 : 2;
             this.wizardPage.NextButtonEnabled = this.ValidateRecord(true) ? eWizardButtonState.True : eWizardButtonState.False;

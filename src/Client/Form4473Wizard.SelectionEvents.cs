@@ -79,7 +79,7 @@ namespace TelvoLio.Client
             RecordProxy.SetExemptionCode(record, value);
         }
 
-        private void HandleSourceChanged(object sender, EventArgs e)
+        private void OnComboBoxIndexChanged(object sender, EventArgs e)
         {
             // A rejected combo entry raises a numbered alert and keeps focus on the combo. The
             // record is left unchanged.
@@ -103,7 +103,7 @@ namespace TelvoLio.Client
             ControlProxy.SetEnabled(commandComboBox, BlobReader.ReadInt32(7084) != 0);
         }
 
-        private void HandleNameChanged(object sender, EventArgs e)
+        private void OnNameBoxLeave(object sender, EventArgs e)
         {
             if (nameBox.Text.Length == BlobReader.ReadInt32(7088))
             {
