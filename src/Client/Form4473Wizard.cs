@@ -21,36 +21,18 @@ namespace TelvoLio.Client
     public partial class Form4473Wizard : OfficeForm
     {
         private FormState formState;
-        /// <summary>
-        /// Public mutable field, so any code holding the form can read or overwrite it. It starts
-        /// at 0.
-        /// </summary>
         public int LastID = 0;
         private FMask fieldMask;
-        /// <summary>
-        /// long, so counting cannot overflow at int.MaxValue (2,147,483,647).
-        /// </summary>
         private long alertCounter;
         private Form4473Record transferRecord;
         private Status_Model statusModel;
-        /// <summary>
-        /// These collections and models have no initializer here, so they hold null until some code
-        /// assigns them. Any read that can run first has to allow for null.
-        /// </summary>
         private List<TempFirearm_Model> firearms;
         private CT4473 ct4473Model;
         private List<Error_Model> errors;
         private List<Error_Model> secondaryErrors;
-        /// <summary>
-        /// Bool fields start false even without an initializer, so the explicit "= false" here and
-        /// its absence on isCompleting behave the same.
-        /// </summary>
         private bool suppressEvents = false;
         private bool isLoading = false;
         private bool isDirty = false;
-        /// <summary>
-        /// With no access modifier a class field is private, the same as the fields around it.
-        /// </summary>
         DataTable dataTable;
         private bool isCompleting;
         private bool m_IsExisting;
@@ -79,10 +61,6 @@ namespace TelvoLio.Client
         private LabelX notesLabel;
         private TextBoxX notesBox;
         private ButtonX saveButton2;
-        /// <summary>
-        /// Same BackgroundWorker rules as loadWorker. Calling RunWorkerAsync while this worker is
-        /// still busy throws InvalidOperationException, so check IsBusy first.
-        /// </summary>
         private BackgroundWorker loadWorker2;
         private WizardPage wizardPageReview;
         private TableLayoutPanel reviewLayout;
@@ -266,24 +244,11 @@ namespace TelvoLio.Client
         private CheckBoxX lockRecordCheck;
         private CheckBoxX archiveRecordCheck;
         private DataGridViewX errorsGrid;
-        /// <summary>
-        /// These are System.Windows.Forms timers. Tick runs on the UI thread, so handlers may touch
-        /// controls directly, and ticks arrive only while the message loop is running.
-        /// </summary>
         private Timer faultTimer;
         private DataGridViewX historyGrid;
         private DataGridViewTextBoxColumn historyColumn1;
         private DataGridViewTextBoxColumn historyColumn2;
-        /// <summary>
-        /// Same BackgroundWorker threading rules. An exception thrown in DoWork does not reach the
-        /// caller directly; it surfaces as e.Error in RunWorkerCompleted.
-        /// </summary>
         private BackgroundWorker exportWorker;
-        /// <summary>
-        /// A Tick handler that is still running delays the next tick instead of overlapping it. The
-        /// exception is a handler that pumps messages, through a modal dialog or
-        /// Application.DoEvents, which can let the next tick re-enter.
-        /// </summary>
         private Timer autoSaveTimer;
         private CheckBoxBase primaryCheck2;
         private CheckBoxBase question1Box;
@@ -330,11 +295,6 @@ namespace TelvoLio.Client
         private Button pasteButton;
         private Button editButton;
         private Button addButton;
-        /// <summary>
-        /// BackgroundWorker DoWork runs on a thread-pool thread and must not read or write
-        /// controls. Hand UI data in through the argument and results out through e.Result.
-        /// ProgressChanged and RunWorkerCompleted are raised on the thread that created the worker.
-        /// </summary>
         private BackgroundWorker loadWorker;
         private GroupPanel seventhOptionGroup;
         private CheckBoxX seventhOptionOtherCheck;
@@ -351,10 +311,7 @@ namespace TelvoLio.Client
         private ReflectionLabel noticeLabel;
 
         /// <summary>
-        /// GetFocus returns the handle of the focused window only if that window belongs to the
-        /// calling thread's message queue. Otherwise it returns IntPtr.Zero, so call it from the UI
-        /// thread. It takes no string arguments, so CharSet.Auto has no effect on it. Being
-        /// internal static, other classes in the assembly can call it as Form4473Wizard.GetFocus().
+        /// The focused window's handle, or IntPtr.Zero when it belongs to another thread.
         /// </summary>
         [DllImport("user32.dll", EntryPoint = "GetFocus", CharSet = CharSet.Auto)]
         internal static extern IntPtr GetFocus();
