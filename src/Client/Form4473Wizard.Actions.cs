@@ -44,12 +44,12 @@ namespace TelvoLio.Client
 			ControlProxy.ClearItems(ControlProxy.GetItems(birthYearComboBox));
 			DateTime date = ValueProxy.Now();
 			date = ValueProxy.AddYears(ref date, BlobReader.ReadInt32(5824));
-			int startYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref date));
+			int startYear = ValueProxy.GetYear(ref date);
 			// The first result replaced date, so it is fetched again rather than reused for the
 			// second year.
 			date = ValueProxy.Now();
 			date = ValueProxy.AddYears(ref date, BlobReader.ReadInt32(5828));
-			int endYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref date));
+			int endYear = ValueProxy.GetYear(ref date);
 			// Counts down and includes both ends, so years appear newest first. If startYear is
 			// below endYear, the list stays empty.
 			for (int year = startYear; year >= endYear; year -= BlobReader.ReadInt32(5832)) {

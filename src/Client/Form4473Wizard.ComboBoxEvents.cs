@@ -172,11 +172,11 @@ namespace TelvoLio.Client
             // offset.
             DateTime myCurrentTime = ValueProxy.Now();
             myCurrentTime = ValueProxy.AddYears(ref myCurrentTime, BlobReader.ReadInt32(5128));
-            int currentYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref myCurrentTime));
+            int currentYear = ValueProxy.GetYear(ref myCurrentTime);
 
             myCurrentTime = ValueProxy.Now();
             myCurrentTime = ValueProxy.AddYears(ref myCurrentTime, BlobReader.ReadInt32(5132));
-            int oldestYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref myCurrentTime));
+            int oldestYear = ValueProxy.GetYear(ref myCurrentTime);
 
             // Years are listed newest first; if oldestYear is above currentYear the list stays
             // empty.

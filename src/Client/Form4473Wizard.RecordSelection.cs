@@ -121,10 +121,10 @@ namespace TelvoLio.Client
 
             DateTime startDate = ValueProxy.Now();
             startDate = ValueProxy.AddYears(ref startDate, BlobReader.ReadInt32(5284));
-            int startYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref startDate));
+            int startYear = ValueProxy.GetYear(ref startDate);
             DateTime endDate = ValueProxy.Now();
             endDate = ValueProxy.AddYears(ref endDate, BlobReader.ReadInt32(5288));
-            var endYear = ValueProxy.ToInt32(ValueProxy.GetYear(ref endDate));
+            var endYear = ValueProxy.GetYear(ref endDate);
             // Counts down from the start year to the end year inclusive, so the list runs
             // newest first; if the start year is below the end year the list stays empty. The
             // step must be positive or the loop never ends.

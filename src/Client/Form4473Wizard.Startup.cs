@@ -74,7 +74,7 @@ public partial class Form4473Wizard : OfficeForm {
             if (isCompleting) {
                 var companionAccess = Singletons.DataProxy.NewDataAccess();
                 try {
-                    ct4473Model = Singletons.DataProxy.LoadCompanion(companionAccess, Singletons.ValueProxy.ToInt32(LastID));
+                    ct4473Model = Singletons.DataProxy.LoadCompanion(companionAccess, LastID);
                 } finally {
                     if (companionAccess != null) {
                         Singletons.SystemProxy.Dispose(companionAccess);

@@ -289,7 +289,6 @@ namespace Singletons
         public static byte[] ToArray(MemoryStream stream) => stream.ToArray();
         public static bool ToBoolean(string value) => Convert.ToBoolean(value);
         public static int ToInt32(bool value) => Convert.ToInt32(value);
-        public static int ToInt32(int value) => Convert.ToInt32(value);
         public static int ToInt32(string value) => Convert.ToInt32(value);
         public static string ToText(object value) => value.ToString();
         public static string ToText(ref int value) => value.ToString();
