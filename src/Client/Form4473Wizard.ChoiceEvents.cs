@@ -12,8 +12,8 @@ namespace TelvoLio.Client
             {
                 return;
             }
-            Singletons.RecordProxy.SetF17H1(transferRecord, (Singletons.ControlProxy.GetChecked(firstOptionCheck) == true) ? (int?)Singletons.BlobReader.ReadInt32(7832) : (int?)Singletons.BlobReader.ReadInt32(7828));
-            if (Singletons.ControlProxy.GetChecked(firstOptionCheck) == true)
+            Singletons.RecordProxy.SetF17H1(transferRecord, Singletons.ControlProxy.GetChecked(firstOptionCheck) ? Singletons.BlobReader.ReadInt32(7832) : Singletons.BlobReader.ReadInt32(7828));
+            if (Singletons.ControlProxy.GetChecked(firstOptionCheck))
             {
                 Singletons.RecordProxy.SetF17H2(transferRecord, null);
 
@@ -40,8 +40,8 @@ namespace TelvoLio.Client
             {
                 return;
             }
-            Singletons.RecordProxy.SetF17H1(transferRecord, (Singletons.ControlProxy.GetChecked(firstChoiceBox) == true) ? (int?)Singletons.BlobReader.ReadInt32(7876) : (int?)Singletons.BlobReader.ReadInt32(7872));
-            if (Singletons.ControlProxy.GetChecked(firstChoiceBox) == true)
+            Singletons.RecordProxy.SetF17H1(transferRecord, Singletons.ControlProxy.GetChecked(firstChoiceBox) ? Singletons.BlobReader.ReadInt32(7876) : Singletons.BlobReader.ReadInt32(7872));
+            if (Singletons.ControlProxy.GetChecked(firstChoiceBox))
             {
                 Singletons.RecordProxy.SetF17H2(transferRecord, null);
 

@@ -99,12 +99,12 @@ namespace TelvoLio.Client
 		/// </summary>
 		private void HandleKeyDown(object sender, EventArgs e)
 		{
-			string text = GetFocusedControlName();
-			if (ValueProxy.Equal(text, StringBlobReader.ReadString(9791)) || ValueProxy.Equal(text, StringBlobReader.ReadString(9764)) || ValueProxy.Equal(text, StringBlobReader.ReadString(3705)) || ValueProxy.Equal(text, StringBlobReader.ReadString(7658)))
+			string focusedName = GetFocusedControlName();
+			if (ValueProxy.Equal(focusedName, StringBlobReader.ReadString(9791)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(9764)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(3705)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(7658)))
 			{
 				ControlProxy.Focus(primaryCheck2);
 			}
-			else if (ValueProxy.Equal(text, StringBlobReader.ReadString(7762)) || ValueProxy.Equal(text, StringBlobReader.ReadString(3728)) || ValueProxy.Equal(text, StringBlobReader.ReadString(7808)))
+			else if (ValueProxy.Equal(focusedName, StringBlobReader.ReadString(7762)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(3728)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(7808)))
 			{
 				ControlProxy.Focus(confirmCheckBox);
 			}

@@ -44,13 +44,10 @@ namespace TelvoLio.Client
                     // the stored value.
                     return;
                 }
-                Form4473Record record = this.transferRecord;
-                TextBoxX textBox;
-                string text;
-                // The text is captured inside the argument list, so the box and the record below
-                // receive the identical string.
-                Singletons.ControlProxy.SetText(textBox = this.cityTextBox, text = Singletons.ValueProxy.Concat(Singletons.ControlProxy.GetText(textBox), Singletons.StringBlobReader.ReadString(17055)));
-                Singletons.RecordProxy.SetCity(record, text);
+                // The box and the record receive the identical string.
+                string text = Singletons.ValueProxy.Concat(Singletons.ControlProxy.GetText(cityTextBox), Singletons.StringBlobReader.ReadString(17055));
+                Singletons.ControlProxy.SetText(cityTextBox, text);
+                Singletons.RecordProxy.SetCity(transferRecord, text);
             }
         }
 
@@ -161,7 +158,7 @@ namespace TelvoLio.Client
         {
             // Always stores a non-null value chosen from one of two stored numbers. The next
             // button state is then picked from ValidateRecord's result.
-            Singletons.RecordProxy.SetQuestion29A(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7300) : Singletons.BlobReader.ReadInt32(7296)));
+            Singletons.RecordProxy.SetQuestion29A(transferRecord, Singletons.ControlProxy.GetChecked(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7300) : Singletons.BlobReader.ReadInt32(7296));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7304) != 0) ? Singletons.BlobReader.ReadInt32(7312) : Singletons.BlobReader.ReadInt32(7308)));
         }
 
@@ -171,7 +168,7 @@ namespace TelvoLio.Client
         /// </summary>
         private void OnFlagOnePageShow(object sender, EventArgs e)
         {
-            Singletons.RecordProxy.SetQuestion29A(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7320) : Singletons.BlobReader.ReadInt32(7316)));
+            Singletons.RecordProxy.SetQuestion29A(transferRecord, Singletons.ControlProxy.GetChecked(flagOneCheck) ? Singletons.BlobReader.ReadInt32(7320) : Singletons.BlobReader.ReadInt32(7316));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7324) != 0) ? Singletons.BlobReader.ReadInt32(7332) : Singletons.BlobReader.ReadInt32(7328)));
         }
 
@@ -181,41 +178,37 @@ namespace TelvoLio.Client
         /// </summary>
         private void OnFlagTwoChanged(object sender, EventArgs e)
         {
-            Form4473Record record = this.transferRecord;
-            Singletons.RecordProxy.SetQuestion29B(record, new int?(Singletons.ControlProxy.GetChecked(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7340) : Singletons.BlobReader.ReadInt32(7336)));
+            Singletons.RecordProxy.SetQuestion29B(transferRecord, Singletons.ControlProxy.GetChecked(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7340) : Singletons.BlobReader.ReadInt32(7336));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7344) != 0) ? Singletons.BlobReader.ReadInt32(7352) : Singletons.BlobReader.ReadInt32(7348)));
         }
 
         private void OnFlagTwoPageShow(object sender, EventArgs e)
         {
-            Form4473Record record = this.transferRecord;
-            Singletons.RecordProxy.SetQuestion29B(record, new int?(Singletons.ControlProxy.GetChecked(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7360) : Singletons.BlobReader.ReadInt32(7356)));
+            Singletons.RecordProxy.SetQuestion29B(transferRecord, Singletons.ControlProxy.GetChecked(flagTwoCheck) ? Singletons.BlobReader.ReadInt32(7360) : Singletons.BlobReader.ReadInt32(7356));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7364) != 0) ? Singletons.BlobReader.ReadInt32(7372) : Singletons.BlobReader.ReadInt32(7368)));
         }
 
         private void OnFlagThreeChanged(object sender, EventArgs e)
         {
-            Form4473Record record = this.transferRecord;
-            Singletons.RecordProxy.SetQuestion29C(record, new int?(Singletons.ControlProxy.GetChecked(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7380) : Singletons.BlobReader.ReadInt32(7376)));
+            Singletons.RecordProxy.SetQuestion29C(transferRecord, Singletons.ControlProxy.GetChecked(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7380) : Singletons.BlobReader.ReadInt32(7376));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7384) != 0) ? Singletons.BlobReader.ReadInt32(7392) : Singletons.BlobReader.ReadInt32(7388)));
         }
 
         private void OnFlagThreePageShow(object sender, EventArgs e)
         {
-            Form4473Record record = this.transferRecord;
-            Singletons.RecordProxy.SetQuestion29C(record, new int?(Singletons.ControlProxy.GetChecked(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7400) : Singletons.BlobReader.ReadInt32(7396)));
+            Singletons.RecordProxy.SetQuestion29C(transferRecord, Singletons.ControlProxy.GetChecked(flagThreeCheck) ? Singletons.BlobReader.ReadInt32(7400) : Singletons.BlobReader.ReadInt32(7396));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7404) != 0) ? Singletons.BlobReader.ReadInt32(7412) : Singletons.BlobReader.ReadInt32(7408)));
         }
 
         private void OnFlagFourPageShow(object sender, EventArgs e)
         {
-            Singletons.RecordProxy.SetQuestion29D(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7420) : Singletons.BlobReader.ReadInt32(7416)));
+            Singletons.RecordProxy.SetQuestion29D(transferRecord, Singletons.ControlProxy.GetChecked(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7420) : Singletons.BlobReader.ReadInt32(7416));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7424) != 0) ? Singletons.BlobReader.ReadInt32(7432) : Singletons.BlobReader.ReadInt32(7428)));
         }
 
         private void OnFlagFourChanged(object sender, EventArgs e)
         {
-            Singletons.RecordProxy.SetQuestion29D(transferRecord, new int?(Singletons.ControlProxy.GetChecked(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7440) : Singletons.BlobReader.ReadInt32(7436)));
+            Singletons.RecordProxy.SetQuestion29D(transferRecord, Singletons.ControlProxy.GetChecked(flagFourCheck) ? Singletons.BlobReader.ReadInt32(7440) : Singletons.BlobReader.ReadInt32(7436));
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(7444) != 0) ? Singletons.BlobReader.ReadInt32(7452) : Singletons.BlobReader.ReadInt32(7448)));
         }
     }

@@ -197,11 +197,11 @@ namespace TelvoLio.Client
             // runs.
             if (confirmCheckBox.Checked)
             {
-                transferRecord.ExemptionCode = new int?(BlobReader.ReadInt32(4448));
+                transferRecord.ExemptionCode = BlobReader.ReadInt32(4448);
             }
             else
             {
-                transferRecord.ExemptionCode = new int?(BlobReader.ReadInt32(4452));
+                transferRecord.ExemptionCode = BlobReader.ReadInt32(4452);
             }
             wizardPage.NextButtonEnabled = (eWizardButtonState)(ValidateRecord(BlobReader.ReadInt32(4456) != 0) ? BlobReader.ReadInt32(4464) : BlobReader.ReadInt32(4460));
         }
@@ -210,11 +210,11 @@ namespace TelvoLio.Client
         {
             if (altAddressCheckBox.Checked)
             {
-                transferRecord.ExemptionCode = new int?(BlobReader.ReadInt32(4468));
+                transferRecord.ExemptionCode = BlobReader.ReadInt32(4468);
             }
             else
             {
-                transferRecord.ExemptionCode = new int?(BlobReader.ReadInt32(4472));
+                transferRecord.ExemptionCode = BlobReader.ReadInt32(4472);
             }
             wizardPage.NextButtonEnabled = (eWizardButtonState)(ValidateRecord(BlobReader.ReadInt32(4476) != 0) ? BlobReader.ReadInt32(4484) : BlobReader.ReadInt32(4480));
         }

@@ -245,18 +245,18 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="laterDate">The later date.</param>
     public static int currentAge(DateTime birthDate, DateTime laterDate) {
         // The DateTime arguments are copies, so the ref calls cannot change the caller's dates.
-        var num = Singletons.ValueProxy.GetYear(ref laterDate) - Singletons.ValueProxy.GetYear(ref birthDate);
-        // When num does not exceed the threshold, a fixed value is returned instead of the
+        var age = Singletons.ValueProxy.GetYear(ref laterDate) - Singletons.ValueProxy.GetYear(ref birthDate);
+        // When age does not exceed the threshold, a fixed value is returned instead of the
         // difference.
-        if (num > Singletons.BlobReader.ReadInt32(2412)) {
+        if (age > Singletons.BlobReader.ReadInt32(2412)) {
             var laterDay = Singletons.ValueProxy.GetDate(ref laterDate);
             var birthDay = Singletons.ValueProxy.GetDate(ref birthDate);
             // The computed adjustment is subtracted from the raw difference.
-            num -= Singletons.ValueProxy.ToInt32(Singletons.ValueProxy.IsEarlier(laterDay, Singletons.ValueProxy.AddYears(ref birthDay, num)));
+            age -= Singletons.ValueProxy.ToInt32(Singletons.ValueProxy.IsEarlier(laterDay, Singletons.ValueProxy.AddYears(ref birthDay, age)));
         } else {
-            num = Singletons.BlobReader.ReadInt32(2416);
+            age = Singletons.BlobReader.ReadInt32(2416);
         }
 
-        return num;
+        return age;
     }
 }

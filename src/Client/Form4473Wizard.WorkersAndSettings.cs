@@ -162,19 +162,19 @@ namespace TelvoLio.Client
         /// </summary>
         private void RunSpeechJob(Object sender, DoWorkEventArgs e)
         {
-            string[] array;
+            string[] indexes;
             try
             {
                 using (System.Speech.Synthesis.SpeechSynthesizer speechSynthesizer = new SpeechSynthesizer())
                 {
-                    array = importText.Split(new char[]
+                    indexes = importText.Split(new char[]
                     {
                         ';'
                     });
-                    for (int i = 0; i < array.Length; i++)
+                    for (int i = 0; i < indexes.Length; i++)
                     {
-                        string text = array[i];
-                        speechSynthesizer.Speak(fieldNames[Convert.ToInt32(text)]);
+                        string index = indexes[i];
+                        speechSynthesizer.Speak(fieldNames[Convert.ToInt32(index)]);
                     }
                 }
             }

@@ -215,13 +215,13 @@ namespace Singletons
                 {
                     // When the ValueProxy.IsNullOrEmpty check holds, the caller gets string.Empty in place of the
                     // value read.
-                    string str = ValueProxy.ConvertToString(DataProxy.GetCurrentUser(dataAccess));
-                    if (ValueProxy.IsNullOrEmpty(str))
+                    string user = ValueProxy.ConvertToString(DataProxy.GetCurrentUser(dataAccess));
+                    if (ValueProxy.IsNullOrEmpty(user))
                     {
                         return string.Empty;
                     }
 
-                    return str;
+                    return user;
                 }
                 finally
                 {
