@@ -151,7 +151,7 @@ namespace TelvoLio.Client
             this.notesLabel = new DevComponents.DotNetBar.Controls.LabelX();
             this.notesBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.saveButton2 = new DevComponents.DotNetBar.Controls.ButtonX();
-            this.loadWorker2 = new System.ComponentModel.BackgroundWorker();
+            this.loadWorker = new System.ComponentModel.BackgroundWorker();
             this.wizardPageReview = new DevComponents.DotNetBar.WizardPage();
             this.reviewLayout = new System.Windows.Forms.TableLayoutPanel();
             this.reviewLabel1 = new DevComponents.DotNetBar.Controls.LabelX();
@@ -328,7 +328,7 @@ namespace TelvoLio.Client
             this.historyGrid = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.historyColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.historyColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.exportWorker = new System.ComponentModel.BackgroundWorker();
+            this.signaturePadWorker = new System.ComponentModel.BackgroundWorker();
             this.autoSaveTimer = new System.Windows.Forms.Timer(this.components);
             this.primaryCheck2 = new TelvoLio.Controls.CheckBoxBase();
             this.question1Box = new TelvoLio.Controls.CheckBoxBase();
@@ -375,7 +375,7 @@ namespace TelvoLio.Client
             this.pasteButton = new System.Windows.Forms.Button();
             this.editButton = new System.Windows.Forms.Button();
             this.addButton = new System.Windows.Forms.Button();
-            this.loadWorker = new System.ComponentModel.BackgroundWorker();
+            this.speechWorker = new System.ComponentModel.BackgroundWorker();
             this.seventhOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.seventhOptionCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.eighthOptionGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
@@ -3822,7 +3822,7 @@ namespace TelvoLio.Client
             this.signatureButton.Text = "Signature";
             this.signatureButton.TabIndex = 173;
             this.signatureButton.Name = "signatureButton";
-            this.signatureButton.Click += new System.EventHandler(this.ReportWorkerStatus);
+            this.signatureButton.Click += new System.EventHandler(this.OnSignatureButtonClick);
             // 
             // faultTimer
             // 
@@ -3835,22 +3835,22 @@ namespace TelvoLio.Client
             // 
             this.focusTimer.Tick += new System.EventHandler(this.OnLoadStarted);
             // 
+            // speechWorker
+            // 
+            this.components.Add(this.speechWorker);
+            this.speechWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RunSpeechJob);
+            // 
             // loadWorker
             // 
             this.components.Add(this.loadWorker);
-            this.loadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RunSpeechJob);
+            this.loadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.OnLoadDoWork);
+            this.loadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnLoadWorkerCompleted);
             // 
-            // loadWorker2
+            // signaturePadWorker
             // 
-            this.components.Add(this.loadWorker2);
-            this.loadWorker2.DoWork += new System.ComponentModel.DoWorkEventHandler(this.OnLoadDoWork);
-            this.loadWorker2.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnLoadWorkerCompleted);
-            // 
-            // exportWorker
-            // 
-            this.components.Add(this.exportWorker);
-            this.exportWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.StopAutoSaveTimer);
-            this.exportWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.ShowSignatureButton);
+            this.components.Add(this.signaturePadWorker);
+            this.signaturePadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.StopAutoSaveTimer);
+            this.signaturePadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.ShowSignatureButton);
             // 
             // Form4473Wizard
             // 

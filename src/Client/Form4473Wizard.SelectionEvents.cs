@@ -60,8 +60,8 @@ namespace TelvoLio.Client
 
             // RunWorkerAsync throws if the worker is already running. A focus change during an
             // import starts nothing new, but importText has already been replaced.
-            if (!loadWorker.IsBusy)
-                loadWorker.RunWorkerAsync();
+            if (!speechWorker.IsBusy)
+                speechWorker.RunWorkerAsync();
         }
 
         private void ApplyCheckState(object sender, EventArgs e)

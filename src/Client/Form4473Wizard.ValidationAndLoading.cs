@@ -413,14 +413,14 @@ namespace TelvoLio.Client
 			focusTimer.Stop();
 
 			// RunWorkerAsync throws InvalidOperationException if the worker is already busy.
-			loadWorker2.RunWorkerAsync(comboBox);
+			loadWorker.RunWorkerAsync(comboBox);
 
 
 
 			// Pumps messages until the worker finishes. The DoWork delegate reaches the UI thread
 			// through Invoke, so blocking here without DoEvents would leave that call waiting
 			// forever.
-			while (loadWorker2.IsBusy)
+			while (loadWorker.IsBusy)
 
 			{
 

@@ -19,11 +19,11 @@ namespace TelvoLio.Client
         /// RunWorkerAsync throws while the worker is busy, so requests that arrive during a run are
         /// dropped rather than queued.
         /// </summary>
-        private void ReportWorkerStatus(object sender, EventArgs e)
+        private void OnSignatureButtonClick(object sender, EventArgs e)
         {
-            if (!exportWorker.IsBusy)
+            if (!signaturePadWorker.IsBusy)
             {
-                exportWorker.RunWorkerAsync();
+                signaturePadWorker.RunWorkerAsync();
             }
         }
 

@@ -61,7 +61,7 @@ namespace TelvoLio.Client
         private LabelX notesLabel;
         private TextBoxX notesBox;
         private ButtonX saveButton2;
-        private BackgroundWorker loadWorker2;
+        private BackgroundWorker loadWorker;
         private WizardPage wizardPageReview;
         private TableLayoutPanel reviewLayout;
         private LabelX reviewLabel1;
@@ -248,7 +248,7 @@ namespace TelvoLio.Client
         private DataGridViewX historyGrid;
         private DataGridViewTextBoxColumn historyColumn1;
         private DataGridViewTextBoxColumn historyColumn2;
-        private BackgroundWorker exportWorker;
+        private BackgroundWorker signaturePadWorker;
         private Timer autoSaveTimer;
         private CheckBoxBase primaryCheck2;
         private CheckBoxBase question1Box;
@@ -295,7 +295,7 @@ namespace TelvoLio.Client
         private Button pasteButton;
         private Button editButton;
         private Button addButton;
-        private BackgroundWorker loadWorker;
+        private BackgroundWorker speechWorker;
         private GroupPanel seventhOptionGroup;
         private CheckBoxX seventhOptionOtherCheck;
         private CheckBoxX seventhOptionCheck;
