@@ -97,7 +97,7 @@ namespace TelvoLio.Client
 		/// The pressed key is never read here, only the name of the focused control. Names in
 		/// neither list cause no action.
 		/// </summary>
-		private void HandleKeyDown(object sender, EventArgs e)
+		private void OnGroupClick(object sender, EventArgs e)
 		{
 			string focusedName = GetFocusedControlName();
 			if (ValueProxy.Equal(focusedName, StringBlobReader.ReadString(9791)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(9764)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(3705)) || ValueProxy.Equal(focusedName, StringBlobReader.ReadString(7658)))
@@ -117,7 +117,7 @@ namespace TelvoLio.Client
 			RecordProxy.SetCategory(transferRecord, ValueProxy.Trim(ControlProxy.GetText(categoryCombo)));
 		}
 
-		private void ResetForm(object sender, EventArgs e)
+		private void RefillPlaceCombos(object sender, EventArgs e)
 		{
 			// Runs the length check on the sender before the drop-downs are refilled from
 			// birthPlaceTextBox.

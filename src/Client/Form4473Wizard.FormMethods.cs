@@ -106,7 +106,7 @@ namespace TelvoLio.Client
             transferRecord.Citizenship = citizenshipComboBox.Text.Trim();
         }
 
-        private void RefreshOnChange(object sender, EventArgs e)
+        private void OnNextNameChanged(object sender, EventArgs e)
         {
             ShowLengthAlert(sender, e);
         }

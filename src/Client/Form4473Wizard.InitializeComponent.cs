@@ -1110,7 +1110,7 @@ namespace TelvoLio.Client
             this.birthPlaceTextBox.TabIndex = 21;
             this.birthPlaceTextBox.Name = "birthPlaceTextBox";
             this.birthPlaceTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.birthPlaceTextBox.TextChanged += new System.EventHandler(this.ResetForm);
+            this.birthPlaceTextBox.TextChanged += new System.EventHandler(this.RefillPlaceCombos);
             this.birthPlaceTextBox.Leave += new System.EventHandler(this.OnBirthPlaceLeave);
             // 
             // comboBox
@@ -1154,7 +1154,7 @@ namespace TelvoLio.Client
             this.nextNameBox.TabIndex = 26;
             this.nextNameBox.Name = "nextNameBox";
             this.nextNameBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.nextNameBox.TextChanged += new System.EventHandler(this.RefreshOnChange);
+            this.nextNameBox.TextChanged += new System.EventHandler(this.OnNextNameChanged);
             // 
             // zipTextBox
             // 
@@ -1230,7 +1230,7 @@ namespace TelvoLio.Client
             this.comboBox2.TabIndex = 35;
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.LoadSelectedRecord);
+            this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.ApplyCustomerSelection);
             // 
             // label29
             // 
@@ -1374,7 +1374,7 @@ namespace TelvoLio.Client
             this.pendingGroup.Text = "Review status";
             this.pendingGroup.TabIndex = 3;
             this.pendingGroup.Name = "pendingGroup";
-            this.pendingGroup.Click += new System.EventHandler(this.HandleKeyDown);
+            this.pendingGroup.Click += new System.EventHandler(this.OnGroupClick);
             // 
             // hasPendingCheckBox
             // 
@@ -1421,7 +1421,7 @@ namespace TelvoLio.Client
             this.addressGroup.Text = "Exemption";
             this.addressGroup.TabIndex = 4;
             this.addressGroup.Name = "addressGroup";
-            this.addressGroup.Click += new System.EventHandler(this.HandleKeyDown);
+            this.addressGroup.Click += new System.EventHandler(this.OnGroupClick);
             // 
             // altAddressCheckBox
             // 

@@ -74,7 +74,7 @@ namespace TelvoLio.Client
         /// A first pick sets CustomerID, and later picks are appended to it. notesTextBox always
         /// mirrors CustomerID afterwards.
         /// </summary>
-        private void LoadSelectedRecord(object sender, EventArgs e)
+        private void ApplyCustomerSelection(object sender, EventArgs e)
         {
             if (comboBox2.Text == StringBlobReader.ReadString(3867))
             {
