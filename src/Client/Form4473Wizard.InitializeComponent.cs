@@ -563,7 +563,7 @@ namespace TelvoLio.Client
             this.wizard.Dock = System.Windows.Forms.DockStyle.Fill;
             this.wizard.Name = "wizard";
             this.wizard.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.OnBeforePageChange);
-            this.wizard.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.CollectPageParameters);
+            this.wizard.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.ResetCompanionOnPageChanging);
             this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnPageChanged);
             this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.ReloadOnPageChanged);
             this.wizard.WizardPageChanged += new DevComponents.DotNetBar.WizardPageChangeEventHandler(this.OnWizardPageChanged);
@@ -1517,7 +1517,7 @@ namespace TelvoLio.Client
             this.primaryGroup.Text = "Choice";
             this.primaryGroup.TabIndex = 12;
             this.primaryGroup.Name = "primaryGroup";
-            this.primaryGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.primaryGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // secondaryCheck
             // 
@@ -1546,7 +1546,7 @@ namespace TelvoLio.Client
             this.flagOneGroup.Text = "Question 29A";
             this.flagOneGroup.TabIndex = 13;
             this.flagOneGroup.Name = "flagOneGroup";
-            this.flagOneGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.flagOneGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // flagOneOtherCheck
             // 
@@ -1576,7 +1576,7 @@ namespace TelvoLio.Client
             this.flagTwoGroup.Text = "Question 29B";
             this.flagTwoGroup.TabIndex = 14;
             this.flagTwoGroup.Name = "flagTwoGroup";
-            this.flagTwoGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.flagTwoGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // flagTwoOtherCheck
             // 
@@ -1606,7 +1606,7 @@ namespace TelvoLio.Client
             this.flagThreeGroup.Text = "Question 29C";
             this.flagThreeGroup.TabIndex = 15;
             this.flagThreeGroup.Name = "flagThreeGroup";
-            this.flagThreeGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.flagThreeGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // flagThreeOtherCheck
             // 
@@ -1636,7 +1636,7 @@ namespace TelvoLio.Client
             this.flagFourGroup.Text = "Question 29D";
             this.flagFourGroup.TabIndex = 16;
             this.flagFourGroup.Name = "flagFourGroup";
-            this.flagFourGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.flagFourGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // flagFourOtherCheck
             // 
@@ -1666,7 +1666,7 @@ namespace TelvoLio.Client
             this.firstOptionGroup.Text = "F22";
             this.firstOptionGroup.TabIndex = 17;
             this.firstOptionGroup.Name = "firstOptionGroup";
-            this.firstOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.firstOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // firstOptionOtherCheck
             // 
@@ -1697,7 +1697,7 @@ namespace TelvoLio.Client
             this.secondOptionGroup.Text = "F22A";
             this.secondOptionGroup.TabIndex = 18;
             this.secondOptionGroup.Name = "secondOptionGroup";
-            this.secondOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.secondOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // secondOptionOtherCheck
             // 
@@ -1728,7 +1728,7 @@ namespace TelvoLio.Client
             this.thirdOptionGroup.Text = "F25A";
             this.thirdOptionGroup.TabIndex = 19;
             this.thirdOptionGroup.Name = "thirdOptionGroup";
-            this.thirdOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.thirdOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // thirdOptionOtherCheck
             // 
@@ -1759,7 +1759,7 @@ namespace TelvoLio.Client
             this.fourthOptionGroup.Text = "F26";
             this.fourthOptionGroup.TabIndex = 20;
             this.fourthOptionGroup.Name = "fourthOptionGroup";
-            this.fourthOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.fourthOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // fourthOptionOtherCheck
             // 
@@ -1790,7 +1790,7 @@ namespace TelvoLio.Client
             this.fifthOptionGroup.Text = "F26B";
             this.fifthOptionGroup.TabIndex = 21;
             this.fifthOptionGroup.Name = "fifthOptionGroup";
-            this.fifthOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.fifthOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // fifthOptionOtherCheck
             // 
@@ -1821,7 +1821,7 @@ namespace TelvoLio.Client
             this.sixthOptionGroup.Text = "F26A";
             this.sixthOptionGroup.TabIndex = 22;
             this.sixthOptionGroup.Name = "sixthOptionGroup";
-            this.sixthOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.sixthOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // sixthOptionOtherCheck
             // 
@@ -1852,7 +1852,7 @@ namespace TelvoLio.Client
             this.seventhOptionGroup.Text = "F28A";
             this.seventhOptionGroup.TabIndex = 23;
             this.seventhOptionGroup.Name = "seventhOptionGroup";
-            this.seventhOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.seventhOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // seventhOptionOtherCheck
             // 
@@ -1883,7 +1883,7 @@ namespace TelvoLio.Client
             this.eighthOptionGroup.Text = "F27B";
             this.eighthOptionGroup.TabIndex = 24;
             this.eighthOptionGroup.Name = "eighthOptionGroup";
-            this.eighthOptionGroup.Enter += new System.EventHandler(this.ValidateSelection);
+            this.eighthOptionGroup.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // eighthOptionOtherCheck
             // 
@@ -1914,7 +1914,7 @@ namespace TelvoLio.Client
             this.question6Panel.Text = "F17H1";
             this.question6Panel.TabIndex = 25;
             this.question6Panel.Name = "question6Panel";
-            this.question6Panel.Enter += new System.EventHandler(this.ValidateSelection);
+            this.question6Panel.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // firstOptionCheck
             // 
@@ -1943,7 +1943,7 @@ namespace TelvoLio.Client
             this.subDetailsPanel.Text = "F17H2";
             this.subDetailsPanel.TabIndex = 26;
             this.subDetailsPanel.Name = "subDetailsPanel";
-            this.subDetailsPanel.Enter += new System.EventHandler(this.ValidateSelection);
+            this.subDetailsPanel.Enter += new System.EventHandler(this.SpeakGroupFields);
             // 
             // archiveRecordCheck
             // 

@@ -10,7 +10,7 @@ namespace TelvoLio.Client
     public partial class Form4473Wizard : OfficeForm
     {
 
-        private void CollectPageParameters(object sender, WizardCancelPageChangeEventArgs e)
+        private void ResetCompanionOnPageChanging(object sender, WizardCancelPageChangeEventArgs e)
         {
             // Each page change starts a fresh section, discarding anything set on the previous
             // instance.

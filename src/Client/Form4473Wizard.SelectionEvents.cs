@@ -19,7 +19,7 @@ namespace TelvoLio.Client
 {
     public partial class Form4473Wizard : OfficeForm
     {
-        private void ValidateSelection(object sender, EventArgs e)
+        private void SpeakGroupFields(object sender, EventArgs e)
         {
             string controlName = GetFocusedControlName();
 
@@ -66,7 +66,6 @@ namespace TelvoLio.Client
 
         private void ApplyCheckState(object sender, EventArgs e)
         {
-            Form4473Record record = transferRecord;
             int value;
             if (!confirmCheckBox.Checked)
             {
@@ -76,7 +75,7 @@ namespace TelvoLio.Client
             {
                 value = BlobReader.ReadInt32(7040);
             }
-            RecordProxy.SetExemptionCode(record, value);
+            RecordProxy.SetExemptionCode(transferRecord, value);
         }
 
         private void OnComboBoxIndexChanged(object sender, EventArgs e)
