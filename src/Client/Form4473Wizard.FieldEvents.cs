@@ -134,7 +134,6 @@ namespace TelvoLio.Client
 			ControlProxy.Refresh(citizenshipComboBox2);
 			ControlProxy.Filter(issuingStateComboBox, ValueProxy.Trim(ControlProxy.GetText(birthPlaceTextBox)));
 			ControlProxy.Refresh(issuingStateComboBox);
-			ComboBoxBase comboBoxBase = issuingStateComboBox;
 			int visible;
 			// Visibility of issuingStateComboBox depends only on this comparison against a fixed
 			// bound.
@@ -146,7 +145,7 @@ namespace TelvoLio.Client
 			{
 				visible = BlobReader.ReadInt32(4144);
 			}
-			ControlProxy.SetVisible(comboBoxBase, visible != 0);
+			ControlProxy.SetVisible(issuingStateComboBox, visible != 0);
 			ControlProxy.Filter(citizenshipComboBox, ValueProxy.Trim(ControlProxy.GetText(birthPlaceTextBox)));
 			ControlProxy.Refresh(citizenshipComboBox);
 			ControlProxy.SetEnabled(citizenshipComboBox2, BlobReader.ReadInt32(4148) != 0);

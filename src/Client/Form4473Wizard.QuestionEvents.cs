@@ -17,7 +17,6 @@ namespace TelvoLio.Client
         /// </summary>
         private void OnQuestion1Changed(object sender, EventArgs e)
         {
-            Form4473Record record = transferRecord;
             int state;
             if (!Singletons.ControlProxy.GetChecked(question1Box))
             {
@@ -28,7 +27,7 @@ namespace TelvoLio.Client
                 state = Singletons.BlobReader.ReadInt32(4492);
             }
 
-            Singletons.RecordProxy.SetQuestion17(record, state);
+            Singletons.RecordProxy.SetQuestion17(transferRecord, state);
             // ValidateRecord's result alone picks which of the two stored values is cast to
             // eWizardButtonState for wizardPage. The box itself does not choose the button state.
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(4496) != 0) ? Singletons.BlobReader.ReadInt32(4504) : Singletons.BlobReader.ReadInt32(4500)));
@@ -36,7 +35,6 @@ namespace TelvoLio.Client
 
         private void OnQuestion2Changed(object sender, EventArgs e)
         {
-            Form4473Record record = transferRecord;
             int state;
             if (!Singletons.ControlProxy.GetChecked(question2Check))
             {
@@ -47,13 +45,12 @@ namespace TelvoLio.Client
                 state = Singletons.BlobReader.ReadInt32(4512);
             }
 
-            Singletons.RecordProxy.SetQuestion18(record, state);
+            Singletons.RecordProxy.SetQuestion18(transferRecord, state);
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(4516) != 0) ? Singletons.BlobReader.ReadInt32(4524) : Singletons.BlobReader.ReadInt32(4520)));
         }
 
         private void OnQuestion3Changed(object sender, EventArgs e)
         {
-            Form4473Record record = transferRecord;
             int state;
             if (!Singletons.ControlProxy.GetChecked(question3Check))
             {
@@ -64,13 +61,12 @@ namespace TelvoLio.Client
                 state = Singletons.BlobReader.ReadInt32(4532);
             }
 
-            Singletons.RecordProxy.SetQuestion19(record, state);
+            Singletons.RecordProxy.SetQuestion19(transferRecord, state);
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(4536) != 0) ? Singletons.BlobReader.ReadInt32(4544) : Singletons.BlobReader.ReadInt32(4540)));
         }
 
         private void OnQuestion4Changed(object sender, EventArgs e)
         {
-            Form4473Record record = transferRecord;
             int state;
             if (!Singletons.ControlProxy.GetChecked(question4Check))
             {
@@ -81,13 +77,12 @@ namespace TelvoLio.Client
                 state = Singletons.BlobReader.ReadInt32(4552);
             }
 
-            Singletons.RecordProxy.SetQuestion20(record, state);
+            Singletons.RecordProxy.SetQuestion20(transferRecord, state);
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(4556) != 0) ? Singletons.BlobReader.ReadInt32(4564) : Singletons.BlobReader.ReadInt32(4560)));
         }
 
         private void OnQuestion5Changed(object sender, EventArgs e)
         {
-            Form4473Record record = transferRecord;
             int state;
             if (!Singletons.ControlProxy.GetChecked(question5Check))
             {
@@ -98,7 +93,7 @@ namespace TelvoLio.Client
                 state = Singletons.BlobReader.ReadInt32(4572);
             }
 
-            Singletons.RecordProxy.SetQuestion23(record, state);
+            Singletons.RecordProxy.SetQuestion23(transferRecord, state);
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(4576) != 0) ? Singletons.BlobReader.ReadInt32(4584) : Singletons.BlobReader.ReadInt32(4580)));
         }
 
@@ -108,7 +103,6 @@ namespace TelvoLio.Client
         /// </summary>
         private void OnQuestion6Changed(object sender, EventArgs e)
         {
-            Form4473Record record = transferRecord;
             int state;
             if (!Singletons.ControlProxy.GetChecked(question6Check))
             {
@@ -119,7 +113,7 @@ namespace TelvoLio.Client
                 state = Singletons.BlobReader.ReadInt32(4592);
             }
 
-            Singletons.RecordProxy.SetQuestion36(record, state);
+            Singletons.RecordProxy.SetQuestion36(transferRecord, state);
             Singletons.ControlProxy.SetEnabled(comboBox2, (Singletons.ControlProxy.GetChecked(question6Check) ? Singletons.BlobReader.ReadInt32(4600) : Singletons.BlobReader.ReadInt32(4596)) != 0);
             // This runs after the record write, so RecordProxy.GetQuestion36 sees the new state. When it returns
             // zero, the record's text and comboBox2 are both reset to string.Empty so no earlier

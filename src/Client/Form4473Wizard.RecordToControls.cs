@@ -89,8 +89,7 @@ public partial class Form4473Wizard : OfficeForm
 
         ControlProxy.SetText(nameTextBox2, RecordProxy.GetUserName(transferRecord));
         ControlProxy.SetText(codeTextBox, RecordProxy.GetCode(transferRecord));
-        CheckBoxBase confirmBox = confirmCheckBox;
-        ControlProxy.SetChecked(confirmBox, Pick(NumberIs(RecordProxy.GetExemptionCode(transferRecord), 2636), 2644, 2640));
+        ControlProxy.SetChecked(confirmCheckBox, Pick(NumberIs(RecordProxy.GetExemptionCode(transferRecord), 2636), 2644, 2640));
         ControlProxy.SetChecked(altAddressCheckBox, Pick(NumberIs(RecordProxy.GetExemptionCode(transferRecord), 2648), 2656, 2652));
         ControlProxy.SetChecked(question1Box, Pick(RecordProxy.GetQuestion17(transferRecord) == BlobReader.ReadInt32(2660), 2668, 2664));
         ControlProxy.SetChecked(question2Check, Pick(RecordProxy.GetQuestion18(transferRecord) == BlobReader.ReadInt32(2672), 2680, 2676));

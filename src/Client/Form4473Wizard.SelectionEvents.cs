@@ -125,9 +125,8 @@ namespace TelvoLio.Client
             {
                 if ((int)MessageBox.Show(StringBlobReader.ReadString(16841), StringBlobReader.ReadString(6765), (MessageBoxButtons)BlobReader.ReadInt32(7092), (MessageBoxIcon)BlobReader.ReadInt32(7096), (MessageBoxDefaultButton)BlobReader.ReadInt32(7100)) == BlobReader.ReadInt32(7104))
                 {
-                    Form4473Record record = transferRecord;
                     fieldTwoBox.Text = value = StringBlobReader.ReadString(16894);
-                    RecordProxy.SetCity(record, value);
+                    RecordProxy.SetCity(transferRecord, value);
                     notesBox.Focus();
                 }
                 else
@@ -150,12 +149,10 @@ namespace TelvoLio.Client
                     return;
                 }
 
-                Form4473Record record = transferRecord;
-                TextBoxX box = fieldTwoBox;
                 // The suffixed text goes into both the box and the record through one assignment,
                 // so the two always hold the same string.
-                box.Text = value = string.Concat(box.Text, StringBlobReader.ReadString(17055));
-                RecordProxy.SetCity(record, value);
+                fieldTwoBox.Text = value = string.Concat(fieldTwoBox.Text, StringBlobReader.ReadString(17055));
+                RecordProxy.SetCity(transferRecord, value);
             }
         }
     }
