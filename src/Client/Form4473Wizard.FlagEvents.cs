@@ -22,7 +22,7 @@ namespace TelvoLio.Client
                 if ((int)Singletons.ControlProxy.ShowMessage(Singletons.StringBlobReader.ReadString(16841), Singletons.StringBlobReader.ReadString(6765), (MessageBoxButtons)Singletons.BlobReader.ReadInt32(7148), (MessageBoxIcon)Singletons.BlobReader.ReadInt32(7152), (MessageBoxDefaultButton)Singletons.BlobReader.ReadInt32(7156)) == Singletons.BlobReader.ReadInt32(7160))
                 {
                     Singletons.ControlProxy.SetText(cityTextBox, Singletons.StringBlobReader.ReadString(16894));
-                    Singletons.ControlProxy.Focus(notesBox);
+                    Singletons.ControlProxy.Focus(nameEntryBox);
                 }
                 else
                 {
@@ -56,7 +56,7 @@ namespace TelvoLio.Client
             ValidateAndSave();
         }
 
-        private void OnFieldTwoLeave(object sender, EventArgs e)
+        private void OnCityBoxLeave(object sender, EventArgs e)
         {
             ConfirmRecordNumber();
         }

@@ -56,7 +56,7 @@ namespace TelvoLio.Client
             wizardPageStart.NextButtonEnabled = (eWizardButtonState)BlobReader.ReadInt32(6700);
             commandComboBox.Enabled = BlobReader.ReadInt32(6704) != 0;
             // Focus is set last, after the page index and button states have been changed.
-            fieldOneBox.Focus();
+            streetBox.Focus();
         }
 
         #endregion

@@ -144,12 +144,12 @@ namespace TelvoLio.Client
             this.statusLabel = new DevComponents.DotNetBar.Controls.LabelX();
             this.wizardPage = new DevComponents.DotNetBar.WizardPage();
             this.pageLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.fieldOneLabel = new DevComponents.DotNetBar.Controls.LabelX();
-            this.fieldTwoLabel = new DevComponents.DotNetBar.Controls.LabelX();
-            this.fieldOneBox = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.fieldTwoBox = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.notesLabel = new DevComponents.DotNetBar.Controls.LabelX();
-            this.notesBox = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.streetLabel = new DevComponents.DotNetBar.Controls.LabelX();
+            this.cityLabel = new DevComponents.DotNetBar.Controls.LabelX();
+            this.streetBox = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.cityBox = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.nameEntryLabel = new DevComponents.DotNetBar.Controls.LabelX();
+            this.nameEntryBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.saveButton2 = new DevComponents.DotNetBar.Controls.ButtonX();
             this.loadWorker = new System.ComponentModel.BackgroundWorker();
             this.wizardPageReview = new DevComponents.DotNetBar.WizardPage();
@@ -874,12 +874,12 @@ namespace TelvoLio.Client
             // 
             // pageLayout
             // 
-            this.pageLayout.Controls.Add(this.fieldOneLabel, 0, 0);
-            this.pageLayout.Controls.Add(this.fieldOneBox, 1, 0);
-            this.pageLayout.Controls.Add(this.fieldTwoLabel, 2, 0);
-            this.pageLayout.Controls.Add(this.fieldTwoBox, 3, 0);
-            this.pageLayout.Controls.Add(this.notesLabel, 0, 1);
-            this.pageLayout.Controls.Add(this.notesBox, 1, 1);
+            this.pageLayout.Controls.Add(this.streetLabel, 0, 0);
+            this.pageLayout.Controls.Add(this.streetBox, 1, 0);
+            this.pageLayout.Controls.Add(this.cityLabel, 2, 0);
+            this.pageLayout.Controls.Add(this.cityBox, 3, 0);
+            this.pageLayout.Controls.Add(this.nameEntryLabel, 0, 1);
+            this.pageLayout.Controls.Add(this.nameEntryBox, 1, 1);
             this.pageLayout.Controls.Add(this.label26, 2, 1);
             this.pageLayout.Controls.Add(this.optionComboBox, 3, 1);
             this.pageLayout.Controls.Add(this.saleMonthComboBox, 0, 2);
@@ -929,56 +929,56 @@ namespace TelvoLio.Client
             this.pageLayout.TabIndex = 0;
             this.pageLayout.Name = "pageLayout";
             // 
-            // fieldOneLabel
+            // streetLabel
             // 
-            this.fieldOneLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.fieldOneLabel.AutoSize = true;
-            this.fieldOneLabel.Text = "Street";
-            this.fieldOneLabel.TabIndex = 0;
-            this.fieldOneLabel.Name = "fieldOneLabel";
+            this.streetLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.streetLabel.AutoSize = true;
+            this.streetLabel.Text = "Street";
+            this.streetLabel.TabIndex = 0;
+            this.streetLabel.Name = "streetLabel";
             // 
-            // fieldOneBox
+            // streetBox
             // 
-            this.fieldOneBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.fieldOneBox.TabIndex = 1;
-            this.fieldOneBox.Name = "fieldOneBox";
-            this.fieldOneBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.fieldOneBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnEntryKeyPress);
-            this.fieldOneBox.Leave += new System.EventHandler(this.ValidateInput);
+            this.streetBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.streetBox.TabIndex = 1;
+            this.streetBox.Name = "streetBox";
+            this.streetBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.streetBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnEntryKeyPress);
+            this.streetBox.Leave += new System.EventHandler(this.ValidateInput);
             // 
-            // fieldTwoLabel
+            // cityLabel
             // 
-            this.fieldTwoLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.fieldTwoLabel.AutoSize = true;
-            this.fieldTwoLabel.Text = "City";
-            this.fieldTwoLabel.TabIndex = 2;
-            this.fieldTwoLabel.Name = "fieldTwoLabel";
+            this.cityLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.cityLabel.AutoSize = true;
+            this.cityLabel.Text = "City";
+            this.cityLabel.TabIndex = 2;
+            this.cityLabel.Name = "cityLabel";
             // 
-            // fieldTwoBox
+            // cityBox
             // 
-            this.fieldTwoBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.fieldTwoBox.TabIndex = 3;
-            this.fieldTwoBox.Name = "fieldTwoBox";
-            this.fieldTwoBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.fieldTwoBox.Leave += new System.EventHandler(this.ValidateInput);
-            this.fieldTwoBox.Leave += new System.EventHandler(this.OnFieldTwoLeave);
+            this.cityBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cityBox.TabIndex = 3;
+            this.cityBox.Name = "cityBox";
+            this.cityBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.cityBox.Leave += new System.EventHandler(this.ValidateInput);
+            this.cityBox.Leave += new System.EventHandler(this.OnCityBoxLeave);
             // 
-            // notesLabel
+            // nameEntryLabel
             // 
-            this.notesLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.notesLabel.AutoSize = true;
-            this.notesLabel.Text = "Name";
-            this.notesLabel.TabIndex = 4;
-            this.notesLabel.Name = "notesLabel";
+            this.nameEntryLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.nameEntryLabel.AutoSize = true;
+            this.nameEntryLabel.Text = "Name";
+            this.nameEntryLabel.TabIndex = 4;
+            this.nameEntryLabel.Name = "nameEntryLabel";
             // 
-            // notesBox
+            // nameEntryBox
             // 
-            this.notesBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.notesBox.TabIndex = 5;
-            this.notesBox.Name = "notesBox";
-            this.notesBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.notesBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnEntryKeyPress);
-            this.notesBox.Leave += new System.EventHandler(this.ValidateInput);
+            this.nameEntryBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nameEntryBox.TabIndex = 5;
+            this.nameEntryBox.Name = "nameEntryBox";
+            this.nameEntryBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.nameEntryBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnEntryKeyPress);
+            this.nameEntryBox.Leave += new System.EventHandler(this.ValidateInput);
             // 
             // label26
             // 

@@ -127,9 +127,9 @@ namespace TelvoLio.Client
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7429)))
                 {
                     Singletons.ControlProxy.SetSelectionLength(saleYearComboBox, Singletons.BlobReader.ReadInt32(3424));
-                    // The state passed to saveButton2 follows the ValueProxy.IsNullOrEmpty result on notesBox's
+                    // The state passed to saveButton2 follows the ValueProxy.IsNullOrEmpty result on nameEntryBox's
                     // text.
-                    Singletons.ControlProxy.SetEnabled(saveButton2, (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(notesBox)) ? Singletons.BlobReader.ReadInt32(3432) : Singletons.BlobReader.ReadInt32(3428)) != 0);
+                    Singletons.ControlProxy.SetEnabled(saveButton2, (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(nameEntryBox)) ? Singletons.BlobReader.ReadInt32(3432) : Singletons.BlobReader.ReadInt32(3428)) != 0);
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7070)))
@@ -339,20 +339,20 @@ namespace TelvoLio.Client
             else
             {
                 // Each typed value goes through ValueProxy.Trim before it is stored. Some
-                // setters take two boxes: RecordProxy.SetStreet takes fieldOneBox and streetTextBox,
-                // RecordProxy.SetCity takes fieldTwoBox and cityTextBox, and RecordProxy.SetName takes notesBox and
+                // setters take two boxes: RecordProxy.SetStreet takes streetBox and streetTextBox,
+                // RecordProxy.SetCity takes cityBox and cityTextBox, and RecordProxy.SetName takes nameEntryBox and
                 // nameTextBox. In each pair, the box edited last decides the stored value.
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7289)))
                 {
-                    Singletons.RecordProxy.SetStreet(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(fieldOneBox)));
+                    Singletons.RecordProxy.SetStreet(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(streetBox)));
                 }
                 else if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7314)))
                 {
-                    Singletons.RecordProxy.SetCity(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(fieldTwoBox)));
+                    Singletons.RecordProxy.SetCity(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(cityBox)));
                 }
                 else if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7341)))
                 {
-                    Singletons.RecordProxy.SetName(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(notesBox)));
+                    Singletons.RecordProxy.SetName(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(nameEntryBox)));
                 }
                 else if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7446)))
                 {

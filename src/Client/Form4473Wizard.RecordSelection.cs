@@ -139,7 +139,7 @@ namespace TelvoLio.Client
         {
             ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5296));
             ControlProxy.SetEnabled(saveButton2,
-                (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(notesBox)) ? BlobReader.ReadInt32(5304) : BlobReader.ReadInt32(5300)) != 0);
+                (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(nameEntryBox)) ? BlobReader.ReadInt32(5304) : BlobReader.ReadInt32(5300)) != 0);
 
             ControlProxy.Focus(saveButton2);
         }
@@ -177,7 +177,7 @@ namespace TelvoLio.Client
                     ControlProxy.GetText(saleYearComboBox));
 
                 // This path returns early, so no date reaches transferRecord and the save button
-                // is set from the blob value, not from notesBox.
+                // is set from the blob value, not from nameEntryBox.
                 if (ControlProxy.FindStringExact(saleYearComboBox, yearText) == BlobReader.ReadInt32(5312))
                 {
                     alertCounter += BlobReader.ReadInt32(5316);
@@ -203,7 +203,7 @@ namespace TelvoLio.Client
 
                 ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5364));
                 // Same rule as UpdateSaveButtonState; keep the two in step.
-                ControlProxy.SetEnabled(saveButton2, (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(notesBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
+                ControlProxy.SetEnabled(saveButton2, (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(nameEntryBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
                 ControlProxy.Focus(saveButton2);
             }
             catch

@@ -121,29 +121,29 @@ namespace TelvoLio.Client
             string value;
             // For an empty entry, accepting the prompt writes fixed text to both the box and the
             // record. Declining only returns focus, and nothing is saved.
-            if (fieldTwoBox.Text.Length == 0)
+            if (cityBox.Text.Length == 0)
             {
                 if ((int)MessageBox.Show(StringBlobReader.ReadString(16841), StringBlobReader.ReadString(6765), (MessageBoxButtons)BlobReader.ReadInt32(7092), (MessageBoxIcon)BlobReader.ReadInt32(7096), (MessageBoxDefaultButton)BlobReader.ReadInt32(7100)) == BlobReader.ReadInt32(7104))
                 {
-                    fieldTwoBox.Text = value = StringBlobReader.ReadString(16894);
+                    cityBox.Text = value = StringBlobReader.ReadString(16894);
                     RecordProxy.SetCity(transferRecord, value);
-                    notesBox.Focus();
+                    nameEntryBox.Focus();
                 }
                 else
                 {
-                    fieldTwoBox.Focus();
+                    cityBox.Focus();
                 }
             }
 
             // This reads the text as the empty-entry block left it, so a value filled in there is
             // checked again here.
-            if (fieldTwoBox.Text.Length == BlobReader.ReadInt32(7108))
+            if (cityBox.Text.Length == BlobReader.ReadInt32(7108))
             {
                 // If the user answers with the stored result, the entry stays as typed. Focus goes
                 // back to the box, an alert is shown, and nothing is written to the record.
                 if ((int)MessageBox.Show(StringBlobReader.ReadString(16901), StringBlobReader.ReadString(6765), (MessageBoxButtons)BlobReader.ReadInt32(7112), (MessageBoxIcon)BlobReader.ReadInt32(7116), (MessageBoxDefaultButton)BlobReader.ReadInt32(7120)) == BlobReader.ReadInt32(7124))
                 {
-                    fieldTwoBox.Focus();
+                    cityBox.Focus();
                     alertCounter += BlobReader.ReadInt32(7128);
                     ControlProxy.ShowAlert(ControlProxy.NewAlertBox(StringBlobReader.ReadString(16974), alertCounter, BlobReader.ReadInt32(7132), BlobReader.ReadInt32(7136), (eDesktopAlertColor)BlobReader.ReadInt32(7140), (eAlertPosition)BlobReader.ReadInt32(7144)));
                     return;
@@ -151,7 +151,7 @@ namespace TelvoLio.Client
 
                 // The suffixed text goes into both the box and the record through one assignment,
                 // so the two always hold the same string.
-                fieldTwoBox.Text = value = string.Concat(fieldTwoBox.Text, StringBlobReader.ReadString(17055));
+                cityBox.Text = value = string.Concat(cityBox.Text, StringBlobReader.ReadString(17055));
                 RecordProxy.SetCity(transferRecord, value);
             }
         }

@@ -137,7 +137,7 @@ public partial class Form4473Wizard : OfficeForm {
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
     private void OnClearClick(object sender, EventArgs e) {
-        Singletons.ControlProxy.Focus(fieldOneBox);
+        Singletons.ControlProxy.Focus(streetBox);
         Singletons.ControlProxy.StartTimer(focusTimer);
         LoadErrorGrids();
     }
@@ -169,9 +169,9 @@ public partial class Form4473Wizard : OfficeForm {
         // reaches the status entry at the StatusProxy.SetDataSent call.
         var stamp = default(DateTime);
         try {
-            Singletons.RecordProxy.SetStreet(transferRecord, Singletons.ControlProxy.GetText(fieldOneBox));
-            Singletons.RecordProxy.SetCity(transferRecord, Singletons.ControlProxy.GetText(fieldTwoBox));
-            Singletons.RecordProxy.SetName(transferRecord, Singletons.ControlProxy.GetText(notesBox));
+            Singletons.RecordProxy.SetStreet(transferRecord, Singletons.ControlProxy.GetText(streetBox));
+            Singletons.RecordProxy.SetCity(transferRecord, Singletons.ControlProxy.GetText(cityBox));
+            Singletons.RecordProxy.SetName(transferRecord, Singletons.ControlProxy.GetText(nameEntryBox));
             Singletons.RecordProxy.SetCategory(transferRecord, Singletons.ControlProxy.GetText(optionComboBox));
 
             // Every date setter gets the same stamp, and none of them runs unless the prompt

@@ -54,12 +54,12 @@ namespace TelvoLio.Client
         private LabelX statusLabel;
         private WizardPage wizardPage;
         private TableLayoutPanel pageLayout;
-        private LabelX fieldOneLabel;
-        private LabelX fieldTwoLabel;
-        private TextBoxX fieldOneBox;
-        private TextBoxX fieldTwoBox;
-        private LabelX notesLabel;
-        private TextBoxX notesBox;
+        private LabelX streetLabel;
+        private LabelX cityLabel;
+        private TextBoxX streetBox;
+        private TextBoxX cityBox;
+        private LabelX nameEntryLabel;
+        private TextBoxX nameEntryBox;
         private ButtonX saveButton2;
         private BackgroundWorker loadWorker;
         private WizardPage wizardPageReview;
