@@ -61,42 +61,42 @@ namespace TelvoLio.Client
             ConfirmRecordNumber();
         }
 
-        private void OnCommandComboIndexChanged(object sender, EventArgs e)
+        private void OnModelIndexChanged(object sender, EventArgs e)
         {
-            if (Singletons.ControlProxy.FindStringExact(commandComboBox, Singletons.ControlProxy.GetText(commandComboBox)) == Singletons.BlobReader.ReadInt32(7204))
+            if (Singletons.ControlProxy.FindStringExact(modelComboBox, Singletons.ControlProxy.GetText(modelComboBox)) == Singletons.BlobReader.ReadInt32(7204))
             {
                 alertCounter += Singletons.BlobReader.ReadInt32(7208);
-                Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.ValueProxy.Format(Singletons.StringBlobReader.ReadString(7852), Singletons.ControlProxy.GetText(commandComboBox), Singletons.ControlProxy.GetName(commandComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(7212), Singletons.BlobReader.ReadInt32(7216), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7220), (eAlertPosition)Singletons.BlobReader.ReadInt32(7224)));
-                Singletons.ControlProxy.Focus(commandComboBox);
-                // Leaves comboBox and the record unchanged when the check above matches.
+                Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.ValueProxy.Format(Singletons.StringBlobReader.ReadString(7852), Singletons.ControlProxy.GetText(modelComboBox), Singletons.ControlProxy.GetName(modelComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(7212), Singletons.BlobReader.ReadInt32(7216), (eDesktopAlertColor)Singletons.BlobReader.ReadInt32(7220), (eAlertPosition)Singletons.BlobReader.ReadInt32(7224)));
+                Singletons.ControlProxy.Focus(modelComboBox);
+                // Leaves manufacturerComboBox and the record unchanged when the check above matches.
                 return;
             }
             // The same setter is applied again at the end with a separately stored value, so the
             // steps in between run under the first setting.
-            Singletons.ControlProxy.SetEnabled(comboBox, Singletons.BlobReader.ReadInt32(7228) != 0);
-            Singletons.ControlProxy.SetVisible(comboBox, Singletons.BlobReader.ReadInt32(7232) != 0);
-            Singletons.ControlProxy.SetSelectionLength(comboBox, Singletons.BlobReader.ReadInt32(7236));
-            Singletons.ControlProxy.SetSelectedIndex(comboBox, Singletons.BlobReader.ReadInt32(7240));
-            Singletons.RecordProxy.SetModel(transferRecord, Singletons.ControlProxy.GetText(commandComboBox));
+            Singletons.ControlProxy.SetEnabled(manufacturerComboBox, Singletons.BlobReader.ReadInt32(7228) != 0);
+            Singletons.ControlProxy.SetVisible(manufacturerComboBox, Singletons.BlobReader.ReadInt32(7232) != 0);
+            Singletons.ControlProxy.SetSelectionLength(manufacturerComboBox, Singletons.BlobReader.ReadInt32(7236));
+            Singletons.ControlProxy.SetSelectedIndex(manufacturerComboBox, Singletons.BlobReader.ReadInt32(7240));
+            Singletons.RecordProxy.SetModel(transferRecord, Singletons.ControlProxy.GetText(modelComboBox));
             // This runs after the owner value is stored, so the field is reset on every owner
             // change that gets past the check above.
             Singletons.RecordProxy.SetManufacturer(transferRecord, string.Empty);
             Singletons.ControlProxy.Focus(detailsBox);
-            Singletons.ControlProxy.SetEnabled(comboBox, Singletons.BlobReader.ReadInt32(7244) != 0);
+            Singletons.ControlProxy.SetEnabled(manufacturerComboBox, Singletons.BlobReader.ReadInt32(7244) != 0);
         }
 
-        private void OnComboBoxDropDownClosed(object sender, EventArgs e)
+        private void OnManufacturerDropDownClosed(object sender, EventArgs e)
         {
-            // On a match the method stops after adjusting comboBox and commandComboBox, so
+            // On a match the method stops after adjusting manufacturerComboBox and modelComboBox, so
             // detailsBox is reached only on the other path.
-            if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(comboBox)))
+            if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(manufacturerComboBox)))
             {
-                Singletons.ControlProxy.SetDroppedDown(comboBox, Singletons.BlobReader.ReadInt32(7248) != 0);
-                Singletons.ControlProxy.SetEnabled(commandComboBox, Singletons.BlobReader.ReadInt32(7252) != 0);
-                Singletons.ControlProxy.Focus(commandComboBox);
+                Singletons.ControlProxy.SetDroppedDown(manufacturerComboBox, Singletons.BlobReader.ReadInt32(7248) != 0);
+                Singletons.ControlProxy.SetEnabled(modelComboBox, Singletons.BlobReader.ReadInt32(7252) != 0);
+                Singletons.ControlProxy.Focus(modelComboBox);
                 return;
             }
-            Singletons.ControlProxy.SetEnabled(commandComboBox, Singletons.BlobReader.ReadInt32(7256) != 0);
+            Singletons.ControlProxy.SetEnabled(modelComboBox, Singletons.BlobReader.ReadInt32(7256) != 0);
             if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.RecordProxy.GetDetails(transferRecord)))
             {
                 Singletons.ControlProxy.Focus(detailsBox);

@@ -54,7 +54,7 @@ namespace TelvoLio.Client
             wizard.SelectedPageIndex = BlobReader.ReadInt32(6692);
             wizardPage.NextButtonEnabled = (eWizardButtonState)BlobReader.ReadInt32(6696);
             wizardPageStart.NextButtonEnabled = (eWizardButtonState)BlobReader.ReadInt32(6700);
-            commandComboBox.Enabled = BlobReader.ReadInt32(6704) != 0;
+            modelComboBox.Enabled = BlobReader.ReadInt32(6704) != 0;
             // Focus is set last, after the page index and button states have been changed.
             streetBox.Focus();
         }

@@ -123,10 +123,10 @@ namespace TelvoLio.Client
                 detailsPanel.Style.BackColor = Color.Transparent;
                 if (string.IsNullOrEmpty(transferRecord.Manufacturer))
                 {
-                    // Focus moves to comboBox only when Manufacturer and Model are both empty.
+                    // Focus moves to manufacturerComboBox only when Manufacturer and Model are both empty.
                     if (string.IsNullOrEmpty(transferRecord.Model))
                     {
-                        comboBox.Focus();
+                        manufacturerComboBox.Focus();
                     }
                 }
             }
@@ -148,7 +148,7 @@ namespace TelvoLio.Client
                 {
                     if (string.IsNullOrEmpty(transferRecord.Model))
                     {
-                        comboBox.Focus();
+                        manufacturerComboBox.Focus();
                     }
                 }
             }
@@ -166,7 +166,7 @@ namespace TelvoLio.Client
                 detailsPanel.Style.BackColor = Color.Transparent;
                 if (string.IsNullOrEmpty(transferRecord.Manufacturer) && string.IsNullOrEmpty(transferRecord.Model))
                 {
-                    comboBox.Focus();
+                    manufacturerComboBox.Focus();
                 }
             }
             wizardPage.NextButtonEnabled = (eWizardButtonState)(ValidateRecord(BlobReader.ReadInt32(4424) != 0) ? BlobReader.ReadInt32(4432) : BlobReader.ReadInt32(4428));

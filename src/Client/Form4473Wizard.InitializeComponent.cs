@@ -268,8 +268,8 @@ namespace TelvoLio.Client
             this.citizenshipComboBox2 = new TelvoLio.Controls.ComboBoxBase();
             this.issuingStateComboBox = new TelvoLio.Controls.ComboBoxBase();
             this.citizenshipComboBox = new TelvoLio.Controls.ComboBoxBase();
-            this.comboBox = new TelvoLio.Controls.ComboBoxBase();
-            this.commandComboBox = new TelvoLio.Controls.ComboBoxBase();
+            this.manufacturerComboBox = new TelvoLio.Controls.ComboBoxBase();
+            this.modelComboBox = new TelvoLio.Controls.ComboBoxBase();
             this.nameBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.detailsBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.zipTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
@@ -896,8 +896,8 @@ namespace TelvoLio.Client
             this.pageLayout.Controls.Add(this.categoryCombo, 3, 4);
             this.pageLayout.Controls.Add(this.dateOfBirthTextBox, 0, 5);
             this.pageLayout.Controls.Add(this.birthPlaceTextBox, 1, 5);
-            this.pageLayout.Controls.Add(this.comboBox, 2, 5);
-            this.pageLayout.Controls.Add(this.commandComboBox, 3, 5);
+            this.pageLayout.Controls.Add(this.manufacturerComboBox, 2, 5);
+            this.pageLayout.Controls.Add(this.modelComboBox, 3, 5);
             this.pageLayout.Controls.Add(this.detailsBox, 0, 6);
             this.pageLayout.Controls.Add(this.nameBox, 1, 6);
             this.pageLayout.Controls.Add(this.nextNameBox, 2, 6);
@@ -1113,23 +1113,23 @@ namespace TelvoLio.Client
             this.birthPlaceTextBox.TextChanged += new System.EventHandler(this.RefillPlaceCombos);
             this.birthPlaceTextBox.Leave += new System.EventHandler(this.OnBirthPlaceLeave);
             // 
-            // comboBox
+            // manufacturerComboBox
             // 
-            this.comboBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.comboBox.TabIndex = 22;
-            this.comboBox.Name = "comboBox";
-            this.comboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.comboBox.DropDown += new System.EventHandler(this.OnFirstComboShown);
-            this.comboBox.SelectedIndexChanged += new System.EventHandler(this.OnComboBoxIndexChanged);
-            this.comboBox.DropDownClosed += new System.EventHandler(this.OnComboBoxDropDownClosed);
+            this.manufacturerComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.manufacturerComboBox.TabIndex = 22;
+            this.manufacturerComboBox.Name = "manufacturerComboBox";
+            this.manufacturerComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.manufacturerComboBox.DropDown += new System.EventHandler(this.OnManufacturerDropDown);
+            this.manufacturerComboBox.SelectedIndexChanged += new System.EventHandler(this.OnManufacturerIndexChanged);
+            this.manufacturerComboBox.DropDownClosed += new System.EventHandler(this.OnManufacturerDropDownClosed);
             // 
-            // commandComboBox
+            // modelComboBox
             // 
-            this.commandComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.commandComboBox.TabIndex = 23;
-            this.commandComboBox.Name = "commandComboBox";
-            this.commandComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.commandComboBox.SelectedIndexChanged += new System.EventHandler(this.OnCommandComboIndexChanged);
+            this.modelComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.modelComboBox.TabIndex = 23;
+            this.modelComboBox.Name = "modelComboBox";
+            this.modelComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.modelComboBox.SelectedIndexChanged += new System.EventHandler(this.OnModelIndexChanged);
             // 
             // detailsBox
             // 

@@ -74,9 +74,9 @@ namespace TelvoLio.Client
                             Singletons.ControlProxy.SetToastGlowColor(Singletons.ControlProxy.FromArgb(Singletons.BlobReader.ReadInt32(3200), Singletons.BlobReader.ReadInt32(3204), Singletons.BlobReader.ReadInt32(3208)));
                             Singletons.ControlProxy.SetToastFont(Singletons.ControlProxy.NewFont(Singletons.StringBlobReader.ReadString(7085), Singletons.BlobReader.ReadSingle(3212)));
                             Singletons.ControlProxy.ShowToast(this, Singletons.ValueProxy.Concat(Singletons.StringBlobReader.ReadString(7116), Singletons.ControlProxy.GetText(birthPlaceTextBox), Singletons.StringBlobReader.ReadString(7177)), Singletons.BlobReader.ReadInt32(3216), (DevComponents.DotNetBar.eToastPosition)Singletons.BlobReader.ReadInt32(3220));
-                            // After the warning, focus goes to comboBox rather than to the next
+                            // After the warning, focus goes to manufacturerComboBox rather than to the next
                             // control in order.
-                            Singletons.ControlProxy.Focus(comboBox);
+                            Singletons.ControlProxy.Focus(manufacturerComboBox);
                         }
                     }
                     // Focus moves back to previous only when all three ValueProxy.NotEqual checks hold.
@@ -168,58 +168,58 @@ namespace TelvoLio.Client
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7057)))
                 {
-                    // When comboBox fails the ValueProxy.IsNullOrEmpty check, the next step is skipped and focus
-                    // goes to commandComboBox.
-                    if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(comboBox)))
+                    // When manufacturerComboBox fails the ValueProxy.IsNullOrEmpty check, the next step is skipped and focus
+                    // goes to modelComboBox.
+                    if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(manufacturerComboBox)))
                     {
-                        Singletons.ControlProxy.Focus(commandComboBox);
+                        Singletons.ControlProxy.Focus(modelComboBox);
                         return;
                     }
                     // When ControlProxy.FindStringExact returns this value, a warning is shown and focus stays on
-                    // comboBox. The record is left unchanged.
-                    if (Singletons.ControlProxy.FindStringExact(comboBox, Singletons.ControlProxy.GetText(comboBox)) == Singletons.BlobReader.ReadInt32(3520))
+                    // manufacturerComboBox. The record is left unchanged.
+                    if (Singletons.ControlProxy.FindStringExact(manufacturerComboBox, Singletons.ControlProxy.GetText(manufacturerComboBox)) == Singletons.BlobReader.ReadInt32(3520))
                     {
                         alertCounter += Singletons.BlobReader.ReadInt32(3524);
-                        Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.ValueProxy.Format(Singletons.StringBlobReader.ReadString(7852), Singletons.ControlProxy.GetText(comboBox), Singletons.ControlProxy.GetName(comboBox)), alertCounter, Singletons.BlobReader.ReadInt32(3528), Singletons.BlobReader.ReadInt32(3532), (DevComponents.DotNetBar.Controls.eDesktopAlertColor)Singletons.BlobReader.ReadInt32(3536), (DevComponents.DotNetBar.Controls.eAlertPosition)Singletons.BlobReader.ReadInt32(3540)));
-                        Singletons.ControlProxy.Focus(comboBox);
+                        Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.ValueProxy.Format(Singletons.StringBlobReader.ReadString(7852), Singletons.ControlProxy.GetText(manufacturerComboBox), Singletons.ControlProxy.GetName(manufacturerComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(3528), Singletons.BlobReader.ReadInt32(3532), (DevComponents.DotNetBar.Controls.eDesktopAlertColor)Singletons.BlobReader.ReadInt32(3536), (DevComponents.DotNetBar.Controls.eAlertPosition)Singletons.BlobReader.ReadInt32(3540)));
+                        Singletons.ControlProxy.Focus(manufacturerComboBox);
                         return;
                     }
-                    Singletons.ControlProxy.SetVisible(comboBox, Singletons.BlobReader.ReadInt32(3544) != 0);
-                    Singletons.ControlProxy.SetSelectionLength(comboBox, Singletons.BlobReader.ReadInt32(3548));
-                    Singletons.ControlProxy.SetSelectedIndex(commandComboBox, Singletons.BlobReader.ReadInt32(3552));
-                    // comboBox's text goes through RecordProxy.SetManufacturer while RecordProxy.SetModel is cleared. The
-                    // commandComboBox branch does the reverse, so the record only ever keeps the
+                    Singletons.ControlProxy.SetVisible(manufacturerComboBox, Singletons.BlobReader.ReadInt32(3544) != 0);
+                    Singletons.ControlProxy.SetSelectionLength(manufacturerComboBox, Singletons.BlobReader.ReadInt32(3548));
+                    Singletons.ControlProxy.SetSelectedIndex(modelComboBox, Singletons.BlobReader.ReadInt32(3552));
+                    // manufacturerComboBox's text goes through RecordProxy.SetManufacturer while RecordProxy.SetModel is cleared. The
+                    // modelComboBox branch does the reverse, so the record only ever keeps the
                     // value from whichever of the two was confirmed last.
-                    Singletons.RecordProxy.SetManufacturer(transferRecord, Singletons.ControlProxy.GetText(comboBox));
+                    Singletons.RecordProxy.SetManufacturer(transferRecord, Singletons.ControlProxy.GetText(manufacturerComboBox));
                     Singletons.RecordProxy.SetModel(transferRecord, string.Empty);
                     Singletons.ControlProxy.Focus(detailsBox);
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7597)))
                 {
-                    if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(commandComboBox)))
+                    if (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(modelComboBox)))
                     {
                         // focusedName comes from the real focus, taken before the one-step shift,
                         // so it can differ from controlName.
                         if (!Singletons.ValueProxy.Equal(focusedName, Singletons.StringBlobReader.ReadString(7620)))
                         {
-                            Singletons.ControlProxy.Focus(comboBox);
+                            Singletons.ControlProxy.Focus(manufacturerComboBox);
                         }
                         return;
                     }
-                    if (Singletons.ControlProxy.FindStringExact(commandComboBox, Singletons.ControlProxy.GetText(commandComboBox)) == Singletons.BlobReader.ReadInt32(3556))
+                    if (Singletons.ControlProxy.FindStringExact(modelComboBox, Singletons.ControlProxy.GetText(modelComboBox)) == Singletons.BlobReader.ReadInt32(3556))
                     {
                         alertCounter += Singletons.BlobReader.ReadInt32(3560);
-                        Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.ValueProxy.Format(Singletons.StringBlobReader.ReadString(7852), Singletons.ControlProxy.GetText(commandComboBox), Singletons.ControlProxy.GetName(commandComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(3564), Singletons.BlobReader.ReadInt32(3568), (DevComponents.DotNetBar.Controls.eDesktopAlertColor)Singletons.BlobReader.ReadInt32(3572), (DevComponents.DotNetBar.Controls.eAlertPosition)Singletons.BlobReader.ReadInt32(3576)));
-                        Singletons.ControlProxy.Focus(commandComboBox);
+                        Singletons.ControlProxy.ShowAlert(Singletons.ControlProxy.NewAlertBox(Singletons.ValueProxy.Format(Singletons.StringBlobReader.ReadString(7852), Singletons.ControlProxy.GetText(modelComboBox), Singletons.ControlProxy.GetName(modelComboBox)), alertCounter, Singletons.BlobReader.ReadInt32(3564), Singletons.BlobReader.ReadInt32(3568), (DevComponents.DotNetBar.Controls.eDesktopAlertColor)Singletons.BlobReader.ReadInt32(3572), (DevComponents.DotNetBar.Controls.eAlertPosition)Singletons.BlobReader.ReadInt32(3576)));
+                        Singletons.ControlProxy.Focus(modelComboBox);
                         return;
                     }
-                    Singletons.ControlProxy.SetVisible(commandComboBox, Singletons.BlobReader.ReadInt32(3580) != 0);
-                    Singletons.ControlProxy.SetSelectionLength(commandComboBox, Singletons.BlobReader.ReadInt32(3584));
-                    Singletons.ControlProxy.SetSelectedIndex(comboBox, Singletons.BlobReader.ReadInt32(3588));
-                    // This mirrors the comboBox branch: RecordProxy.SetModel gets this text and
+                    Singletons.ControlProxy.SetVisible(modelComboBox, Singletons.BlobReader.ReadInt32(3580) != 0);
+                    Singletons.ControlProxy.SetSelectionLength(modelComboBox, Singletons.BlobReader.ReadInt32(3584));
+                    Singletons.ControlProxy.SetSelectedIndex(manufacturerComboBox, Singletons.BlobReader.ReadInt32(3588));
+                    // This mirrors the manufacturerComboBox branch: RecordProxy.SetModel gets this text and
                     // RecordProxy.SetManufacturer is cleared.
-                    Singletons.RecordProxy.SetModel(transferRecord, Singletons.ControlProxy.GetText(commandComboBox));
+                    Singletons.RecordProxy.SetModel(transferRecord, Singletons.ControlProxy.GetText(modelComboBox));
                     Singletons.RecordProxy.SetManufacturer(transferRecord, string.Empty);
                     Singletons.ControlProxy.Focus(detailsBox);
                     return;

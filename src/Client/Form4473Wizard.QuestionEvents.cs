@@ -187,9 +187,9 @@ namespace TelvoLio.Client
             Singletons.ControlProxy.SetNextButtonEnabled(wizardPage, (eWizardButtonState)(ValidateRecord(Singletons.BlobReader.ReadInt32(4748) != 0) ? Singletons.BlobReader.ReadInt32(4756) : Singletons.BlobReader.ReadInt32(4752)));
         }
 
-        private void OnFirstComboShown(object sender, EventArgs e)
+        private void OnManufacturerDropDown(object sender, EventArgs e)
         {
-            Singletons.ControlProxy.Focus(comboBox);
+            Singletons.ControlProxy.Focus(manufacturerComboBox);
         }
     }
 }

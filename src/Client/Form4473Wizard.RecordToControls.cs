@@ -53,8 +53,8 @@ public partial class Form4473Wizard : OfficeForm
         ControlProxy.SetChecked(secondaryCheckBox, Pick(TextIs(RecordProxy.GetFirearmType(transferRecord), 6841), 2608, 2604));
         ControlProxy.SetSelectedIndex(citizenshipComboBox, ControlProxy.FindStringExact(citizenshipComboBox, RecordProxy.GetCitizenship(transferRecord)));
         ControlProxy.SetText(birthPlaceTextBox, RecordProxy.GetBirthPlace(transferRecord));
-        ControlProxy.SetText(comboBox, RecordProxy.GetManufacturer(transferRecord));
-        ControlProxy.SetText(commandComboBox, RecordProxy.GetModel(transferRecord));
+        ControlProxy.SetText(manufacturerComboBox, RecordProxy.GetManufacturer(transferRecord));
+        ControlProxy.SetText(modelComboBox, RecordProxy.GetModel(transferRecord));
         ControlProxy.SetText(detailsBox, RecordProxy.GetDetails(transferRecord));
         ControlProxy.SetText(nameBox, RecordProxy.GetNameCode(transferRecord));
         ControlProxy.SetText(notesTextBox, RecordProxy.GetCustomerID(transferRecord));

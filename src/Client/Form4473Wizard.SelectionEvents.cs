@@ -78,28 +78,28 @@ namespace TelvoLio.Client
             RecordProxy.SetExemptionCode(transferRecord, value);
         }
 
-        private void OnComboBoxIndexChanged(object sender, EventArgs e)
+        private void OnManufacturerIndexChanged(object sender, EventArgs e)
         {
             // A rejected combo entry raises a numbered alert and keeps focus on the combo. The
             // record is left unchanged.
-            if (ControlProxy.FindStringExact(comboBox, comboBox.Text) == BlobReader.ReadInt32(7044))
+            if (ControlProxy.FindStringExact(manufacturerComboBox, manufacturerComboBox.Text) == BlobReader.ReadInt32(7044))
             {
                 alertCounter += BlobReader.ReadInt32(7048);
-                ControlProxy.ShowAlert(ControlProxy.NewAlertBox(string.Format(StringBlobReader.ReadString(7852), comboBox.Text, ControlProxy.GetName(comboBox)), alertCounter, BlobReader.ReadInt32(7052), BlobReader.ReadInt32(7056), (eDesktopAlertColor)BlobReader.ReadInt32(7060), (eAlertPosition)BlobReader.ReadInt32(7064)));
-                comboBox.Focus();
+                ControlProxy.ShowAlert(ControlProxy.NewAlertBox(string.Format(StringBlobReader.ReadString(7852), manufacturerComboBox.Text, ControlProxy.GetName(manufacturerComboBox)), alertCounter, BlobReader.ReadInt32(7052), BlobReader.ReadInt32(7056), (eDesktopAlertColor)BlobReader.ReadInt32(7060), (eAlertPosition)BlobReader.ReadInt32(7064)));
+                manufacturerComboBox.Focus();
                 return;
             }
 
             // The command combo is switched one way before the record update and back again after
             // it.
-            ControlProxy.SetEnabled(commandComboBox, BlobReader.ReadInt32(7068) != 0);
-            ControlProxy.SetVisible(commandComboBox, BlobReader.ReadInt32(7072) != 0);
-            ControlProxy.SetSelectionLength(commandComboBox, BlobReader.ReadInt32(7076));
-            ControlProxy.SetSelectedIndex(commandComboBox, BlobReader.ReadInt32(7080));
-            RecordProxy.SetManufacturer(transferRecord, comboBox.Text);
+            ControlProxy.SetEnabled(modelComboBox, BlobReader.ReadInt32(7068) != 0);
+            ControlProxy.SetVisible(modelComboBox, BlobReader.ReadInt32(7072) != 0);
+            ControlProxy.SetSelectionLength(modelComboBox, BlobReader.ReadInt32(7076));
+            ControlProxy.SetSelectedIndex(modelComboBox, BlobReader.ReadInt32(7080));
+            RecordProxy.SetManufacturer(transferRecord, manufacturerComboBox.Text);
             RecordProxy.SetModel(transferRecord, string.Empty);
             detailsBox.Focus();
-            ControlProxy.SetEnabled(commandComboBox, BlobReader.ReadInt32(7084) != 0);
+            ControlProxy.SetEnabled(modelComboBox, BlobReader.ReadInt32(7084) != 0);
         }
 
         private void OnNameBoxLeave(object sender, EventArgs e)

@@ -338,7 +338,7 @@ namespace TelvoLio.Client
 
 				// If the argument is not a ComboBoxBase, this is null. The first property set then
 				// throws, and the catch below reports it.
-				ComboBoxBase worker = e.Argument as ComboBoxBase;
+				ComboBoxBase combo = e.Argument as ComboBoxBase;
 
 
 
@@ -346,20 +346,20 @@ namespace TelvoLio.Client
 
 				{
 
-					using (DataAccess Dap = new DataAccess())
+					using (DataAccess dataAccess = new DataAccess())
 
 					{
 
-						List<F4473V_Questions_6_To_10> cbo6 = Dap.Conn.Query<F4473V_Questions_6_To_10>("sp_F47_Questions_6_To_10", commandType: CommandType.StoredProcedure).ToList();
+						List<F4473V_Questions_6_To_10> questions = dataAccess.Conn.Query<F4473V_Questions_6_To_10>("sp_F47_Questions_6_To_10", commandType: CommandType.StoredProcedure).ToList();
 
-						worker.DataSource = cbo6;
+						combo.DataSource = questions;
 
 						// Value and display both use the Question_10 column.
-						worker.ValueMember = "Question_10";
+						combo.ValueMember = "Question_10";
 
 
 
-						worker.DisplayMember = "Question_10";
+						combo.DisplayMember = "Question_10";
 
 					}
 
@@ -372,7 +372,7 @@ namespace TelvoLio.Client
 
 				// Set only when the bind succeeds. After an exception, Result stays null and the
 				// completed handler does not open the drop-down.
-				e.Result = worker;
+				e.Result = combo;
 
 			}
 
@@ -380,7 +380,7 @@ namespace TelvoLio.Client
 
 			{
 
-				DialogResult DR = MessageBox.Show(Enum_Static_Messages.Procedure_Failed_Message + x.ToString());
+				MessageBox.Show(Enum_Static_Messages.Procedure_Failed_Message + x.ToString());
 
 			}
 
@@ -413,7 +413,7 @@ namespace TelvoLio.Client
 			focusTimer.Stop();
 
 			// RunWorkerAsync throws InvalidOperationException if the worker is already busy.
-			loadWorker.RunWorkerAsync(comboBox);
+			loadWorker.RunWorkerAsync(manufacturerComboBox);
 
 
 

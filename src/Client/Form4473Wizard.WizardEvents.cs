@@ -21,8 +21,8 @@ namespace TelvoLio.Client
 			fieldMask = new FMask(this);
 			fieldMask.Load(this);
 
-			comboBox.Visible = BlobReader.ReadInt32(2420) != 0;
-			commandComboBox.Visible = BlobReader.ReadInt32(2424) != 0;
+			manufacturerComboBox.Visible = BlobReader.ReadInt32(2420) != 0;
+			modelComboBox.Visible = BlobReader.ReadInt32(2424) != 0;
 
 			faultTimer.Start();
 
@@ -43,7 +43,7 @@ namespace TelvoLio.Client
 				firearmGrid.DataSource = firearms;
 			}
 
-			comboBox.Enabled = BlobReader.ReadInt32(2444) != 0;
+			manufacturerComboBox.Enabled = BlobReader.ReadInt32(2444) != 0;
 		}
 
 		private void OnPageChanged(object sender, WizardPageChangeEventArgs e)
@@ -82,8 +82,8 @@ namespace TelvoLio.Client
 
 			dateOfBirthTextBox.Focus();
 
-			comboBox.Visible = BlobReader.ReadInt32(2472) != 0;
-			commandComboBox.Visible = BlobReader.ReadInt32(2476) != 0;
+			manufacturerComboBox.Visible = BlobReader.ReadInt32(2472) != 0;
+			modelComboBox.Visible = BlobReader.ReadInt32(2476) != 0;
 
 			gridLayout.ScrollControlIntoView(signatureTextBox);
 		}

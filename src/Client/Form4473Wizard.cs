@@ -178,8 +178,8 @@ namespace TelvoLio.Client
         private ComboBoxBase citizenshipComboBox2;
         private ComboBoxBase issuingStateComboBox;
         private ComboBoxBase citizenshipComboBox;
-        private ComboBoxBase comboBox;
-        private ComboBoxBase commandComboBox;
+        private ComboBoxBase manufacturerComboBox;
+        private ComboBoxBase modelComboBox;
         private TextBoxX nameBox;
         private TextBoxX detailsBox;
         private TextBoxX zipTextBox;

@@ -160,9 +160,9 @@ namespace TelvoLio.Tests
         {
             using (Form4473Wizard form = Wizard.Open())
             {
-                var comboBox = Wizard.Get<ComboBoxBase>(form, "comboBox");
+                var manufacturerComboBox = Wizard.Get<ComboBoxBase>(form, "manufacturerComboBox");
                 Wizard.Call(form, "OnLoadWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
-                Assert.Same(comboBox, Wizard.Get<ComboBoxBase>(form, "comboBox"));
+                Assert.Same(manufacturerComboBox, Wizard.Get<ComboBoxBase>(form, "manufacturerComboBox"));
             }
         }
 
