@@ -29,10 +29,10 @@ namespace TelvoLio.Client
 			wizardPage.NextButtonEnabled = (eWizardButtonState)BlobReader.ReadInt32(2428);
 			wizardPage.BackButtonEnabled = (eWizardButtonState)BlobReader.ReadInt32(2432);
 
-			DataGridViewColumn f = firearmGrid.Columns[StringBlobReader.ReadString(6638)];
+			DataGridViewColumn column = firearmGrid.Columns[StringBlobReader.ReadString(6638)];
 			// Which stored flag sets this column's visibility depends on whether a signature is
 			// required.
-			f.Visible = (AppState.SignatureRequired ? BlobReader.ReadInt32(2440) : BlobReader.ReadInt32(2436)) != 0;
+			column.Visible = (AppState.SignatureRequired ? BlobReader.ReadInt32(2440) : BlobReader.ReadInt32(2436)) != 0;
 
 			using (DataAccess data = App.DataAccessOpen())
 			{

@@ -18,16 +18,16 @@ namespace TelvoLio.Controls
             {
                 // Matches on the immediate parent's name only, and throws if the control has no
                 // parent.
-                string v = Parent.Name;
-                if (v == "tabFinalExaminationRecord")
+                string parentName = Parent.Name;
+                if (parentName == "tabFinalExaminationRecord")
                 {
                     FlexibleFocusManager.Focus(FlexibleFocusManager.GetTabPage(this), this, e.Shift, e.Alt, e.Control, e.KeyData == Keys.ShiftKey);
                 }
-                else if (v == "tabCaseExaminationForm")
+                else if (parentName == "tabCaseExaminationForm")
                 {
                     FlexibleFocusManager.Focus(FlexibleFocusManager.GetTabPage(this), this, e.Shift, e.Alt, e.Control, e.KeyData == Keys.ShiftKey);
                 }
-                else if (v == "HUDUO")
+                else if (parentName == "HUDUO")
                 {
                     FlexibleFocusManager.Focus(FlexibleFocusManager.GetTabPage(this), this, e.Shift, e.Alt, e.Control, e.KeyData == Keys.ShiftKey);
                 }
