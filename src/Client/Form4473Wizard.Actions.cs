@@ -70,7 +70,7 @@ namespace TelvoLio.Client
 					ControlProxy.SetSelectionLength(birthMonthComboBox, BlobReader.ReadInt32(5736));
 					ControlProxy.SetSelectionLength(birthDayComboBox, BlobReader.ReadInt32(5740));
 					ControlProxy.SetSelectionLength(birthYearComboBox, BlobReader.ReadInt32(5744));
-					ControlProxy.Focus(nameTextBox2);
+					ControlProxy.Focus(userNameBox);
 					return;
 				}
 			}
@@ -130,7 +130,7 @@ namespace TelvoLio.Client
 					ControlProxy.SetSelectionLength(birthMonthComboBox, BlobReader.ReadInt32(5836));
 					ControlProxy.SetSelectionLength(birthDayComboBox, BlobReader.ReadInt32(5840));
 					ControlProxy.SetSelectionLength(birthYearComboBox, BlobReader.ReadInt32(5844));
-					ControlProxy.Focus(nameTextBox2);
+					ControlProxy.Focus(userNameBox);
 					return;
 				}
 			}

@@ -103,7 +103,7 @@ namespace TelvoLio.Client
                     birthMonthComboBox.SelectionLength = BlobReader.ReadInt32(5572);
                     birthDayComboBox.SelectionLength = BlobReader.ReadInt32(5576);
                     birthYearComboBox.SelectionLength = BlobReader.ReadInt32(5580);
-                    nameTextBox2.Focus();
+                    userNameBox.Focus();
                     return;
                 }
             }

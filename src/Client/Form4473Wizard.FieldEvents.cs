@@ -122,16 +122,16 @@ namespace TelvoLio.Client
 			// Runs the length check on the sender before the drop-downs are refilled from
 			// birthPlaceTextBox.
 			ShowLengthAlert(sender, e);
-			ControlProxy.SetText(citizenshipComboBox2, string.Empty);
+			ControlProxy.SetText(otherCitizenshipComboBox, string.Empty);
 			ControlProxy.SetText(citizenshipComboBox, string.Empty);
 			ControlProxy.SetText(issuingStateComboBox, string.Empty);
 			// The same flag is set on all three drop-downs before they are refilled and again
 			// after. The refill steps must stay between the two groups.
-			ControlProxy.SetEnabled(citizenshipComboBox2, BlobReader.ReadInt32(4124) != 0);
+			ControlProxy.SetEnabled(otherCitizenshipComboBox, BlobReader.ReadInt32(4124) != 0);
 			ControlProxy.SetEnabled(issuingStateComboBox, BlobReader.ReadInt32(4128) != 0);
 			ControlProxy.SetEnabled(citizenshipComboBox, BlobReader.ReadInt32(4132) != 0);
-			ControlProxy.Filter(citizenshipComboBox2, ValueProxy.Trim(ControlProxy.GetText(birthPlaceTextBox)));
-			ControlProxy.Refresh(citizenshipComboBox2);
+			ControlProxy.Filter(otherCitizenshipComboBox, ValueProxy.Trim(ControlProxy.GetText(birthPlaceTextBox)));
+			ControlProxy.Refresh(otherCitizenshipComboBox);
 			ControlProxy.Filter(issuingStateComboBox, ValueProxy.Trim(ControlProxy.GetText(birthPlaceTextBox)));
 			ControlProxy.Refresh(issuingStateComboBox);
 			int visible;
@@ -148,7 +148,7 @@ namespace TelvoLio.Client
 			ControlProxy.SetVisible(issuingStateComboBox, visible != 0);
 			ControlProxy.Filter(citizenshipComboBox, ValueProxy.Trim(ControlProxy.GetText(birthPlaceTextBox)));
 			ControlProxy.Refresh(citizenshipComboBox);
-			ControlProxy.SetEnabled(citizenshipComboBox2, BlobReader.ReadInt32(4148) != 0);
+			ControlProxy.SetEnabled(otherCitizenshipComboBox, BlobReader.ReadInt32(4148) != 0);
 			ControlProxy.SetEnabled(issuingStateComboBox, BlobReader.ReadInt32(4152) != 0);
 			ControlProxy.SetEnabled(citizenshipComboBox, BlobReader.ReadInt32(4156) != 0);
 		}

@@ -21,7 +21,7 @@ namespace TelvoLio.Client
             formState = (FormState)BlobReader.ReadInt32(6676);
             transferRecord = new Form4473Record();
 
-            saveButton2.Enabled = BlobReader.ReadInt32(6680) != 0;
+            recordSaveButton.Enabled = BlobReader.ReadInt32(6680) != 0;
             optionComboBox.SelectedIndex = BlobReader.ReadInt32(6684);
 
             // Clears inputs at most three levels below each page. A control with children is not

@@ -58,7 +58,7 @@ namespace TelvoLio.Client
         {
             // The toast shows only while the name box is blank. Text that is only whitespace
             // counts as blank.
-            if (string.Equals(nameTextBox2.Text.Trim(), string.Empty))
+            if (string.Equals(userNameBox.Text.Trim(), string.Empty))
             {
                 // These settings are made on the ToastNotification type, so they stay in effect
                 // for toasts shown later elsewhere.
@@ -92,16 +92,16 @@ namespace TelvoLio.Client
         {
             if (maskNameCheckBox.Checked)
             {
-                nameTextBox2.PasswordChar = (char)BlobReader.ReadInt32(4392);
+                userNameBox.PasswordChar = (char)BlobReader.ReadInt32(4392);
                 return;
             }
-            nameTextBox2.PasswordChar = (char)BlobReader.ReadInt32(4396);
+            userNameBox.PasswordChar = (char)BlobReader.ReadInt32(4396);
         }
 
         private void CopyFormToModel(object sender, EventArgs e)
         {
             // The text is trimmed, so an empty selection is stored as an empty string, not null.
-            transferRecord.OtherCitizenship = citizenshipComboBox2.Text.Trim();
+            transferRecord.OtherCitizenship = otherCitizenshipComboBox.Text.Trim();
             transferRecord.IdIssuingState = issuingStateComboBox.Text.Trim();
             transferRecord.Citizenship = citizenshipComboBox.Text.Trim();
         }

@@ -150,7 +150,7 @@ namespace TelvoLio.Client
             this.cityBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.nameEntryLabel = new DevComponents.DotNetBar.Controls.LabelX();
             this.nameEntryBox = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.saveButton2 = new DevComponents.DotNetBar.Controls.ButtonX();
+            this.recordSaveButton = new DevComponents.DotNetBar.Controls.ButtonX();
             this.loadWorker = new System.ComponentModel.BackgroundWorker();
             this.wizardPageReview = new DevComponents.DotNetBar.WizardPage();
             this.reviewLayout = new System.Windows.Forms.TableLayoutPanel();
@@ -265,7 +265,7 @@ namespace TelvoLio.Client
             this.streetTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.cityTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.dateOfBirthTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.citizenshipComboBox2 = new TelvoLio.Controls.ComboBoxBase();
+            this.otherCitizenshipComboBox = new TelvoLio.Controls.ComboBoxBase();
             this.issuingStateComboBox = new TelvoLio.Controls.ComboBoxBase();
             this.citizenshipComboBox = new TelvoLio.Controls.ComboBoxBase();
             this.manufacturerComboBox = new TelvoLio.Controls.ComboBoxBase();
@@ -281,7 +281,7 @@ namespace TelvoLio.Client
             this.birthYearComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.birthDayComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.birthMonthComboBox = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-            this.nameTextBox2 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.userNameBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.maskNameCheckBox = new System.Windows.Forms.CheckBox();
             this.codeTextBox = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.addressGroup = new DevComponents.DotNetBar.Controls.GroupPanel();
@@ -885,7 +885,7 @@ namespace TelvoLio.Client
             this.pageLayout.Controls.Add(this.saleMonthComboBox, 0, 2);
             this.pageLayout.Controls.Add(this.saleDayComboBox, 1, 2);
             this.pageLayout.Controls.Add(this.saleYearComboBox, 2, 2);
-            this.pageLayout.Controls.Add(this.saveButton2, 3, 2);
+            this.pageLayout.Controls.Add(this.recordSaveButton, 3, 2);
             this.pageLayout.Controls.Add(this.label27, 0, 3);
             this.pageLayout.Controls.Add(this.headerTextBox, 1, 3);
             this.pageLayout.Controls.Add(this.referenceTextBox, 2, 3);
@@ -906,7 +906,7 @@ namespace TelvoLio.Client
             this.pageLayout.Controls.Add(this.birthMonthComboBox, 1, 7);
             this.pageLayout.Controls.Add(this.birthDayComboBox, 2, 7);
             this.pageLayout.Controls.Add(this.birthYearComboBox, 3, 7);
-            this.pageLayout.Controls.Add(this.nameTextBox2, 0, 8);
+            this.pageLayout.Controls.Add(this.userNameBox, 0, 8);
             this.pageLayout.Controls.Add(this.maskNameCheckBox, 1, 8);
             this.pageLayout.Controls.Add(this.codeTextBox, 2, 8);
             this.pageLayout.Controls.Add(this.comboBox2, 3, 8);
@@ -1025,13 +1025,13 @@ namespace TelvoLio.Client
             this.saleYearComboBox.SelectionChangeCommitted += new System.EventHandler(this.UpdateSaveButtonState);
             this.saleYearComboBox.Leave += new System.EventHandler(this.OnSaleYearLeave);
             // 
-            // saveButton2
+            // recordSaveButton
             // 
-            this.saveButton2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.saveButton2.Text = "Save";
-            this.saveButton2.TabIndex = 11;
-            this.saveButton2.Name = "saveButton2";
-            this.saveButton2.Click += new System.EventHandler(this.OnSaveClick);
+            this.recordSaveButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.recordSaveButton.Text = "Save";
+            this.recordSaveButton.TabIndex = 11;
+            this.recordSaveButton.Name = "recordSaveButton";
+            this.recordSaveButton.Click += new System.EventHandler(this.OnSaveClick);
             // 
             // label27
             // 
@@ -1199,13 +1199,13 @@ namespace TelvoLio.Client
             this.birthYearComboBox.DropDown += new System.EventHandler(this.OnBirthYearDropDown);
             this.birthYearComboBox.Leave += new System.EventHandler(this.OnBirthYearLeave);
             // 
-            // nameTextBox2
+            // userNameBox
             // 
-            this.nameTextBox2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.nameTextBox2.TabIndex = 32;
-            this.nameTextBox2.Name = "nameTextBox2";
-            this.nameTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.nameTextBox2.Leave += new System.EventHandler(this.ShowSavedToast);
+            this.userNameBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.userNameBox.TabIndex = 32;
+            this.userNameBox.Name = "userNameBox";
+            this.userNameBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.userNameBox.Leave += new System.EventHandler(this.ShowSavedToast);
             // 
             // maskNameCheckBox
             // 
@@ -1291,7 +1291,7 @@ namespace TelvoLio.Client
             // 
             this.activePanel.Controls.Add(this.citizenshipComboBox);
             this.activePanel.Controls.Add(this.issuingStateComboBox);
-            this.activePanel.Controls.Add(this.citizenshipComboBox2);
+            this.activePanel.Controls.Add(this.otherCitizenshipComboBox);
             this.activePanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.activePanel.Size = new System.Drawing.Size(200, 28);
             this.activePanel.TabIndex = 1;
@@ -1315,14 +1315,14 @@ namespace TelvoLio.Client
             this.issuingStateComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
             this.issuingStateComboBox.SelectedIndexChanged += new System.EventHandler(this.CopyFormToModel);
             // 
-            // citizenshipComboBox2
+            // otherCitizenshipComboBox
             // 
-            this.citizenshipComboBox2.Dock = System.Windows.Forms.DockStyle.Left;
-            this.citizenshipComboBox2.AutoSize = true;
-            this.citizenshipComboBox2.TabIndex = 0;
-            this.citizenshipComboBox2.Name = "citizenshipComboBox2";
-            this.citizenshipComboBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
-            this.citizenshipComboBox2.SelectedIndexChanged += new System.EventHandler(this.CopyFormToModel);
+            this.otherCitizenshipComboBox.Dock = System.Windows.Forms.DockStyle.Left;
+            this.otherCitizenshipComboBox.AutoSize = true;
+            this.otherCitizenshipComboBox.TabIndex = 0;
+            this.otherCitizenshipComboBox.Name = "otherCitizenshipComboBox";
+            this.otherCitizenshipComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.otherCitizenshipComboBox.SelectedIndexChanged += new System.EventHandler(this.CopyFormToModel);
             // 
             // detailsPanel
             // 

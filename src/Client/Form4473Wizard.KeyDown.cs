@@ -67,7 +67,7 @@ namespace TelvoLio.Client
                     {
                         // The same warning sequence appears again in the birth-place branch below.
                         // Change both together or the two paths will diverge.
-                        if (Singletons.ControlProxy.GetItemCount(Singletons.ControlProxy.GetItems(citizenshipComboBox2)) > Singletons.BlobReader.ReadInt32(3172))
+                        if (Singletons.ControlProxy.GetItemCount(Singletons.ControlProxy.GetItems(otherCitizenshipComboBox)) > Singletons.BlobReader.ReadInt32(3172))
                         {
                             Singletons.ControlProxy.SetToastBackColor(Singletons.ControlProxy.FromArgb(Singletons.BlobReader.ReadInt32(3176), Singletons.BlobReader.ReadInt32(3180), Singletons.BlobReader.ReadInt32(3184)));
                             Singletons.ControlProxy.SetToastForeColor(Singletons.ControlProxy.FromArgb(Singletons.BlobReader.ReadInt32(3188), Singletons.BlobReader.ReadInt32(3192), Singletons.BlobReader.ReadInt32(3196)));
@@ -127,9 +127,9 @@ namespace TelvoLio.Client
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7429)))
                 {
                     Singletons.ControlProxy.SetSelectionLength(saleYearComboBox, Singletons.BlobReader.ReadInt32(3424));
-                    // The state passed to saveButton2 follows the ValueProxy.IsNullOrEmpty result on nameEntryBox's
+                    // The state passed to recordSaveButton follows the ValueProxy.IsNullOrEmpty result on nameEntryBox's
                     // text.
-                    Singletons.ControlProxy.SetEnabled(saveButton2, (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(nameEntryBox)) ? Singletons.BlobReader.ReadInt32(3432) : Singletons.BlobReader.ReadInt32(3428)) != 0);
+                    Singletons.ControlProxy.SetEnabled(recordSaveButton, (Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(nameEntryBox)) ? Singletons.BlobReader.ReadInt32(3432) : Singletons.BlobReader.ReadInt32(3428)) != 0);
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7070)))
@@ -139,7 +139,7 @@ namespace TelvoLio.Client
                     Singletons.ControlProxy.ScrollControlIntoView(gridLayout, activePanel);
                     // This is the same sequence as in the block above. Keep the two copies in
                     // step.
-                    if (Singletons.ControlProxy.GetItemCount(Singletons.ControlProxy.GetItems(citizenshipComboBox2)) > Singletons.BlobReader.ReadInt32(3436))
+                    if (Singletons.ControlProxy.GetItemCount(Singletons.ControlProxy.GetItems(otherCitizenshipComboBox)) > Singletons.BlobReader.ReadInt32(3436))
                     {
                         Singletons.ControlProxy.SetToastBackColor(Singletons.ControlProxy.FromArgb(Singletons.BlobReader.ReadInt32(3440), Singletons.BlobReader.ReadInt32(3444), Singletons.BlobReader.ReadInt32(3448)));
                         Singletons.ControlProxy.SetToastForeColor(Singletons.ControlProxy.FromArgb(Singletons.BlobReader.ReadInt32(3452), Singletons.BlobReader.ReadInt32(3456), Singletons.BlobReader.ReadInt32(3460)));
@@ -148,8 +148,8 @@ namespace TelvoLio.Client
                         Singletons.ControlProxy.ShowToast(this, Singletons.ValueProxy.Concat(Singletons.StringBlobReader.ReadString(7116), Singletons.ControlProxy.GetText(birthPlaceTextBox), Singletons.StringBlobReader.ReadString(7177)), Singletons.BlobReader.ReadInt32(3480), (DevComponents.DotNetBar.eToastPosition)Singletons.BlobReader.ReadInt32(3484));
                     }
                     // Both combos are set before focus moves to confirmCheck.
-                    Singletons.ControlProxy.SetVisible(citizenshipComboBox2, Singletons.BlobReader.ReadInt32(3488) != 0);
-                    Singletons.ControlProxy.SetSelectionLength(citizenshipComboBox2, Singletons.BlobReader.ReadInt32(3492));
+                    Singletons.ControlProxy.SetVisible(otherCitizenshipComboBox, Singletons.BlobReader.ReadInt32(3488) != 0);
+                    Singletons.ControlProxy.SetSelectionLength(otherCitizenshipComboBox, Singletons.BlobReader.ReadInt32(3492));
                     Singletons.ControlProxy.SetVisible(issuingStateComboBox, Singletons.BlobReader.ReadInt32(3496) != 0);
                     Singletons.ControlProxy.SetSelectionLength(issuingStateComboBox, Singletons.BlobReader.ReadInt32(3500));
                     Singletons.ControlProxy.Focus(confirmCheck);
@@ -271,25 +271,25 @@ namespace TelvoLio.Client
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(3705)))
                 {
-                    Singletons.ControlProxy.Focus(nameTextBox2);
+                    Singletons.ControlProxy.Focus(userNameBox);
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7704)))
                 {
-                    // Focus moves to nameTextBox2 only when none of the three date combos passes
+                    // Focus moves to userNameBox only when none of the three date combos passes
                     // ValueProxy.IsNullOrEmpty. There is no return, so birthMonthComboBox is still set and the focus calls
                     // below can override this one.
                     if (!Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(birthMonthComboBox)) && !Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(birthDayComboBox)) && !Singletons.ValueProxy.IsNullOrEmpty(Singletons.ControlProxy.GetText(birthYearComboBox)))
                     {
-                        Singletons.ControlProxy.Focus(nameTextBox2);
+                        Singletons.ControlProxy.Focus(userNameBox);
                     }
                     Singletons.ControlProxy.SetSelectionLength(birthMonthComboBox, Singletons.BlobReader.ReadInt32(3596));
                     // The date has to pass both ValueProxy.NotEqual checks, against MinValue and against
-                    // the parsed constant, before focus moves on to nameTextBox2. Otherwise focus
+                    // the parsed constant, before focus moves on to userNameBox. Otherwise focus
                     // goes to birthDayComboBox.
                     if (Singletons.ValueProxy.NotEqual(Singletons.RecordProxy.GetDOB(transferRecord), System.DateTime.MinValue) && Singletons.ValueProxy.NotEqual(Singletons.RecordProxy.GetDOB(transferRecord), Singletons.ValueProxy.ParseDate(Singletons.StringBlobReader.ReadString(6850))))
                     {
-                        Singletons.ControlProxy.Focus(nameTextBox2);
+                        Singletons.ControlProxy.Focus(userNameBox);
                         return;
                     }
                     Singletons.ControlProxy.Focus(birthDayComboBox);
@@ -320,7 +320,7 @@ namespace TelvoLio.Client
                     {
                         Singletons.RecordProxy.SetDOB(transferRecord, enteredDate);
                     }
-                    Singletons.ControlProxy.Focus(nameTextBox2);
+                    Singletons.ControlProxy.Focus(userNameBox);
                     return;
                 }
                 if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7755)))
@@ -423,7 +423,7 @@ namespace TelvoLio.Client
                 }
                 else if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7755)))
                 {
-                    Singletons.RecordProxy.SetUserName(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(nameTextBox2)));
+                    Singletons.RecordProxy.SetUserName(transferRecord, Singletons.ValueProxy.Trim(Singletons.ControlProxy.GetText(userNameBox)));
                 }
                 else if (Singletons.ValueProxy.Equal(controlName, Singletons.StringBlobReader.ReadString(7762)))
                 {

@@ -138,10 +138,10 @@ namespace TelvoLio.Client
             EventArgs e)
         {
             ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5296));
-            ControlProxy.SetEnabled(saveButton2,
+            ControlProxy.SetEnabled(recordSaveButton,
                 (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(nameEntryBox)) ? BlobReader.ReadInt32(5304) : BlobReader.ReadInt32(5300)) != 0);
 
-            ControlProxy.Focus(saveButton2);
+            ControlProxy.Focus(recordSaveButton);
         }
 
         private void OnSaleYearLeave(object sender,
@@ -183,7 +183,7 @@ namespace TelvoLio.Client
                     alertCounter += BlobReader.ReadInt32(5316);
                     ControlProxy.ShowAlert(ControlProxy.NewAlertBox(ValueProxy.Concat(StringBlobReader.ReadString(12879), yearText, StringBlobReader.ReadString(12845)), alertCounter, BlobReader.ReadInt32(5320), BlobReader.ReadInt32(5324), (eDesktopAlertColor)BlobReader.ReadInt32(5328), (eAlertPosition)BlobReader.ReadInt32(5332)));
                     ControlProxy.SetText(saleYearComboBox, string.Empty);
-                    ControlProxy.SetEnabled(saveButton2, BlobReader.ReadInt32(5336) != 0);
+                    ControlProxy.SetEnabled(recordSaveButton, BlobReader.ReadInt32(5336) != 0);
                     ControlProxy.Focus(saleYearComboBox);
                     return;
                 }
@@ -203,8 +203,8 @@ namespace TelvoLio.Client
 
                 ControlProxy.SetSelectionLength(saleYearComboBox, BlobReader.ReadInt32(5364));
                 // Same rule as UpdateSaveButtonState; keep the two in step.
-                ControlProxy.SetEnabled(saveButton2, (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(nameEntryBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
-                ControlProxy.Focus(saveButton2);
+                ControlProxy.SetEnabled(recordSaveButton, (ValueProxy.IsNullOrEmpty(ControlProxy.GetText(nameEntryBox)) ? BlobReader.ReadInt32(5372) : BlobReader.ReadInt32(5368)) != 0);
+                ControlProxy.Focus(recordSaveButton);
             }
             catch
             {

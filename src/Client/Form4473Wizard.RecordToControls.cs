@@ -45,7 +45,7 @@ public partial class Form4473Wizard : OfficeForm
         ControlProxy.SetText(cityTextBox, RecordProxy.GetCity(transferRecord));
         ControlProxy.SetSelectedIndex(categoryCombo, ControlProxy.FindStringExact(categoryCombo, RecordProxy.GetCategory(transferRecord)));
         ControlProxy.SetText(dateOfBirthTextBox, RecordProxy.GetBirthDateText(transferRecord));
-        ControlProxy.SetSelectedIndex(citizenshipComboBox2, ControlProxy.FindStringExact(citizenshipComboBox2, RecordProxy.GetOtherCitizenship(transferRecord)));
+        ControlProxy.SetSelectedIndex(otherCitizenshipComboBox, ControlProxy.FindStringExact(otherCitizenshipComboBox, RecordProxy.GetOtherCitizenship(transferRecord)));
         // One field drives three boxes, each compared with its own key. Key 6838 is also used at
         // the RecordProxy.GetReviewStatus and RecordProxy.GetF17H2 boxes.
         ControlProxy.SetChecked(confirmCheck, Pick(TextIs(RecordProxy.GetFirearmType(transferRecord), 6835), 2592, 2588));
@@ -87,7 +87,7 @@ public partial class Form4473Wizard : OfficeForm
             ControlProxy.SetText(birthYearComboBox, string.Empty);
         }
 
-        ControlProxy.SetText(nameTextBox2, RecordProxy.GetUserName(transferRecord));
+        ControlProxy.SetText(userNameBox, RecordProxy.GetUserName(transferRecord));
         ControlProxy.SetText(codeTextBox, RecordProxy.GetCode(transferRecord));
         ControlProxy.SetChecked(confirmCheckBox, Pick(NumberIs(RecordProxy.GetExemptionCode(transferRecord), 2636), 2644, 2640));
         ControlProxy.SetChecked(altAddressCheckBox, Pick(NumberIs(RecordProxy.GetExemptionCode(transferRecord), 2648), 2656, 2652));

@@ -74,8 +74,8 @@ namespace TelvoLio.Client
 
 			dateOfBirthTextBox.Focus();
 
-			citizenshipComboBox2.TabStop = BlobReader.ReadInt32(2464) != 0;
-			citizenshipComboBox2.SelectedIndex = BlobReader.ReadInt32(2468);
+			otherCitizenshipComboBox.TabStop = BlobReader.ReadInt32(2464) != 0;
+			otherCitizenshipComboBox.SelectedIndex = BlobReader.ReadInt32(2468);
 
 			fieldMask.Dispose();
 			fieldMask = null;
@@ -132,7 +132,7 @@ namespace TelvoLio.Client
 				transferRecord.DOB = date;
 
 			transferRecord.BirthDateText = dateOfBirthTextBox.Text.Trim();
-			transferRecord.OtherCitizenship = citizenshipComboBox2.Text.Trim();
+			transferRecord.OtherCitizenship = otherCitizenshipComboBox.Text.Trim();
 			transferRecord.Citizenship = citizenshipComboBox.Text.Trim();
 			transferRecord.IssuingState = issuingStateComboBox.Text.Trim();
 			transferRecord.BirthPlace = birthPlaceTextBox.Text.Trim();

@@ -60,7 +60,7 @@ namespace TelvoLio.Client
         private TextBoxX cityBox;
         private LabelX nameEntryLabel;
         private TextBoxX nameEntryBox;
-        private ButtonX saveButton2;
+        private ButtonX recordSaveButton;
         private BackgroundWorker loadWorker;
         private WizardPage wizardPageReview;
         private TableLayoutPanel reviewLayout;
@@ -175,7 +175,7 @@ namespace TelvoLio.Client
         private TextBoxX streetTextBox;
         private TextBoxX cityTextBox;
         private TextBoxX dateOfBirthTextBox;
-        private ComboBoxBase citizenshipComboBox2;
+        private ComboBoxBase otherCitizenshipComboBox;
         private ComboBoxBase issuingStateComboBox;
         private ComboBoxBase citizenshipComboBox;
         private ComboBoxBase manufacturerComboBox;
@@ -191,7 +191,7 @@ namespace TelvoLio.Client
         private ComboBoxEx birthYearComboBox;
         private ComboBoxEx birthDayComboBox;
         private ComboBoxEx birthMonthComboBox;
-        private TextBoxX nameTextBox2;
+        private TextBoxX userNameBox;
         private CheckBox maskNameCheckBox;
         private TextBoxX codeTextBox;
         private GroupPanel addressGroup;
